@@ -765,7 +765,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@daTuNgay", Value = daTuNgay });
 				lstParam.Add(new SqlParameter() { ParameterName = "@daDenNgay", Value = daDenNgay });
 				lstParam.Add(new SqlParameter() { ParameterName = "@nhanVienXem", Value = nhanVienXem });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachPhieuXuat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachPhieuXuat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -781,7 +781,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@machinhanh_Nhan", Value = machinhanh_Nhan });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_PhieuXuat_TheoLoai", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_PhieuXuat_TheoLoai", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -795,7 +795,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_PhieuXuat", Value = iID_PhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ThongTin_ChiTiet", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ThongTin_ChiTiet", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -810,7 +810,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@sMaChiNhanh", Value = sMaChiNhanh });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_LoaiTaiSan", Value = iID_LoaiTaiSan });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TaiSan_DanhSachTaiSan", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TaiSan_DanhSachTaiSan", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -824,7 +824,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_PhieuXuat", Value = iID_PhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_ChiTietPhieuXuat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_ChiTietPhieuXuat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -838,7 +838,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_LoaiTaiSan", Value = iID_LoaiTaiSan });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_DM_ChungLoaiTS_DanhSachChungLoai_TheoLoaiTS", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_DM_ChungLoaiTS_DanhSachChungLoai_TheoLoaiTS", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -853,7 +853,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@sMaChiNhanh", Value = sMaChiNhanh });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iLoaiPhieuXuat", Value = iLoaiPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ListPhieuXuatTheo_ChiNhanh", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ListPhieuXuatTheo_ChiNhanh", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -872,7 +872,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuxuat",Value= idPhieuxuat });
 				lstParam.Add(new SqlParameter() { ParameterName = "@idTrangThai",Value= idTrangThai });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_CapNhatTrangThai", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_CapNhatTrangThai", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -886,7 +886,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@MaChiNhanh", Value = MaChiNhanh });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_ToTrinhThanhLy_DanhSachToTrinh_TheoKho", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_ToTrinhThanhLy_DanhSachToTrinh_TheoKho", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -900,7 +900,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idchitiet", Value = idchitiet });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_DanhSachTheTaiSan", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_DanhSachTheTaiSan", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -914,7 +914,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_DanhSachTheTaiSan_CongCuDungCu", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_DanhSachTheTaiSan_CongCuDungCu", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -928,7 +928,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachTheTaiSan_ByPhieuXuat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachTheTaiSan_ByPhieuXuat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -942,7 +942,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iidPhieuxuat", Value = iidPhieuxuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ToTrinhKemTheo", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ToTrinhKemTheo", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -960,7 +960,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("spPhieuXuat_CapNhatSauDuyet", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("spPhieuXuat_CapNhatSauDuyet", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -978,7 +978,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idphieuxuat", Value = idphieuxuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TaoPhieuNhapTuDong", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TaoPhieuNhapTuDong", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -992,7 +992,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idphieuxuat", Value = idphieuxuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ThongTinPhieuXuat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ThongTinPhieuXuat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1007,7 +1007,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_LoaiTaiSan", Value = iID_LoaiTaiSan });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_NhomTaiSan", Value = iID_NhomTaiSan });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_DM_ChungLoaiTS_GetTaiSan_TheoLoai_NhomTS", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_DM_ChungLoaiTS_GetTaiSan_TheoLoai_NhomTS", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1025,7 +1025,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_CapPhatPhuTung_Update_SauXoa", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_CapPhatPhuTung_Update_SauXoa", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1043,7 +1043,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@id", Value = id });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_Update_TonTai", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_Update_TonTai", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1059,7 +1059,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@MaChiNhanh", Value = MaChiNhanh });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iddmLoaiPhieuXuat", Value = iddmLoaiPhieuXuat });
 				lstParam.Add(new SqlParameter() { ParameterName = "@ID_DonViNgoai", Value = ID_DonViNgoai });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachPhieuXuatChoDviMuon", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_DanhSachPhieuXuatChoDviMuon", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1085,7 +1085,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@LyDo", Value = LyDo });
 				lstParam.Add(new SqlParameter() { ParameterName = "@NguoiSua", Value = NguoiSua });
 				lstParam.Add(new SqlParameter() { ParameterName = "@NgaySua", Value = NgaySua });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_CapNhat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_CapNhat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1103,7 +1103,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@ID_PhieuXuat", Value = ID_PhieuXuat });
 				lstParam.Add(new SqlParameter() { ParameterName = "@NgayYCHoanTra", Value = NgayYCHoanTra });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_UpdateNgayYCHoanTra", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_UpdateNgayYCHoanTra", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1121,7 +1121,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@MaChiNhanhSD", Value = MaChiNhanhSD });
 				lstParam.Add(new SqlParameter() { ParameterName = "@Nam", Value = Nam });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenNoiBo", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenNoiBo", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1135,7 +1135,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenNoiBo_chiTiet", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenNoiBo_chiTiet", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1150,7 +1150,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@MaChiNhanh", Value = MaChiNhanh });
 				lstParam.Add(new SqlParameter() { ParameterName = "@Nam", Value = Nam });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenMuonNgoai", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenMuonNgoai", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1167,7 +1167,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuNhap", Value = idPhieuNhap });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenMuonNgoai_ChiTiet", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_TheoDoiDieuChuyenMuonNgoai_ChiTiet", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1181,7 +1181,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@MaChiNhanh", Value = MaChiNhanh });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuNhap_DanhSachPhieuNhapKhongDat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuNhap_DanhSachPhieuNhapKhongDat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1215,7 +1215,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_ToTrinh", Value = iID_ToTrinh });
 				lstParam.Add(new SqlParameter() { ParameterName = "@sNguoiTao", Value = sNguoiTao });
 				lstParam.Add(new SqlParameter() { ParameterName = "@daNgayTao", Value = daNgayTao });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_Insert", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_Insert", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1237,7 +1237,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@fDonGia", Value = fDonGia });
 				lstParam.Add(new SqlParameter() { ParameterName = "@sGhiChu", Value = sGhiChu });
 				lstParam.Add(new SqlParameter() { ParameterName = "@fSoLuong", Value = fSoLuong });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Insert", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Insert", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1257,7 +1257,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@iidChiTietPhieuXuat", Value = iidChiTietPhieuXuat });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iidTheTaiSan", Value = iidTheTaiSan });
 				lstParam.Add(new SqlParameter() { ParameterName = "@sGhiChu", Value = sGhiChu });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_Insert", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_Insert", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1275,7 +1275,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID_PhieuXuat", Value = iID_PhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_SelectOne", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_SelectOne", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1289,7 +1289,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@idPhieuXuat", Value = idPhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_ChiTiet", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_ChiTiet", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1306,7 +1306,7 @@ namespace SyneRel
 				lstParam.Add(new SqlParameter() { ParameterName = "@fDonGia", Value = fDonGia });
 				lstParam.Add(new SqlParameter() { ParameterName = "@sGhiChu", Value = sGhiChu });
 				lstParam.Add(new SqlParameter() { ParameterName = "@fSoLuong", Value = fSoLuong });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Update", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Update", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1323,7 +1323,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iID", Value = iID });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Delete", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_ChiTiet_Delete", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1342,7 +1342,7 @@ namespace SyneRel
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@iidChiTietPhieuXuat", Value = iidChiTietPhieuXuat });
 				lstParam.Add(new SqlParameter() { ParameterName = "@iidTheTaiSan", Value = iidTheTaiSan });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_Delete", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_TaiSan_Delete", lstParam);
 				return dt;
 			}
 			catch (Exception ex)
@@ -1360,7 +1360,7 @@ namespace SyneRel
 			{
 				List<SqlParameter> lstParam = new List<SqlParameter>();
 				lstParam.Add(new SqlParameter() { ParameterName = "@ID_PhieuXuat", Value = ID_PhieuXuat });
-				DataTable dt = new FENRIDOR.clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_UpdateSoPhieuXuat", lstParam);
+				DataTable dt = new clsDB_Helper().ExcuteStore("pr_Kho_PhieuXuat_UpdateSoPhieuXuat", lstParam);
 				return dt;
 			}
 			catch (Exception ex)

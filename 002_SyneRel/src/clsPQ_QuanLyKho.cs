@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using FENRIDOR;
-using QUASANIX_SYS;
 
 namespace SyneRel
 {

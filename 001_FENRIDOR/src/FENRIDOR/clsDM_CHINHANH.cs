@@ -4,7 +4,6 @@ namespace FENRIDOR
 	using System.Data;
 	using System.Data.SqlClient;
 	using System.Data.SqlTypes;
-using BriveNex.Class;
 	/// <summary>
 	/// Data access for one DM_CHINHANH record. Each public field is held as a SqlTypes value, and
 	/// the CRUD methods copy these fields to and from stored-procedure parameters. A field that is

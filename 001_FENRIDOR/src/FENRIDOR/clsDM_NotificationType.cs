@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using DLFramework;
 using System.Security.Cryptography;
 using System.Resources;
 using FENRIDOR;

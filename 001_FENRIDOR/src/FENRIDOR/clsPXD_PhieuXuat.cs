@@ -99,6 +99,37 @@ namespace FENRIDOR
 			}
 
             /// <summary>
+            /// Lists the slips of every branch from TuNgay to DenNgay (a Null date leaves that end open).
+            /// </summary>
+            public DataTable PXD_PX_SelectALL(SqlDateTime TuNgay, SqlDateTime DenNgay)
+            {
+                SqlCommand sqlCommand = new SqlCommand("sp_PXD_SelectALL", m_scoMainConnection);
+                sqlCommand.CommandType = CommandType.StoredProcedure;
+                DataTable dt = new DataTable("PXD_PhieuXuat");
+                try
+                {
+                    sqlCommand.Parameters.Add(new SqlParameter("@daTuNgay", SqlDbType.SmallDateTime, 3, ParameterDirection.Input, false, 0, 0, String.Empty, DataRowVersion.Proposed, TuNgay));
+                    sqlCommand.Parameters.Add(new SqlParameter("@daDenNgay", SqlDbType.SmallDateTime, 3, ParameterDirection.Input, false, 0, 0, String.Empty, DataRowVersion.Proposed, DenNgay));
+                    sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, String.Empty, DataRowVersion.Proposed, m_iErrorCode));
+                    if (!m_bMainConnectionIsCreatedLocal && m_cpMainConnectionProvider.bIsTransactionPending)
+                        sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                    new SqlDataAdapter(sqlCommand).Fill(dt);
+                    m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrorCode"].Value;
+                    if (m_iErrorCode != 0)
+                        throw new Exception("ErrorCode returned from Stored Procedure: " + m_iErrorCode);
+                    return dt;
+                }
+                catch (Exception e)
+                {
+                    throw new Exception("Error when DB Interaction!", e);
+                }
+                finally
+                {
+                    sqlCommand.Dispose();
+                }
+            }
+
+            /// <summary>
             /// Gets the next slip number for date Ngay from sp_PXD_GetSTT. Ngay goes as
             /// SmallDateTime too, so the same minute rounding and range apply.
             /// </summary>

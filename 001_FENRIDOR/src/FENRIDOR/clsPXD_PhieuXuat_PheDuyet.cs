@@ -8,6 +8,8 @@ namespace FENRIDOR
 	//Class này tương ứng với table tblPXD_PhieuXuat_PheDuyet
 	public class clsPXD_PhieuXuat_PheDuyet : clsDBInteractionSYSDB
 	{
+		// Prefix of this table's procedures (sp_, as the sp_PXD_* procedures of clsPXD_PhieuXuat).
+		private const string strSP_PREFIX = "sp_";
 		//Khai báo các biến private tương ứng các field của table tblPXD_PhieuXuat_PheDuyet
 		private SqlDateTime _daNgay_PheDuyet;
 		/// <summary>

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using QUASANIX_DK.Provider;
 
 namespace FENRIDOR
 {

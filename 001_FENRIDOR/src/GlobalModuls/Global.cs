@@ -31,6 +31,10 @@ namespace GlobalModuls
         public static string glbPass = string.Empty;
         public static string glbDatabase_FENRIDOR = @"_@ThueNhaKB_@";
         public static string glbMaChiNhanh = string.Empty;
+        // Branch whose issue slips skip the first three approval levels (none unless set).
+        public static string gsMaChiNhanh_BoQuaDuyet;
+        // Document type code of the issue-slip attachments (FTP folder and sMa_LoaiTaiLieu).
+        public static System.Data.SqlTypes.SqlString MLLTaiLieu_PhieuThanhToan = "PhieuThanhToan";
 
         public static int iMalgo_v = 5;
         public static int uLoaiChiNhanh = 1;
@@ -252,7 +256,7 @@ namespace GlobalModuls
             SqlCommand comm = new SqlCommand();
             comm.Connection = conn;
             comm.CommandType = CommandType.Text;
-            comm.CommandText = "select * from DM_NHOM_NGUOI_DUNG ndnd INNER JOIN DM_NGUOI_DUNG nd ON ndnd.iDМ_NND = nd.iDM_NND where nd.TENDANGNHAP = @TENDANGNHAP";
+            comm.CommandText = "select * from DM_NHOM_NGUOI_DUNG ndnd INNER JOIN DM_NGUOI_DUNG nd ON ndnd.iDM_NND = nd.iDM_NND where nd.TENDANGNHAP = @TENDANGNHAP";
             comm.Parameters.AddWithValue("@TENDANGNHAP", Global.glbUName);
             SqlDataAdapter adp = new SqlDataAdapter(comm);
             DataTable result = new DataTable();

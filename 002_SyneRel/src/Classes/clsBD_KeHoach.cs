@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using FENRIDOR.Classes;
 using FENRIDOR;
 namespace SyneRel.Classes
 {

@@ -862,7 +862,7 @@ namespace SyneRel.Classes
                // Parameter types are inferred from the .NET value, so an int becomes Int and a
                // string becomes NVarChar sized to its content.
                para.Add(new SqlParameter() { ParameterName = "@iID_DeNghi", Value = iID_DeNghi });
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_Get_wDeNghi", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_Get_wDeNghi", para);
                return dt;
            }
            catch (Exception ex)
@@ -886,7 +886,7 @@ namespace SyneRel.Classes
                List<SqlParameter> para = new List<SqlParameter>();
                para.Add(new SqlParameter() { ParameterName = "@id", Value = id });
                para.Add(new SqlParameter() { ParameterName = "@idTrangThai", Value = idTrangThai });
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CapNhatTrangThai", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CapNhatTrangThai", para);
                return dt;
            }
            catch (Exception ex)
@@ -905,7 +905,7 @@ namespace SyneRel.Classes
            {
                List<SqlParameter> para = new List<SqlParameter>();
                para.Add(new SqlParameter() { ParameterName = "@idKeHoachNam", Value = idKeHoachNam });
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_DanhSachDeNghi", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_DanhSachDeNghi", para);
                return dt;
            }
            catch (Exception ex)
@@ -925,7 +925,7 @@ namespace SyneRel.Classes
                para.Add(new SqlParameter(){ParameterName="@idChungLoai",  Value=idChungLoai });
                para.Add(new SqlParameter() { ParameterName = "@iNam", Value = iNam });
                
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_KHDT_DonGiaNhomTaiSan_DonGiaChungLoai", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_KHDT_DonGiaNhomTaiSan_DonGiaChungLoai", para);
                return dt;
            }
            catch (Exception ex)
@@ -950,7 +950,7 @@ namespace SyneRel.Classes
                    Value = idDeNghi
                });
 
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_Update_TonTai", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_Update_TonTai", para);
                return dt;
            }
            catch (Exception ex)
@@ -1025,7 +1025,7 @@ namespace SyneRel.Classes
                });
  
 
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_ThemMoi", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_ThemMoi", para);
                return dt;
            }
            catch (Exception ex)
@@ -1090,7 +1090,7 @@ namespace SyneRel.Classes
                });
                
 
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_ThemMoi", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_ThemMoi", para);
                return dt;
            }
            catch (Exception ex)
@@ -1152,7 +1152,7 @@ namespace SyneRel.Classes
                });
                
 
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_CapNhat", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_CapNhat", para);
                return dt;
            }
            catch (Exception ex)
@@ -1198,7 +1198,7 @@ namespace SyneRel.Classes
                });
                
 
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CapNhat", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CapNhat", para);
                return dt;
            }
            catch (Exception ex)
@@ -1225,7 +1225,7 @@ namespace SyneRel.Classes
                    ParameterName = "@isDauTu",
                    Value = isDauTu
                });
-               DataTable dt = new SyneRel.Classes.clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_UpdateisDauTu", para);
+               DataTable dt = new clsDB_Helper().ExcuteStore("pr_DeNghi_BoSung_CT_UpdateisDauTu", para);
                return dt;
            }
            catch (Exception ex)

@@ -1,5 +1,4 @@
 using System.Linq;
-using Microsoft.ApplicationBlocks;
 using DevExpress.Utils;
 using System.Data.SqlClient;
 using System.Data .Common;

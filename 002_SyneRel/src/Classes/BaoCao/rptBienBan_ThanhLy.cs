@@ -520,7 +520,7 @@ namespace SyneRel.Classes.BaoCao
 
         private void rptBienBan_ThanhLy_DataInitialize(object sender, EventArgs e)
         {
-            HeThong.clsHeThong_Append ht = new clsHeThong_Append();
+            clsHeThong_Append ht = new clsHeThong_Append();
             // An empty code means the whole company; otherwise the branch name comes from the
             // first row returned.
             if (sMaChiNhanh == "")

@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace BELDEREX.Base.Controls
+{
+    /// <summary>
+    /// Multi-select combo with the FieldName and FieldGroup of its data column.
+    /// </summary>
+    public class ucCheckedComboBox : DevExpress.XtraEditors.CheckedComboBoxEdit
+    {
+        [Description("Tên cột gán giá trị"), Category("Data")]
+        public string FieldName { get; set; } = "";
+
+        [Description("Nhóm của cột gán giá trị (tự định nghĩa)"), Category("Data")]
+        public string FieldGroup { get; set; } = "";
+    }
+}
