@@ -35,9 +35,11 @@ namespace SyneRel
                 CurrencyGroupSeparator = ","
             }
             };
+            // Mono's Application.CurrentCulture does not reach the UI thread; set it there too.
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Windows.Forms.Application.CurrentCulture;
 
 
-            GlobalModuls.Global.glbConnectToDatabase_FENRIDOR = @"Data Source= 203.0.113.10;Initial Catalog=QLTS_DEV; User ID=app_user; Password=<password>";
+            GlobalModuls.Global.glbConnectToDatabase_FENRIDOR = System.Configuration.ConfigurationManager.ConnectionStrings["FENRIDOR"].ConnectionString;
             frmLogin3 frmDangNhap = new frmLogin3();
 
             // Any result other than OK, such as closing or cancelling the dialog, ends the program

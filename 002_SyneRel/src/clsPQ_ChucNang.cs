@@ -138,6 +138,12 @@ namespace SyneRel
 		/// This method will allow you to update clsPQ_ChucNang object in DataBase.
 		/// </summary>
 		/// <returns> true flag if success.</returns>
+		public override bool Insert()
+		{
+			PQ_ChucNang_Insert(iIdCapCha.Value, sTenChucNang.Value, iLevel.Value, sMoTa.Value);
+			return true;
+		}
+
 		public override bool Update()
 		{
 			SqlCommand myCommand = new SqlCommand();

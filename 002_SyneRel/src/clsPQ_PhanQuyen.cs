@@ -313,6 +313,12 @@ namespace SyneRel
         /// <summary>
         /// Same parameter set and error handling as Insert, sent to pr_PQ_PhanQuyen_Update.
         /// </summary>
+        public override bool Delete()
+        {
+            Xoa(m_iIdChucNang.Value, m_sMaNhanVien.Value);
+            return true;
+        }
+
         public override bool Update()
 		{
 		    SqlCommand sqlcmdCommand = new SqlCommand();

@@ -986,6 +986,26 @@ namespace SyneRel
             }
         }
 
+        public override DataTable SelectOne()
+        {
+            DataTable dt = ToTrinh_SelectOne(m_iID_ToTrinh.Value);
+            if (dt.Rows.Count > 0)
+            {
+                DataRow r = dt.Rows[0];
+                m_iIddmLoaiDonHang = r["iddmloaidonhang"] == DBNull.Value ? SqlInt32.Null : (int)r["iddmloaidonhang"];
+                m_iID_LoaiTaiSan = r["id_loaitaisan"] == DBNull.Value ? SqlInt32.Null : (int)r["id_loaitaisan"];
+                m_sSoToTrinh = r["sototrinh"].ToString();
+                m_sTenToTrinh = r["tentotrinh"].ToString();
+                m_daNgayLap = r["ngaylap"] == DBNull.Value ? SqlDateTime.Null : (DateTime)r["ngaylap"];
+                m_sMaChiNhanh_Gui = r["machinhanh_gui"].ToString();
+                m_sNguoiTao = r["nguoitao"].ToString();
+                m_iIddmTrangThai = r["iddmtrangthai"] == DBNull.Value ? SqlInt32.Null : (int)r["iddmtrangthai"];
+                m_sNoiDung = r["noidung"].ToString();
+                m_sCanCu = r["cancu"].ToString();
+            }
+            return dt;
+        }
+
         public DataTable ToTrinh_SelectOne(int iID_ToTrinh)
         {
             try

@@ -6,7 +6,6 @@ using System.IO.IsolatedStorage;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using GlobalModuls;
-using AppComp;
 
 namespace SyneRel
 {

@@ -5,23 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using GlobalModuls;
 
-using SyneRel.BaoHiem;
-using SyneRel.ThanhVien;
-using SyneRel.BaoHiem.TraCuu;
 using SyneRel.Classes;
-using SyneRel.BaoHiem.Report;
-using SyneRel.BaoHiem.HoSo;
-using SyneRel.BaoHiem.MuaThe;
-using SyneRel.BaoHiem.ThanhVien;
-using SyneRel.Report;
-using SyneRel.BaoHiem.CauHinh;
-using SyneRel.BaoHiem.Quy;
-using SyneRel.Shared.BacSy;
-using SyneRel.Shared.CongTy;
-using SyneRel.Shared.ThanhVien;
-using SyneRel.Shared.ThongBaoVeSanPham;
-using SyneRel.Shared.DanhMuc;
-using SyneRel.Shared.Hosoboituong;
 
 using SyneRel;
 using System.Runtime.InteropServices;
@@ -31,49 +15,21 @@ using SyneRel.QuanLyKho.BienBan;
 using SyneRel.QuanLyKho.KiemKe;
 using SyneRel.QuanLyKho.QR;
 using SyneRel.QuanLyKho.DanhSachTaiSan;
-using SyneRel.BanGiao;
 using SyneRel.BaoDuong;
-using SyneRel.ThanhLyTaiSan;
-using SyneRel.BaoDuong.ThoiGianDinhMuc;
-using SyneRel.BaoDuong.DinhMuc;
-using SyneRel.BanGiao.ThieuChungTu;
 using SyneRel.QuanLyKho.KhoTaiSan;
-using SyneRel.Import;
-using SyneRel.TaiLieu;
 using DevExpress.XtraCharts.Native;
 using SyneRel.DanhSachTaiSan;
 using SyneRel.QuanLyKho.QuyetDinhDieuChuyen;
-using SyneRel.Bao_Luu_Thiet_Bi;
-using SyneRel.QuanLyKho.QuyetDinhDieuChuyen.BaoLuu;
-using SyneRel.SuaChua.ThiCong;
-using SyneRel.DauThau.ThueMuon;
-using SyneRel.DauThau.Baogia;
 
 using SyneRel.DonHang.LapDonDatHang;
-using SyneRel.DonHang.DonHangPhuTung;
 using SyneRel.DonHang.ToTrinh;
 using SyneRel.DonHang.DeNghiTT;
 using SyneRel.DonHang.HanMuc;
-using SyneRel.DanhSachTaiSan.KyThuat;
-using SyneRel.UserManagement.ChucVu;
-using SyneRel.DashboardSC;
-using SyneRel.QuanLyKho.DauTien;
-using SyneRel.QuanLyKho.Khac;
-using SyneRel.Baocao.PhieuNXT;
-using SyneRel.UserManagement;
 
 namespace SyneRel
 {
     public partial class frmMain : Form
     {
-        #region<ActiveReport Load DLL>
-        /// <summary>
-        /// Win32 call, set up for showing another window without blocking; nothing in this file
-        /// calls it.
-        /// </summary>
-        [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-        public static extern bool ShowWindowAsync(IntPtr hWnd, int nCmdShow);
-        #endregion
         #region<CONSTRUCTORS>
         public frmMain()
         {

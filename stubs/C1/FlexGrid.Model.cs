@@ -317,7 +317,7 @@ namespace C1.Win.C1FlexGrid
     {
         internal ColumnCollection(C1FlexGrid g) : base(g, 1, 100) { }
         public Column this[string name] { get { int i = IndexOf(name); return i < 0 ? null : _list[i]; } }
-        public int IndexOf(string name) { if (string.IsNullOrEmpty(name)) return -1; for (int i = 0; i < _list.Count; i++) if (_list[i].Name == name) return i; return -1; }
+        public int IndexOf(string name) { if (string.IsNullOrEmpty(name)) return -1; for (int i = 0; i < _list.Count; i++) if (_list[i].Name == name) return i; for (int i = 0; i < _list.Count; i++) if (string.Equals(_list[i].Name, name, StringComparison.OrdinalIgnoreCase)) return i; return -1; }
         public bool Contains(string name) => IndexOf(name) >= 0;
     }
 

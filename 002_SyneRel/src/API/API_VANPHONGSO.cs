@@ -14,7 +14,7 @@ namespace SyneRel.API
         /// with no check for null or empty.
         /// </summary>
         string userName_Token = "";
-        string domainHost = "https://apivps.officehub.example/";
+        Uri domainHost = new Uri("https://apivps.officehub.example/");
         public API_VANPHONGSO(string userToken) {
             this.userName_Token = userToken;
         }
@@ -144,10 +144,8 @@ namespace SyneRel.API
             {
                 string sToken = this.GetToken();
                 var client = new RestSharp.RestClient();
-                // The host is passed through Uri before use. The other methods give the raw string
-                // to BaseUrl.
-                Uri uri = new Uri(domainHost);
-                client.BaseUrl = uri.ToString();
+                Uri uri = domainHost;
+                client.BaseUrl = uri;
 
                 var request = new RestSharp.RestRequest("Api/DongBoVBNB/ThongTinDuyet/?idVanBan=" + idVanBan, RestSharp.Method.GET);
                 request.AddHeader("Authorization", sToken);

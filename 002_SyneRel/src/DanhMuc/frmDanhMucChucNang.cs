@@ -516,7 +516,7 @@ namespace SyneRel.DanhMuc
 
         private void btnThemNhanh2_Click(object sender, EventArgs e)
         {
-            TroGiup.ThemNhanh.frmPQChucVu frm = new TroGiup.ThemNhanh.frmPQChucVu();
+            PhanQuyen.frmPQ_chucvu frm = new PhanQuyen.frmPQ_chucvu();
             frm.Show();
         }
 

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using FENRIDOR;
-using QUASANIX_SYSCLASS;
+using QUASANIX_SYSCLASS = SyneRel;
 using BELDEREX.Base;
 using DevExpress.XtraEditors;
 

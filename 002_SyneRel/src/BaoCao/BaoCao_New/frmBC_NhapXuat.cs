@@ -6,7 +6,6 @@ using SyneRel.Classes.BaoCao;
 using GlobalModuls;
 using SyneRel.Classes.DanhMuc;
 using BELDEREX;
-using SyneRel.QuanLyTaiSan.BaoTri;
 
 namespace SyneRel.BaoCao.BaoCao_New
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SyneRel.BaoCao.ThietBi;
+using SyneRel.BaoCao.SoLieuTaiSanChung;
 using SyneRel.Classes.BaoCao;
 using BELDEREX.Base;
 

@@ -129,7 +129,7 @@ namespace SyneRel.DanhMuc.QR
                     elementOnPage = lstVitriTam.Count();
                     page = page + 1;
                 } while (elementOnPage == 6);
-                frmPreviewForm Frm = new frmPreviewForm(ObjRptText.Document);
+                TienIch.PreviewForm Frm = new TienIch.PreviewForm(ObjRptText.Document, this);
                 Frm.ShowDialog();
             }
             else
@@ -220,14 +220,14 @@ namespace SyneRel.DanhMuc.QR
             {
                 int page = 1;
                 int elementOnPage = 0;
-                rptQRcode_ViTri_New ObjRptText = new rptQRcode_ViTri_New();
+                rptQRcode_ViTri ObjRptText = new rptQRcode_ViTri();
                 // Each pass runs a report on a single location, so each label gets its own pages.
                 // The loop stops on the first empty batch, so 3 selections make four passes and
                 // the fourth adds nothing.
                 do
                 {
                     List<ThongTinViTri> lstVitriTam = lstVitri.Skip(page - 1).Take(1).ToList();
-                    rptQRcode_ViTri_New ObjRptQR = new rptQRcode_ViTri_New();
+                    rptQRcode_ViTri ObjRptQR = new rptQRcode_ViTri();
                     ObjRptQR.listViTri = lstVitriTam;
                     ObjRptQR.TenChiNhanh = cbbChiNhanh.Text;
                     ObjRptQR.Run();
@@ -243,7 +243,7 @@ namespace SyneRel.DanhMuc.QR
                     elementOnPage = lstVitriTam.Count();
                     page = page + 1;
                 } while (elementOnPage == 1);
-                frmPreviewForm Frm = new frmPreviewForm(ObjRptText.Document);
+                TienIch.PreviewForm Frm = new TienIch.PreviewForm(ObjRptText.Document, this);
                 Frm.ShowDialog();
             }
             else

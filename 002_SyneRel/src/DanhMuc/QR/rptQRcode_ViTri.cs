@@ -7,6 +7,8 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using HeThong;
 using SyneRel.QuanLyKho.QR;
+using QRCoder;
+using QRCodeData = QRCoder.QRCodeData;
 
 
 namespace SyneRel.DanhMuc.QR

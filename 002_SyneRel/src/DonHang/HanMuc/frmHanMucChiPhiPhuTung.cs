@@ -208,6 +208,7 @@ namespace SyneRel.DonHang.HanMuc
             frmTyGiaDoLa frm = new frmTyGiaDoLa();
             if (frm.ShowDialog() == DialogResult.OK)
             {
+                tygiadola = frm.tyGia;
                 clsPT_HanMucChiPhi clsHM = new clsPT_HanMucChiPhi();
                 // Node rows are group or total rows with no branch, so only data rows are
                 // recalculated.

@@ -5,16 +5,16 @@ namespace SyneRel.DonHang.HanMuc
 {
     public partial class frmTyGiaDoLa : Form
     {
+        public decimal tyGia;
         public frmTyGiaDoLa()
         {
             InitializeComponent();
         }
         private void btnApDung_Click(object sender, EventArgs e)
         {
-            frmHanMucChiPhiPhuTung f = new frmHanMucChiPhiPhuTung();
             // Parsed with the current culture; empty or non-numeric text throws FormatException,
-            // so the dialog stays open.
-            f.tygiadola = Convert.ToDecimal(txtTyGia.Text);
+            // so the dialog stays open. The caller reads the rate back from tyGia.
+            tyGia = Convert.ToDecimal(txtTyGia.Text);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

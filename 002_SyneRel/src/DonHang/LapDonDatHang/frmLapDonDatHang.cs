@@ -10,8 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using GlobalModuls;
-using SyneRel.KhoCongCu;
-using SyneRel.KhoTaiSan;
 using SyneRel.TienIch;
 
 namespace SyneRel.DonHang.LapDonDatHang

@@ -1,11 +1,8 @@
 namespace SyneRel.QuanLyKho.DanhMucHangVe
 {
 using SyneRel.Classes;
-using SyneRel.Common;
-using SyneRel.GlobalModuls;
-using SyneRel.Import;
+using GlobalModuls;
 using SyneRel.QuanLyKho.BienBan;
-using SyneRel.QuanLyKho.PhuongTien;
 using SyneRel.TienIch;
 using System;
 using System.Collections.Generic;
@@ -15,6 +12,7 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using BELDEREX.Base.Controls;
 using BELDEREX.Base.Utils;
+using Functions = SyneRel.Functions;
 
 public class frmListHangVe : HeThong.FormBaseQUASANIX
 {

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using C1.Win.C1FlexGrid;
 
 using SyneRel.Classes;
-using BELDEREX.Base.Lib.Controls;
 
 namespace SyneRel.QuanLyKho.NhapKho
 {

@@ -1576,7 +1576,7 @@ namespace SyneRel.QuanLyKho.QR
 
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
             // The false argument leaves UTF-8 forcing off.
-            QRCodeData qrCodeData = qrGenerator.CreateQrCode(m_SoThe_TaiSan.Trim(), Ecc, false);
+            QRCoder.QRCodeData qrCodeData = qrGenerator.CreateQrCode(m_SoThe_TaiSan.Trim(), Ecc, false);
             QRCode qrCode = new QRCode(qrCodeData);
             // Each QR module is drawn as a 20-pixel square, so the bitmap is large. The picture
             // controls use Stretch to scale it down into a box of about 0.8 by 0.66 inches, which

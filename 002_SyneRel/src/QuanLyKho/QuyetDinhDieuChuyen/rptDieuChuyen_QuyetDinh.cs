@@ -39,7 +39,7 @@ namespace SyneRel.QuanLyKho.QuyetDinhDieuChuyen
             // Printable width is 8.27 in (A4): left 0.2 plus right 0.1 plus PrintWidth 7.97.
             PageSettings.Margins.Left = .2f;
             PageSettings.Margins.Right = .1f;
-            imgLogo.Image = Functions.Get_Logo();
+            imgLogo.Image = GlobalModuls.Functions.Get_Logo();
         }
 
         private void detail_BeforePrint(object sender, EventArgs e)

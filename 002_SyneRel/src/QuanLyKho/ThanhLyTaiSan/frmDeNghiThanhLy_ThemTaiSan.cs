@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using FENRIDOR;
 using SyneRel.Classes.BaoCao;
 using BELDEREX.Base.Utils;
-using SyneRel.QuanLyTaiSan;
+using QuanLyTaiSan = SyneRel;
 
 namespace SyneRel.QuanLyKho.ThanhLyTaiSan
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SyneRel.Classes;
-using SyneRel.QuanLyKho.Nhap;
-using SyneRel.ReportGenerator;
 
 namespace SyneRel.QuanLyKho.ThanhLyTaiSan
 {

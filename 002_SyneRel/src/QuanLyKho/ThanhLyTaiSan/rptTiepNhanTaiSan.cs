@@ -52,7 +52,7 @@ namespace SyneRel.QuanLyKho.ThanhLyTaiSan
             lblNgay.Text = "Hôm nay " + string.Format(" ngày {0:dd} tháng {0:MM} năm {0:yyyy}", DateTime.Now);
             // Throws if no branch row matches sMaChiNhanh.
             lblChiNhanh.Text = "Địa điểm: Chi nhánh may " + tb.Rows[0]["TenChiNhanh"].ToString();
-            SyneRel.Classes.clsTL_BienBanTiepNhan bbtn = new SyneRel.Classes.clsTL_BienBanTiepNhan();
+            SyneRel.clsTL_BienBanTiepNhan bbtn = new SyneRel.clsTL_BienBanTiepNhan();
             System.Data.DataTable da = bbtn.TiepNhanMayThanhLy_ChiTiet(iID);
             this.DataSource = da;
         }

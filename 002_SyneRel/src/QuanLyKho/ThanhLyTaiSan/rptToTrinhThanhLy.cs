@@ -12,7 +12,6 @@ namespace SyneRel.QuanLyKho.ThanhLyTaiSan
     using DataDynamics.ActiveReports.Document;
     using GlobalModuls;
     using FENRIDOR;
-    using QUASANIX_Users;
 
     /// <summary>
     /// To trinh de nghi thanh ly tai san

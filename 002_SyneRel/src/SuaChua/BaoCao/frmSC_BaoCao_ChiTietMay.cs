@@ -12,7 +12,6 @@ namespace SyneRel.SuaChua.BaoCao
     using C1.Win.C1FlexGrid;
     using System.Data.OleDb;
     using DevExpress.XtraGrid.Columns;
-    using BELDEREX.Base.Commons;
     using BELDEREX.Base.Controls;
     using SyneRel.Classes.BaoCao;
     using DevExpress.XtraReports.UI;

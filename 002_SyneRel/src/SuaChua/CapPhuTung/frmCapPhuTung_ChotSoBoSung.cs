@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
 using BELDEREX.Base;
-using BELDEREX.Base.Common;
 using BELDEREX.Base.Controls;
-using BELDEREX.Core.Business.SuaChua;
-using BELDEREX.CoreData.SuaChua;
 using DevExpress.XtraEditors;
 using System.Data;
 using System.Data.SqlClient;
-using HeThong.BaoCao;
 using GlobalModuls;
 
 

@@ -194,10 +194,15 @@ namespace HeThong.Forms.PhieuXuatDen
                     worker.RunWorkerCompleted += worker_RunWorkerCompleted ?? (worker_RunWorkerCompleted = (o, e) =>
                     {
                         Thread.Sleep(900);
+                        // Tag 0 silences the row-change handler while the rows are rebuilt; 1 turns it on.
+                        tt_PhieuXuat.Tag = 0;
                         tt_PhieuXuat.SetDataSource(dtbl);
                         tt_PhieuXuat.RefreshTotals();
 
                         tt_PhieuXuat.SetSTT();
+                        // Names and colours every row by its status.
+                        SetColor();
+                        tt_PhieuXuat.Tag = 1;
 
                         this.Enabled = true;
                     });

@@ -36,11 +36,17 @@ namespace HeThong.Forms.TienIch
             bar.Items.Add("Đóng", null, (s, e) => Close());
             this.Controls.Add(pnlPages);
             this.Controls.Add(bar);
+        }
+
+        /// <summary>Callers build the form before they run the report, so its pages are read when it is shown.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             foreach (Page page in document.Pages)
             {
                 Page pg = page;
                 Panel p = new Panel { BackColor = Color.White, Margin = new Padding(12), Tag = pg };
-                p.Paint += (s, e) => pg.Draw(e.Graphics, new RectangleF(0, 0, p.Width, p.Height));
+                p.Paint += (s, ev) => pg.Draw(ev.Graphics, new RectangleF(0, 0, p.Width, p.Height));
                 pnlPages.Controls.Add(p);
             }
             Zoom(1f);

@@ -1,0 +1,123 @@
+namespace SyneRel.QuanLyKho.DanhSachTaiSan.DSTheTaiSan
+{
+    partial class frmDanhSachTheTaiSan_new
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnTop = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cbbChiNhanh = new BELDEREX.Base.Controls.ucSearchLookupEdit();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cbbLoaiTS = new BELDEREX.Base.Controls.ucSearchLookupEdit();
+            this.btnTaiDuLieu = new BELDEREX.Base.Controls.ucButton();
+            this.btnChiTiet = new BELDEREX.Base.Controls.ucButton();
+            this.btnLuu = new BELDEREX.Base.Controls.ucButton();
+            this.btnXoa = new BELDEREX.Base.Controls.ucButton();
+            this.fg = new BELDEREX.Base.Controls.ucFlexGrid();
+            ((System.ComponentModel.ISupportInitialize)(this.fg)).BeginInit();
+            this.pnTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnTop
+            // 
+            this.pnTop.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.label1, this.cbbChiNhanh, this.label2, this.cbbLoaiTS, this.btnTaiDuLieu, this.btnChiTiet, this.btnLuu, this.btnXoa});
+            this.pnTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTop.Name = "pnTop";
+            this.pnTop.Size = new System.Drawing.Size(1100, 40);
+            this.label1.Location = new System.Drawing.Point(8, 11);
+            this.label1.AutoSize = true;
+            this.label1.Text = "Chi nhánh";
+            this.cbbChiNhanh.Location = new System.Drawing.Point(75, 8);
+            this.cbbChiNhanh.Name = "cbbChiNhanh";
+            this.cbbChiNhanh.Properties.DisplayMember = "TenChiNhanh";
+            this.cbbChiNhanh.Properties.ValueMember = "MaChiNhanh";
+            this.cbbChiNhanh.Properties.NullText = "";
+            this.cbbChiNhanh.Size = new System.Drawing.Size(180, 22);
+            this.cbbChiNhanh.EditValueChanged += new System.EventHandler(this.btnTaiDuLieu_Click);
+            this.label2.Location = new System.Drawing.Point(265, 11);
+            this.label2.AutoSize = true;
+            this.label2.Text = "Loại TS";
+            this.cbbLoaiTS.Location = new System.Drawing.Point(320, 8);
+            this.cbbLoaiTS.Name = "cbbLoaiTS";
+            this.cbbLoaiTS.Properties.DisplayMember = "TenLoai";
+            this.cbbLoaiTS.Properties.ValueMember = "ID_LoaiTaiSan";
+            this.cbbLoaiTS.Properties.NullText = "";
+            this.cbbLoaiTS.Size = new System.Drawing.Size(180, 22);
+            this.cbbLoaiTS.EditValueChanged += new System.EventHandler(this.btnTaiDuLieu_Click);
+            this.btnTaiDuLieu.Image = SyneRel.Properties.Resources.ico_Search;
+            this.btnTaiDuLieu.Location = new System.Drawing.Point(510, 6);
+            this.btnTaiDuLieu.Name = "btnTaiDuLieu";
+            this.btnTaiDuLieu.Size = new System.Drawing.Size(95, 26);
+            this.btnTaiDuLieu.Text = "Tải dữ liệu";
+            this.btnTaiDuLieu.Click += new System.EventHandler(this.btnTaiDuLieu_Click);
+            this.btnChiTiet.Location = new System.Drawing.Point(615, 6);
+            this.btnChiTiet.Name = "btnChiTiet";
+            this.btnChiTiet.Size = new System.Drawing.Size(90, 26);
+            this.btnChiTiet.Text = "Chi tiết";
+            this.btnChiTiet.Click += new System.EventHandler(this.fg_DoubleClick);
+            this.btnLuu.Image = SyneRel.Properties.Resources.ico_Save;
+            this.btnLuu.Location = new System.Drawing.Point(710, 6);
+            this.btnLuu.Name = "btnLuu";
+            this.btnLuu.Size = new System.Drawing.Size(90, 26);
+            this.btnLuu.Text = "Lưu";
+            this.btnLuu.Click += new System.EventHandler(this.btnLuu_Click);
+            this.btnXoa.Image = SyneRel.Properties.Resources.ico_Delete;
+            this.btnXoa.Location = new System.Drawing.Point(805, 6);
+            this.btnXoa.Name = "btnXoa";
+            this.btnXoa.Size = new System.Drawing.Size(90, 26);
+            this.btnXoa.Text = "Xóa";
+            this.btnXoa.Click += new System.EventHandler(this.btnXoa_Click);
+            // 
+            // fg
+            // 
+            this.fg.ColumnInfo = "17,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID_TaiSan\";Visible:False;DataType:System.Int32;}\t2{Width:100;Name:\"SoThe_TaiSan\";Caption:\"Số thẻ\";}\t3{Width:200;Name:\"TenTaiSan\";Caption:\"Chủng loại\";}\t4{Width:90;Name:\"KyHieu\";Caption:\"Ký hiệu\";}\t5{Width:100;Name:\"TenHangSX\";Caption:\"Hãng SX\";}\t6{Width:100;Name:\"SoMay\";Caption:\"Số máy\";}\t7{Width:90;Name:\"SoKhung\";Caption:\"Số khung\";}\t8{Width:65;Name:\"NamSanXuat\";Caption:\"Năm SX\";DataType:System.Int32;}\t9{Width:75;Name:\"CongSuat\";Caption:\"Công suất\";DataType:System.Decimal;}\t10{Width:75;Name:\"KhoiLuong\";Caption:\"Khối lượng\";DataType:System.Decimal;}\t11{Width:90;Name:\"KichThuoc\";Caption:\"Kích thước\";}\t12{Width:60;Name:\"NienHanSuDung\";Caption:\"Niên hạn\";DataType:System.Int32;}\t13{Width:120;Name:\"TenKho\";Caption:\"Kho\";}\t14{Width:120;Name:\"TenChiNhanhSD\";Caption:\"Chi nhánh sử dụng\";}\t15{Width:100;Name:\"TenTinhTrang\";Caption:\"Tình trạng\";}\t16{Name:\"Sua\";Visible:False;DataType:System.Boolean;}\t";
+            this.fg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.fg.Name = "fg";
+            this.fg.Rows.Count = 1;
+            this.fg.BeforeEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.fg_BeforeEdit);
+            this.fg.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.fg_AfterEdit);
+            this.fg.DoubleClick += new System.EventHandler(this.fg_DoubleClick);
+            // 
+            // frmDanhSachTheTaiSan_new
+            // 
+            this.ClientSize = new System.Drawing.Size(1100, 620);
+            this.Controls.Add(this.fg);
+            this.Controls.Add(this.pnTop);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Name = "frmDanhSachTheTaiSan_new";
+            this.Text = "Quản lý thẻ tài sản";
+            this.Load += new System.EventHandler(this.frmDanhSachTheTaiSan_new_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.fg)).EndInit();
+            this.pnTop.ResumeLayout(false);
+            this.pnTop.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnTop;
+        private System.Windows.Forms.Label label1;
+        private BELDEREX.Base.Controls.ucSearchLookupEdit cbbChiNhanh;
+        private System.Windows.Forms.Label label2;
+        private BELDEREX.Base.Controls.ucSearchLookupEdit cbbLoaiTS;
+        private BELDEREX.Base.Controls.ucButton btnTaiDuLieu;
+        private BELDEREX.Base.Controls.ucButton btnChiTiet;
+        private BELDEREX.Base.Controls.ucButton btnLuu;
+        private BELDEREX.Base.Controls.ucButton btnXoa;
+        private BELDEREX.Base.Controls.ucFlexGrid fg;
+    }
+}
