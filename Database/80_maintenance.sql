@@ -70,17 +70,17 @@ BEGIN RETURN (SELECT n.hoten FROM dm_nhansucodien n WHERE n.mans = p_mans ORDER 
 -- and whether an open plan already holds them.
 CREATE TYPE m19_thietbi AS (id_taisan int, machinhanh varchar, tenchinhanh varchar, sothe_taisan varchar, masoketoan varchar,
   tentaisan varchar, kyhieu varchar, somay varchar, tenhangsx varchar, donvitinh varchar, id_loaitaisan int, id_nhomtaisan int,
-  tennhomts varchar, iddmnguongoc int, id_thoigiandinhmuc int, dinhmuc varchar, thoigianbaoduongcuoi timestamp,
-  thoigianbaoduongtieptheo timestamp, songaydenhanbd int, dalenkehoach boolean);
+  tennhomts varchar, iddmnguongoc int, id_thoigiandinhmuc int, dinhmuc varchar, ngaydenhan timestamp, thoigianbaoduongcuoi text,
+  thoigianbaoduongtieptheo text, songaydenhanbd int, dalenkehoach boolean);
 CREATE FUNCTION m19_thietbi(p_ma text, p_user text) RETURNS SETOF m19_thietbi LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT x.*, (x.tiep::date - localtimestamp::date)::int, EXISTS (SELECT 1 FROM bd_lichbaoduong_chitiet c
+  RETURN QUERY SELECT x.*, to_char(x.tiep, 'DD/MM/YYYY'), (x.tiep::date - localtimestamp::date)::int, EXISTS (SELECT 1 FROM bd_lichbaoduong_chitiet c
       WHERE c.id_taisan = x.id_taisan AND c.thoigianhoanthanh IS NULL)
   FROM (SELECT t.id_taisan, t.machinhanh_tt, t.tenchinhanhsd, t.sothe_taisan, coalesce(t.masoketoan, t.sothe_taisan)::varchar,
       t.tentaisan, t.kyhieu, t.somay, t.tenhangsx, t.donvitinh, t.id_loaitaisan, t.id_nhomtaisan, t.tennhomts, t.iddmnguongoc, d.id,
       concat_ws(' ', nullif(d.thoigian_nam, 0) || ' năm', nullif(d.thoigian_thang, 0) || ' tháng', nullif(d.thoigian_ngay, 0) || ' ngày')::varchar,
-      l.cuoi, coalesce(l.cuoi, s.ngaynhapxuat, s.ngaytao, localtimestamp)
-        + make_interval(d.thoigian_nam, d.thoigian_thang, 0, d.thoigian_ngay) AS tiep
+      coalesce(l.cuoi, s.ngaynhapxuat, s.ngaytao, localtimestamp)
+        + make_interval(d.thoigian_nam, d.thoigian_thang, 0, d.thoigian_ngay) AS tiep, to_char(l.cuoi, 'DD/MM/YYYY')
     FROM w_taisan() t JOIN taisan s ON s.id_taisan = t.id_taisan JOIN bd_thoigiandinhmuc d ON d.id_nhomtaisan = t.id_nhomtaisan
     LEFT JOIN LATERAL (SELECT max(c.thoigianhoanthanh) AS cuoi FROM bd_lichbaoduong_chitiet c WHERE c.id_taisan = t.id_taisan) l ON true
     WHERE t.tontai AND m19_cn(t.machinhanh_tt, p_ma, p_user)) x;
@@ -142,7 +142,7 @@ CREATE FUNCTION pr_baoduong_kehoach_v3(idloaits int, machinhanh text, tungay tim
   RETURNS SETOF m19_thietbi LANGUAGE plpgsql AS $$
 BEGIN
   RETURN QUERY SELECT * FROM m19_thietbi($2, $5) t WHERE ($1 = 0 OR t.id_loaitaisan = $1) AND NOT t.dalenkehoach
-    AND t.thoigianbaoduongtieptheo::date <= $4::date ORDER BY t.thoigianbaoduongtieptheo, t.sothe_taisan;
+    AND t.ngaydenhan::date <= $4::date ORDER BY t.ngaydenhan, t.sothe_taisan;
 END $$;
 
 CREATE FUNCTION pr_baoduong_get_danhsachtaisan_phanquyen(machinhanh text, idloaitaisan int, idnguongoc int, sothe_taisan text,
@@ -524,7 +524,8 @@ END $$;
 
 -- ===== Closing (chốt sổ): the parts given in a period that are not closed yet go out of the branch's warehouse on one
 -- use-issue voucher (type 1), one line per kind; the first closing of a period refuses a period already closed, the
--- supplementary one (bổ sung) takes what was entered after it and does nothing when there is nothing left. =====
+-- supplementary one (bổ sung) takes what was entered after it and does nothing when there is nothing left; the warehouse of
+-- the branch holding most of those parts must hold enough of each. =====
 CREATE FUNCTION m19_chotso(p_cn text, p_user text, p_tu timestamp, p_den timestamp, p_loai int, p_bosung boolean)
   RETURNS TABLE(id_phieuxuat int, sophieuxuat varchar) LANGUAGE plpgsql AS $$
 DECLARE v_kho int; v_px int; r record;
@@ -543,8 +544,14 @@ BEGIN
     IF p_bosung THEN RETURN; END IF;
     RAISE EXCEPTION 'Không có phụ tùng nào cần chốt sổ trong kỳ!';
   END IF;
-  SELECT k.id_dmkhots INTO v_kho FROM dm_khotaisan k WHERE k.machinhanh = p_cn AND k.tontai ORDER BY k.id_dmkhots LIMIT 1;
+  SELECT k.id_dmkhots INTO v_kho FROM dm_khotaisan k WHERE k.machinhanh = p_cn AND k.tontai
+  ORDER BY (SELECT coalesce(sum(t.soluong), 0) FROM kho_taisan t WHERE t.id_kho = k.id_dmkhots AND t.id_chungloaits IN (SELECT c.id_chungloaits FROM m19_chot c)) DESC,
+    k.id_dmkhots LIMIT 1;
   IF v_kho IS NULL THEN RAISE EXCEPTION 'Chi nhánh chưa có kho tài sản để xuất phụ tùng!'; END IF;
+  FOR r IN SELECT w.tentaisan, sum(c.soluong) AS sl, coalesce(max(t.soluong), 0) AS ton FROM m19_chot c JOIN w_chungloai() w ON w.id_chungloaits = c.id_chungloaits
+    LEFT JOIN kho_taisan t ON t.id_kho = v_kho AND t.id_chungloaits = c.id_chungloaits GROUP BY c.id_chungloaits, w.tentaisan HAVING sum(c.soluong) > coalesce(max(t.soluong), 0) LOOP
+    RAISE EXCEPTION 'Kho không đủ "%" để chốt sổ: tồn %, cần %!', r.tentaisan, r.ton, r.sl;
+  END LOOP;
   SELECT x.id_phieuxuat INTO v_px FROM pr_kho_phieuxuat_insert(v_kho, 0, '', NULL,
     'Chốt sổ ' || CASE WHEN p_bosung THEN 'bổ sung ' ELSE '' END || 'phụ tùng sửa chữa từ ' || to_char(p_tu, 'DD/MM/YYYY') || ' đến ' || to_char(p_den, 'DD/MM/YYYY'),
     p_den, p_user, 0, 1, 54, NULL, true, 0, p_user, localtimestamp) x;
@@ -612,8 +619,8 @@ END $$;
 CREATE FUNCTION pr_suachua_baocaothuchiensuachua_nhansu(smachinhanh text, dtungay timestamp, ddenngay timestamp) RETURNS TABLE(stt int,
   mans varchar, hoten varchar, tenchinhanh varchar, sl_suachua int, sophut_suachua int, sophut_tb double precision) LANGUAGE plpgsql AS $$
 BEGIN
-  RETURN QUERY SELECT row_number() OVER (ORDER BY count(*) DESC, y.th_nhanvien)::int, y.th_nhanvien, max(y.tennhanviensua),
-    max(y.tenchinhanh), count(*)::int, sum(y.sophut)::int, round(avg(y.sophut), 2)::float8
+  RETURN QUERY SELECT row_number() OVER (ORDER BY count(*) DESC, y.th_nhanvien)::int, y.th_nhanvien, max(y.tennhanviensua)::varchar,
+    max(y.tenchinhanh)::varchar, count(*)::int, sum(y.sophut)::int, round(avg(y.sophut), 2)::float8
   FROM m19_yeucau($1, NULL, $2, $3, 3) y WHERE y.th_nhanvien IS NOT NULL GROUP BY y.th_nhanvien ORDER BY 1;
 END $$;
 
@@ -667,7 +674,7 @@ END $$;
 CREATE FUNCTION pr_sc_yeucau_xephangtaynghegioi(idnhomts int) RETURNS TABLE(xephang int, mans varchar, hoten varchar, tenchinhanh varchar,
   sl_suachua int, sophut_tb double precision) LANGUAGE plpgsql AS $$
 BEGIN
-  RETURN QUERY SELECT rank() OVER (ORDER BY count(*) DESC, avg(x.sophut))::int, x.mans, max(x.hoten), max(x.tenchinhanh), count(*)::int,
+  RETURN QUERY SELECT rank() OVER (ORDER BY count(*) DESC, avg(x.sophut))::int, x.mans, max(x.hoten)::varchar, max(x.tenchinhanh)::varchar, count(*)::int,
     round(avg(x.sophut), 2)::float8
   FROM m19_taynghe($1) x GROUP BY x.mans ORDER BY 1, x.mans;
 END $$;
@@ -675,6 +682,6 @@ END $$;
 CREATE FUNCTION pr_sc_yeucau_baocaotaynghe(idnhomts int) RETURNS TABLE(mans varchar, hoten varchar, tentaisan varchar, kyhieu varchar,
   sl_suachua int, sophut_tb double precision, sophut_min int, sophut_max int) LANGUAGE plpgsql AS $$
 BEGIN
-  RETURN QUERY SELECT x.mans, max(x.hoten), x.tentaisan, x.kyhieu, count(*)::int, round(avg(x.sophut), 2)::float8, min(x.sophut), max(x.sophut)
+  RETURN QUERY SELECT x.mans, max(x.hoten)::varchar, x.tentaisan, x.kyhieu, count(*)::int, round(avg(x.sophut), 2)::float8, min(x.sophut), max(x.sophut)
   FROM m19_taynghe($1) x GROUP BY x.mans, x.id_chungloaits, x.tentaisan, x.kyhieu ORDER BY x.mans, x.tentaisan;
 END $$;

@@ -443,3 +443,11 @@ INSERT INTO dm_notificationtype VALUES
   (6, 'Bảng tính giá thành - Phê duyệt cấp 1'), (7, 'Bảng tính giá thành - Phê duyệt cấp 2'),
   (8, 'Lệnh cấp NPL - Phê duyệt'), (9, 'Lệnh cấp BTP - Phê duyệt');
 INSERT INTO pxd_dm_loaiphieuxuat VALUES (1, 'Phiếu xuất kho', '09');
+
+-- File-transfer server settings (clsThongSo_FTP.SelectAll); no row until an installation sets its server.
+CREATE TABLE thongsosftp (
+  ftp_server varchar(100), ftp_port varchar(10), ftp_username varchar(100), ftp_password varchar(100),
+  ftp_rootdirectory varchar(200), ftp_tailieu_chamcong varchar(200)
+);
+CREATE FUNCTION usp_thongsosftp_selectall() RETURNS SETOF thongsosftp LANGUAGE plpgsql STABLE AS $$
+BEGIN RETURN QUERY SELECT * FROM thongsosftp; END $$;

@@ -465,6 +465,8 @@ namespace DevExpress.XtraEditors
     {
         bool horizontal = true;
         int position = -1;
+        // Designer code fills the panels before the container gets its size: their layout waits until EndInit, where
+        // the controls are added again so that anchors count from the panel's designed size, not the default one.
         public SplitContainerControl() { Orientation = Orientation.Vertical; }
         public bool Horizontal
         {
@@ -483,8 +485,19 @@ namespace DevExpress.XtraEditors
                 try { SplitterDistance = position; } catch (ArgumentException) { }
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyPosition(); }
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { ApplyPosition(); }
+        void ISupportInitialize.BeginInit() { Panel1.SuspendLayout(); Panel2.SuspendLayout(); }
+        void ISupportInitialize.EndInit()
+        {
+            ApplyPosition();
+            foreach (SplitterPanel p in new[] { Panel1, Panel2 })
+            {
+                Control[] controls = new Control[p.Controls.Count];
+                p.Controls.CopyTo(controls, 0);
+                p.Controls.Clear();
+                p.Controls.AddRange(controls);
+                p.ResumeLayout();
+            }
+        }
     }
 
     public class XtraForm : Form
