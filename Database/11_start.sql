@@ -297,3 +297,34 @@ BEGIN
     UNION ALL (SELECT coalesce(d.tendanhmuc, 'Chưa rõ')::varchar, count(*) FROM the LEFT JOIN danhmucchung d ON d.id = the.iddmtinhtrang
       GROUP BY d.tendanhmuc ORDER BY 1);
 END $$;
+
+-- Condition pie of ucDashboard1: share of the live cards of an asset type (0 = all) in good and in broken condition
+-- (the condition name says "hỏng"); no row when there is no card.
+CREATE FUNCTION pr_bieudotinhtrangtaisan(idloaits int) RETURNS TABLE(tyle_tot double precision, tyle_hong double precision)
+LANGUAGE plpgsql STABLE AS $$
+BEGIN
+  RETURN QUERY SELECT round(100.0 * count(*) FILTER (WHERE coalesce(d.tendanhmuc, '') NOT ILIKE '%hỏng%') / count(*), 2)::double precision,
+      round(100.0 * count(*) FILTER (WHERE d.tendanhmuc ILIKE '%hỏng%') / count(*), 2)::double precision
+    FROM taisan t JOIN dm_chungloaits c ON c.id_chungloaits = t.id_chungloaits JOIN dm_nhomtaisan n ON n.id_nhomtaisan = c.id_nhomtaisan
+    LEFT JOIN danhmucchung d ON d.id = t.iddmtinhtrang
+    WHERE t.tontai AND ($1 = 0 OR n.id_loaitaisan = $1) HAVING count(*) > 0;
+END $$;
+
+-- Maintenance pie of ucDashboard1 for a period: share of the live cards of an asset type (0 = all) whose planned
+-- maintenance in the period is done, overdue (planned before today, not done), due (planned from today on), and the rest.
+CREATE FUNCTION pr_bieudobaoduongtaisan(tungay timestamp, denngay timestamp, idloaits int)
+  RETURNS TABLE(tyle_dabd double precision, tyle_quahan double precision, tyle_denhan double precision, tyle_conlai double precision)
+LANGUAGE plpgsql STABLE AS $$
+BEGIN
+  RETURN QUERY WITH the AS (
+      SELECT t.id_taisan, (SELECT CASE WHEN bool_or(b.thoigianhoanthanh IS NOT NULL) THEN 'da'
+            WHEN min(b.ngaykehoach) < current_date THEN 'qua' WHEN count(*) > 0 THEN 'den' END
+          FROM bd_lichbaoduong_chitiet b WHERE b.id_taisan = t.id_taisan AND b.ngaykehoach::date BETWEEN $1::date AND $2::date) AS tt
+      FROM taisan t JOIN dm_chungloaits c ON c.id_chungloaits = t.id_chungloaits JOIN dm_nhomtaisan n ON n.id_nhomtaisan = c.id_nhomtaisan
+      WHERE t.tontai AND ($3 = 0 OR n.id_loaitaisan = $3))
+    SELECT round(100.0 * count(*) FILTER (WHERE tt = 'da') / count(*), 2)::double precision,
+      round(100.0 * count(*) FILTER (WHERE tt = 'qua') / count(*), 2)::double precision,
+      round(100.0 * count(*) FILTER (WHERE tt = 'den') / count(*), 2)::double precision,
+      round(100.0 * count(*) FILTER (WHERE tt IS NULL) / count(*), 2)::double precision
+    FROM the HAVING count(*) > 0;
+END $$;

@@ -114,6 +114,15 @@ BEGIN
   WHERE n.id_loaitaisan = idloaitaisan AND (idnhomtaisan = 0 OR c.id_nhomtaisan = idnhomtaisan) ORDER BY c.tentaisan;
 END $$;
 
+-- Kinds of an asset type and group (0 = every group) with their group and type names; id first, name second (ucDashboard1).
+CREATE FUNCTION pr_dm_chungloaits_danhsachtheoloaits(id_loaitaisan int, idnhomts int)
+  RETURNS TABLE(id_chungloaits int, tentaisan varchar, kyhieu varchar, tennhomts varchar, tenloai varchar) LANGUAGE plpgsql AS $$
+BEGIN
+  RETURN QUERY SELECT c.id_chungloaits, c.tentaisan, c.kyhieu, n.tennhomts, l.tenloai
+  FROM dm_chungloaits c JOIN dm_nhomtaisan n ON n.id_nhomtaisan = c.id_nhomtaisan LEFT JOIN dm_loaitaisan l ON l.id_loaitaisan = n.id_loaitaisan
+  WHERE n.id_loaitaisan = $1 AND ($2 = 0 OR c.id_nhomtaisan = $2) ORDER BY c.tentaisan;
+END $$;
+
 CREATE FUNCTION pr_dm_chungloaits_themmoi(iid_nhomtaisan int, iid_hangsanxuat int, skyhieu text, stentaisan text, sdonvitinh text,
   squicach text, sghichu text, snguoitao text, dangaytao timestamp, btontai boolean, bsudung boolean, inamsanxuat int)
   RETURNS TABLE(id_chungloaits int) LANGUAGE plpgsql AS $$
