@@ -148,11 +148,11 @@ namespace SyneRel.Tests
         }
 
         /// <summary>An approved (76) buy proposal of branch 01 with two lines, made through its classes.</summary>
-        static int ApprovedProposal(Catalogue c, string so)
+        static int ApprovedProposal(Catalogue c, string so, int idLoai = 0)
         {
             var tt = new clsToTrinh
             {
-                iIddmLoaiDonHang = 13, iID_LoaiTaiSan = c.idLoai, sSoToTrinh = so, sTenToTrinh = "Mua máy " + so, daNgayLap = Global.NgayLV().Date,
+                iIddmLoaiDonHang = 13, iID_LoaiTaiSan = idLoai == 0 ? c.idLoai : idLoai, sSoToTrinh = so, sTenToTrinh = "Mua máy " + so, daNgayLap = Global.NgayLV().Date,
                 sMaChiNhanh_Gui = "01", sNguoiTao = "Admin", daNgayTao = DateTime.Now, iIddmTrangThai = 76, sNoiDung = "", bTonTai = true, sCanCu = ""
             };
             tt.Insert();
@@ -207,6 +207,22 @@ namespace SyneRel.Tests
                 Assert.True(Print(() => Call(frm, "btnIn_Click")) > 0);
             }
         }
+        [Fact]
+        public void SparePartProposal_PrintsTheGeneralProposalReport()
+        {
+            TestSupport.Login();
+            string so = New("TT");
+            ApprovedProposal(new Catalogue(), so, 5);
+            using (var frm = new DonHang.ToTrinh.frmToTrinh())
+            {
+                frm.Show();
+                var fg = F<ucFlexGrid>(frm, "fg_ToTrinh");
+                fg.Row = Row(fg, "SoToTrinh", so);
+                Call(frm, "fg_ToTrinh_Click");
+                Assert.True(Print(() => Call(frm, "btnIn_Click")) > 0);
+            }
+        }
+
         [Fact]
         public void J11_Order_FromApprovedProposal_EditApprovePrint()
         {
