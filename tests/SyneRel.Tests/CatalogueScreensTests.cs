@@ -221,6 +221,9 @@ namespace SyneRel.Tests
             var fgND = F<ucFlexGrid>(frm, "fg_nhanvien");
             Assert.Equal(new[] { "Admin", user }, Enumerable.Range(fgND.Rows.Fixed, fgND.Rows.Count - fgND.Rows.Fixed).Select(i => fgND.GetDataDisplay(i, "MaNhanVien")).OrderBy(s => s));
             Assert.True(new clsPQ_PhanQuyen().KiemTraPhanQuyen(user, Convert.ToInt32(nodeB.Tag)));
+            fgND.Rows[Row(fgND, "MaNhanVien", user)].Selected = true;
+            Call(frm, "fg_nhanvien_KeyUp", new KeyEventArgs(Keys.Delete));
+            Assert.False(new clsPQ_PhanQuyen().KiemTraPhanQuyen(user, Convert.ToInt32(nodeB.Tag)));
 
             tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == a + " (" + idA + ")");
             TestSupport.TakeMessages();
