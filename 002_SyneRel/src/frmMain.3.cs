@@ -2538,7 +2538,6 @@ namespace SyneRel
             this.BackColor = System.Drawing.Color.White;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(1253, 716);
-            this.Controls.Add(this.ucTabForms);
             this.Controls.Add(this.pnCanDoi);
             this.Controls.Add(this.pnQuanLyThietBi);
             this.Controls.Add(this.pnDauThau);
@@ -2549,6 +2548,7 @@ namespace SyneRel
             this.Controls.Add(this.pnDonHang);
             this.Controls.Add(this.MenuStrip1);
             this.Controls.Add(this.Panel1);
+            this.Controls.Add(this.ucTabForms);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmMain";
             this.Text = " QUẢN LÝ TÀI SẢN";

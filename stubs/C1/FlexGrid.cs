@@ -622,6 +622,8 @@ namespace C1.Win.C1FlexGrid
             if (MouseRow >= Rows.Fixed && MouseRow == _row && _col >= Cols.Fixed && !IsCheckCell(_row, _col)) StartEditing(_row, _col);
         }
 
+        // Typed characters start editing; they are not mnemonics of the buttons around the grid.
+        protected override bool IsInputChar(char charCode) => !char.IsControl(charCode) || base.IsInputChar(charCode);
         protected override bool IsInputKey(Keys k)
         {
             switch (k & Keys.KeyCode)
@@ -662,6 +664,8 @@ namespace C1.Win.C1FlexGrid
         {
             base.OnKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar) || e.KeyChar == ' ' && IsCheckCell(_row, _col)) return;
+            // Keys typed before the window system has moved the focus to a new editor still belong to it.
+            if (_editing && _editor is TextBox open) { open.SelectedText = e.KeyChar.ToString(); e.Handled = true; return; }
             if (_row >= Rows.Fixed && _col >= Cols.Fixed && StartEditing(_row, _col))
             {
                 if (_editor is TextBox tb) { tb.Text = e.KeyChar.ToString(); tb.SelectionStart = 1; }

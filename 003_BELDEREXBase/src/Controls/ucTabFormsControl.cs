@@ -27,7 +27,9 @@ namespace BELDEREX.Base.Controls
         /// </summary>
         public void OpenForm(Form form, string caption)
         {
+            // Hidden until the first form opens; in front, a docked host fills only the room the bars leave.
             this.Visible = true;
+            this.BringToFront();
             foreach (TabPage tab in this.TabPages)
             {
                 Form open = tab.Tag as Form;
