@@ -128,7 +128,7 @@ CREATE FUNCTION pr_listnhap_thongtinlistnhap(idlistnhap int)
   RETURNS TABLE(so_listnhap varchar, tenchinhanh varchar, ngaynhap timestamp, noidung varchar, tendonhang varchar, nguoitao text)
 LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT l.so_listnhap, coalesce(c.stendaydu, c.stenchinhanh), l.ngaynhap, l.noidung, d.tendonhang, pd_tennhanvien(l.nguoitao)
+  RETURN QUERY SELECT l.so_listnhap, coalesce(NULLIF(c.stendaydu, '')::varchar, c.stenchinhanh), l.ngaynhap, l.noidung, d.tendonhang, pd_tennhanvien(l.nguoitao)
   FROM listnhap l LEFT JOIN dm_chinhanh c ON c.smachinhanh = l.machinhanh LEFT JOIN dondathang d ON d.id_dondathang = l.id_dondathang
   WHERE l.id_listnhap = $1;
 END $$;
@@ -295,7 +295,7 @@ BEGIN RETURN QUERY SELECT * FROM bienban_giamdinh b WHERE b.id_bienbangd = $1; E
 CREATE FUNCTION pr_bienban_giamdinh_thongtinbienbangd(idbienban int)
   RETURNS TABLE(sobienban varchar, tendayduchinhanh varchar, ngaytao timestamp) LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT b.sobienban, coalesce(c.stendaydu, c.stenchinhanh), b.ngaytao
+  RETURN QUERY SELECT b.sobienban, coalesce(NULLIF(c.stendaydu, '')::varchar, c.stenchinhanh), b.ngaytao
   FROM bienban_giamdinh b LEFT JOIN dm_chinhanh c ON c.smachinhanh = b.machinhanh WHERE b.id_bienbangd = $1;
 END $$;
 
@@ -413,7 +413,7 @@ CREATE FUNCTION w_kiemke(p_id int) RETURNS TABLE(id_kho int, machinhanh varchar,
   sobienban varchar, tendaydu varchar) LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY SELECT k.id_kho, d.machinhanh, coalesce(k.idloaits, 0), k.thoigianbatdau, coalesce(k.thoigianketthuc, k.thoigianbatdau),
-    k.sobienban, coalesce(c.stendaydu, c.stenchinhanh)
+    k.sobienban, coalesce(NULLIF(c.stendaydu, '')::varchar, c.stenchinhanh)
   FROM kho_kiemke k JOIN dm_khotaisan d ON d.id_dmkhots = k.id_kho LEFT JOIN dm_chinhanh c ON c.smachinhanh = d.machinhanh WHERE k.id = p_id;
 END $$;
 
@@ -637,7 +637,7 @@ CREATE FUNCTION pr_kho_quyetdinhdieuchuyen_thongtinquyetdinh(idquyetdinh int)
   RETURNS TABLE(soquyetdinh varchar, tieude varchar, ngaylap timestamp, chinhanhgui varchar, chinhanhnhan varchar, ten_donvingoai varchar)
 LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT q.soquyetdinh, q.tieude, q.ngaylap, coalesce(g.stendaydu, g.stenchinhanh), coalesce(n.stendaydu, n.stenchinhanh),
+  RETURN QUERY SELECT q.soquyetdinh, q.tieude, q.ngaylap, coalesce(NULLIF(g.stendaydu, '')::varchar, g.stenchinhanh), coalesce(NULLIF(n.stendaydu, '')::varchar, n.stenchinhanh),
     d.ten_donvingoai
   FROM kho_quyetdinhdieuchuyen q LEFT JOIN dm_chinhanh g ON g.smachinhanh = q.macn_gui LEFT JOIN dm_chinhanh n ON n.smachinhanh = q.macn_nhan
   LEFT JOIN dm_donvingoai d ON d.id_donvingoai = q.id_donvingoai WHERE q.id = $1;
@@ -888,6 +888,6 @@ BEGIN RETURN QUERY SELECT c.giatri FROM cauhinh c WHERE c.macauhinh = $1; END $$
 CREATE OR REPLACE FUNCTION pr_dm_chinhanh_select_wmachinhanh_dg(smachinhanh text)
   RETURNS TABLE(machinhanh varchar, tenchinhanh varchar, tendaydu varchar, diachi varchar) LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT c.smachinhanh, c.stenchinhanh, coalesce(c.stendaydu, c.stenchinhanh), c.sdiachi FROM dm_chinhanh c
+  RETURN QUERY SELECT c.smachinhanh, c.stenchinhanh, coalesce(NULLIF(c.stendaydu, '')::varchar, c.stenchinhanh), c.sdiachi FROM dm_chinhanh c
   WHERE c.smachinhanh = $1;
 END $$;

@@ -227,7 +227,8 @@ namespace DataDynamics.ActiveReports
 
         internal override void Render(Page page, float x, float y)
         {
-            float x1 = X1, y1 = Y1, x2 = X2, y2 = Y2, lw = LineWeight; var lc = LineColor;
+            // X1..Y2 are section coordinates, as Left/Top are; x, y already hold the offset of Left/Top.
+            float x1 = X1 - Left, y1 = Y1 - Top, x2 = X2 - Left, y2 = Y2 - Top, lw = LineWeight; var lc = LineColor;
             page.Add(p =>
             {
                 var a = p.R(x + x1, y + y1, 0, 0); var b = p.R(x + x2, y + y2, 0, 0);

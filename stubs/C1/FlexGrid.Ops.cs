@@ -74,9 +74,20 @@ namespace C1.Win.C1FlexGrid
                 ed = dp;
             }
             else ed = new TextBox { Text = Convert.ToString(v, CultureInfo.CurrentCulture), Multiline = false };
+            if (ed is ComboBox lc && lc.DropDownStyle == ComboBoxStyle.DropDownList)
+                lc.KeyPress += (s, e) => { if (!char.IsControl(e.KeyChar)) { SeekItem(lc, e.KeyChar); e.Handled = true; } };
             ed.Font = GetCellStyleDisplay(r, c).Font ?? Font;
             ed.Leave += (s, e) => { if (_editing && _editor == s && !FinishEditing(false)) FinishEditing(true); };
             return ed;
+        }
+
+        string _seek = ""; DateTime _seekAt;
+        /// <summary>A drop-down list picks the first item starting with the keys typed in quick succession.</summary>
+        void SeekItem(ComboBox cb, char ch)
+        {
+            _seek = (DateTime.Now - _seekAt).TotalMilliseconds < 1000 ? _seek + ch : ch.ToString(); _seekAt = DateTime.Now;
+            for (int i = 0; i < cb.Items.Count; i++)
+                if (cb.GetItemText(cb.Items[i]).StartsWith(_seek, StringComparison.CurrentCultureIgnoreCase)) { cb.SelectedIndex = i; return; }
         }
 
         object EditorValue()

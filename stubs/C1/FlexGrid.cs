@@ -666,10 +666,12 @@ namespace C1.Win.C1FlexGrid
             if (e.Handled || char.IsControl(e.KeyChar) || e.KeyChar == ' ' && IsCheckCell(_row, _col)) return;
             // Keys typed before the window system has moved the focus to a new editor still belong to it.
             if (_editing && _editor is TextBox open) { open.SelectedText = e.KeyChar.ToString(); e.Handled = true; return; }
+            if (_editing && _editor is ComboBox oc && oc.DropDownStyle == ComboBoxStyle.DropDownList) { SeekItem(oc, e.KeyChar); e.Handled = true; return; }
             if (_row >= Rows.Fixed && _col >= Cols.Fixed && StartEditing(_row, _col))
             {
                 if (_editor is TextBox tb) { tb.Text = e.KeyChar.ToString(); tb.SelectionStart = 1; }
                 else if (_editor is ComboBox cb && cb.DropDownStyle == ComboBoxStyle.DropDown) { cb.Text = e.KeyChar.ToString(); cb.SelectionStart = 1; }
+                else if (_editor is ComboBox lc) SeekItem(lc, e.KeyChar);
                 e.Handled = true;
             }
         }

@@ -46,7 +46,7 @@ namespace DevExpress.XtraBars.Alerter
             Size = new Size(320, 100);
             Info = info;
             var close = new Label { Text = "✕", AutoSize = true, Location = new Point(300, 4), Cursor = Cursors.Hand };
-            close.Click += (s, e) => Close();
+            close.Click += (s, e) => Shut();
             var pic = new PictureBox { Image = info.Image, SizeMode = PictureBoxSizeMode.Zoom, Bounds = new Rectangle(8, 10, 40, 40) };
             var cap = new Label { Text = info.Caption, Font = new Font(Font, FontStyle.Bold), Bounds = new Rectangle(56, 8, 240, 18), AutoEllipsis = true };
             var text = new Label { Text = info.Text, Bounds = new Rectangle(56, 28, 256, 64), Cursor = Cursors.Hand };
@@ -57,11 +57,13 @@ namespace DevExpress.XtraBars.Alerter
             if (owner.AutoFormDelay > 0)
             {
                 var t = new Timer { Interval = owner.AutoFormDelay };
-                t.Tick += (s, e) => { t.Dispose(); Close(); };
+                t.Tick += (s, e) => { t.Dispose(); Shut(); };
                 t.Start();
             }
         }
         public AlertInfo Info { get; }
+        // Mono ignores Close on a modeless window while a dialog is open.
+        void Shut() { Close(); if (!IsDisposed) Dispose(); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -302,6 +302,8 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+        // Mono's spin box takes typed text only on Enter; take it when the focus leaves, as on Windows.
+        protected override void OnLeave(EventArgs e) { ValidateEditText(); base.OnLeave(e); }
         protected override void UpdateEditText()
         {
             var f = Properties == null ? null : Focused ? Properties.EditFormat : Properties.DisplayFormat;

@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
             popup.Items[0].Size = c.Size;
             accepted = false;
             popup.Show(this, new Point(0, Height));
-            c.Focus();
+            FocusPopup(c);
         }
 
         public void ClosePopup()
@@ -71,6 +71,7 @@ namespace DevExpress.XtraEditors
         }
 
         internal virtual Control GetPopupContent() { return null; }
+        internal virtual void FocusPopup(Control c) { c.Focus(); }
         internal virtual void PreparePopup(Control c) { }
         internal virtual void OnPopupClosed(bool accept) { }
 
@@ -230,6 +231,9 @@ namespace DevExpress.XtraEditors
             }
             return panel;
         }
+
+        // The find box takes the typing as soon as the popup opens.
+        internal override void FocusPopup(Control c) { if (search != null) search.Focus(); else grid.Focus(); }
 
         internal override void PreparePopup(Control c)
         {

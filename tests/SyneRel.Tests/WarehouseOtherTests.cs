@@ -282,7 +282,7 @@ namespace SyneRel.Tests
         {
             var b = new FENRIDOR.clsDM_CHINHANH { sMaChiNhanh = "K2" };
             if (b.SelectOne().Rows.Count == 0)
-                new FENRIDOR.clsDM_CHINHANH { sMaChiNhanh = "K2", sTenChiNhanh = "Chi nhánh K2", bLoaiChiNhanh = false, bChiNhanh_PhuTro = false,
+                new FENRIDOR.clsDM_CHINHANH { sMaChiNhanh = "K2", sTenChiNhanh = "Chi nhánh K2", sTenDayDu = "", bLoaiChiNhanh = false, bChiNhanh_PhuTro = false,
                     bChiNhanh_Ngoai = false, bTinhTrangSuDung = true, bTinhTrangTonTai = true, iSTT = 2 }.Insert();
             return "K2";
         }
@@ -309,6 +309,8 @@ namespace SyneRel.Tests
             Pick(fg, "SoQuyetDinh", so);
             Call(frm, "fg_Click");
             Assert.Equal(2, Count(F<ucFlexGrid>(frm, "fgChiTiet")));
+            // A branch saved with a blank full name is printed under its short name.
+            Assert.Equal("Chi nhánh K2", new clsKho_QuyetDinhDieuChuyen().ThongTinQuyetDinh(fg.GetIntValue(fg.Row, "ID")).Rows[0]["ChiNhanhNhan"]);
             Assert.True(Pages(new rptDieuChuyen_QuyetDinh(fg.GetIntValue(fg.Row, "ID"))) > 0);
         }
 

@@ -94,7 +94,7 @@ namespace SyneRel.DanhMuc
                 if (fg.GetBoolValue(i, "IsEdit") )
                 {
                     // An edited row with no full name stops the loop. Rows above it are already
-                    // saved, and the grid stays unlocked and is not reloaded.
+                    // saved and unmarked, so saving again does not add them twice.
                     if (fg.GetDataDisplay(i, "TenDayDu") == "")
                     {
                         MessageBox.Show("Mời thêm khách hàng trước khi lưu!!!");                        
@@ -105,6 +105,7 @@ namespace SyneRel.DanhMuc
                     string TenDayDu = fg.GetDataDisplay(i, "TenDayDu");
                     string TenVietTat = fg.GetDataDisplay(i, "TenVietTat");
                     oTinh.DM_KhachHang_ThemSua(IDKH, TenDayDu, TenVietTat);
+                    fg[i, "IsEdit"] = false;
                 }
             }
             LoadDanhSach();

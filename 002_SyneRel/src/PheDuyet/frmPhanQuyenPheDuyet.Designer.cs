@@ -24,7 +24,7 @@ namespace SyneRel.PheDuyet
             this.grpBuoc = new System.Windows.Forms.GroupBox();
             this.fgBuoc = new BELDEREX.Base.Controls.ucFlexGrid();
             this.label3 = new System.Windows.Forms.Label();
-            this.numThuTu = new System.Windows.Forms.NumericUpDown();
+            this.numThuTu = new DevExpress.XtraEditors.SpinEdit();
             this.label4 = new System.Windows.Forms.Label();
             this.txtChucVu = new System.Windows.Forms.TextBox();
             this.btnThemBuoc = new BELDEREX.Base.Controls.ucButton();
@@ -250,7 +250,7 @@ namespace SyneRel.PheDuyet
         private System.Windows.Forms.GroupBox grpBuoc;
         private BELDEREX.Base.Controls.ucFlexGrid fgBuoc;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.NumericUpDown numThuTu;
+        private DevExpress.XtraEditors.SpinEdit numThuTu;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtChucVu;
         private BELDEREX.Base.Controls.ucButton btnThemBuoc;

@@ -6,7 +6,7 @@ namespace SyneRel.DauThau.DonGiaTaiSan
 {
     partial class frmBangDonGia
     {
-        private NumericUpDown numNam, numDonGia;
+        private DevExpress.XtraEditors.SpinEdit numNam, numDonGia;
         private ucSearchLookupEdit cbbLoaiTaiSan, cbbChungLoai, cbbNCC, cbbLoaiDonGia;
         private TextBox txtGhiChu;
         private ucFlexGrid fg;
@@ -29,12 +29,12 @@ namespace SyneRel.DauThau.DonGiaTaiSan
 
         private void InitializeComponent()
         {
-            numNam = new NumericUpDown { Name = "numNam", Location = new Point(90, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
+            numNam = new DevExpress.XtraEditors.SpinEdit { Name = "numNam", Location = new Point(90, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
             numNam.ValueChanged += LoadDonGia;
             cbbLoaiTaiSan = Chon("cbbLoaiTaiSan", "TenLoai", "ID_LoaiTaiSan", 260, 10, 180);
             cbbLoaiTaiSan.EditValueChanged += LoadDonGia;
             cbbChungLoai = Chon("cbbChungLoai", "TenTaiSan", "ID_ChungLoaiTS", 90, 40, 250);
-            numDonGia = new NumericUpDown { Name = "numDonGia", Location = new Point(400, 40), Size = new Size(120, 22), Maximum = 100000000000, DecimalPlaces = 2, ThousandsSeparator = true };
+            numDonGia = new DevExpress.XtraEditors.SpinEdit { Name = "numDonGia", Location = new Point(400, 40), Size = new Size(120, 22), Maximum = 100000000000, DecimalPlaces = 2, ThousandsSeparator = true };
             cbbLoaiDonGia = Chon("cbbLoaiDonGia", "TenLoaiDonGia", "ID_DMLoaiDonGia", 525, 40, 70);
             cbbNCC = Chon("cbbNCC", "TenDayDu", "ID_NhaCC", 640, 40, 200);
             txtGhiChu = new TextBox { Name = "txtGhiChu", Location = new Point(580, 70), Size = new Size(260, 22) };

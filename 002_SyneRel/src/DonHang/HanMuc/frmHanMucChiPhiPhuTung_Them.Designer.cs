@@ -7,7 +7,7 @@ namespace SyneRel.DonHang.HanMuc
     partial class frmHanMucChiPhiPhuTung_Them
     {
         private ucSearchLookupEdit cbbChiNhanh;
-        private NumericUpDown spnThang, spnNam, spnDoanhSo, spnTyLe;
+        private DevExpress.XtraEditors.SpinEdit spnThang, spnNam, spnDoanhSo, spnTyLe;
 
         private void InitializeComponent()
         {
@@ -15,10 +15,10 @@ namespace SyneRel.DonHang.HanMuc
             cbbChiNhanh.Properties.DisplayMember = "TenChiNhanh";
             cbbChiNhanh.Properties.ValueMember = "MaChiNhanh";
             cbbChiNhanh.Properties.NullText = "";
-            spnThang = new NumericUpDown { Name = "spnThang", Location = new Point(100, 40), Size = new Size(60, 22), Minimum = 1, Maximum = 12 };
-            spnNam = new NumericUpDown { Name = "spnNam", Location = new Point(250, 40), Size = new Size(100, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
-            spnDoanhSo = new NumericUpDown { Name = "spnDoanhSo", Location = new Point(100, 70), Size = new Size(250, 22), Maximum = 1000000000000, DecimalPlaces = 2, ThousandsSeparator = true };
-            spnTyLe = new NumericUpDown { Name = "spnTyLe", Location = new Point(100, 100), Size = new Size(100, 22), Maximum = 100, DecimalPlaces = 2 };
+            spnThang = new DevExpress.XtraEditors.SpinEdit { Name = "spnThang", Location = new Point(100, 40), Size = new Size(60, 22), Minimum = 1, Maximum = 12 };
+            spnNam = new DevExpress.XtraEditors.SpinEdit { Name = "spnNam", Location = new Point(250, 40), Size = new Size(100, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
+            spnDoanhSo = new DevExpress.XtraEditors.SpinEdit { Name = "spnDoanhSo", Location = new Point(100, 70), Size = new Size(250, 22), Maximum = 1000000000000, DecimalPlaces = 2, ThousandsSeparator = true };
+            spnTyLe = new DevExpress.XtraEditors.SpinEdit { Name = "spnTyLe", Location = new Point(100, 100), Size = new Size(100, 22), Maximum = 100, DecimalPlaces = 2 };
             ucButton btnLuu = new ucButton { Name = "btnLuu", Text = "Lưu", Image = SyneRel.Properties.Resources.ico_Save, Location = new Point(150, 135), Size = new Size(95, 27) };
             ucButton btnHuy = new ucButton { Name = "btnHuy", Text = "Huỷ", Image = SyneRel.Properties.Resources.ico_Back, Location = new Point(255, 135), Size = new Size(95, 27) };
             btnLuu.Click += btnLuu_Click;

@@ -6,14 +6,14 @@ namespace SyneRel.DonHang.HanMuc
 {
     partial class frmHanMucMuaTheoKeHoachNam
     {
-        private NumericUpDown numNam;
+        private DevExpress.XtraEditors.SpinEdit numNam;
         private ucSearchLookupEdit cbbChiNhanh;
         private ucFlexGrid fg, fgChiTiet;
         private ucButton btnTaiDuLieu, btnLuu;
 
         private void InitializeComponent()
         {
-            numNam = new NumericUpDown { Name = "numNam", Location = new Point(50, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
+            numNam = new DevExpress.XtraEditors.SpinEdit { Name = "numNam", Location = new Point(50, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
             numNam.ValueChanged += LoadHanMuc;
             cbbChiNhanh = new ucSearchLookupEdit { Name = "cbbChiNhanh", Location = new Point(210, 10), Size = new Size(220, 22) };
             cbbChiNhanh.Properties.DisplayMember = "TenChiNhanh";

@@ -6,7 +6,7 @@ namespace SyneRel.DonHang.LapDonDatHang
 {
     partial class frmLuaChonToTrinh
     {
-        private NumericUpDown numNam, numThang;
+        private DevExpress.XtraEditors.SpinEdit numNam, numThang;
         private ucSearchLookupEdit cbbLoaiDonHang, cbbNCC;
         private TextBox txtTenDonHang;
         private DateTimePicker dtpNgayDatHang;
@@ -17,9 +17,9 @@ namespace SyneRel.DonHang.LapDonDatHang
 
         private void InitializeComponent()
         {
-            numNam = new NumericUpDown { Name = "numNam", Location = new Point(60, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
+            numNam = new DevExpress.XtraEditors.SpinEdit { Name = "numNam", Location = new Point(60, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
             numNam.ValueChanged += LoadToTrinh;
-            numThang = new NumericUpDown { Name = "numThang", Location = new Point(220, 10), Size = new Size(50, 22), Maximum = 12 };
+            numThang = new DevExpress.XtraEditors.SpinEdit { Name = "numThang", Location = new Point(220, 10), Size = new Size(50, 22), Maximum = 12 };
             numThang.ValueChanged += LoadToTrinh;
             cbbLoaiDonHang = new ucSearchLookupEdit { Name = "cbbLoaiDonHang", Location = new Point(380, 10), Size = new Size(150, 22) };
             cbbLoaiDonHang.Properties.DisplayMember = "TenDanhMuc";

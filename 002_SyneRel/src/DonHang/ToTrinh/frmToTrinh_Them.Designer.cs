@@ -9,7 +9,7 @@ namespace SyneRel.DonHang.ToTrinh
         private ucSearchLookupEdit cbbChiNhanh, cbbLoaiDonHang, cbbLoaiTaiSan, cbbChungLoai, cbbNCC;
         private TextBox txtSoToTrinh, txtTenToTrinh, txtNoiDung, txtCanCu;
         private DateTimePicker dtpNgayLap;
-        private NumericUpDown numSoLuong, numDonGia;
+        private DevExpress.XtraEditors.SpinEdit numSoLuong, numDonGia;
         private ucFlexGrid fg;
         private ucButton btnThemDong, btnXoaDong, btnLuu, btnHuy;
 
@@ -20,6 +20,7 @@ namespace SyneRel.DonHang.ToTrinh
             c.Properties.DisplayMember = display;
             c.Properties.ValueMember = value;
             c.Properties.NullText = "";
+            c.Properties.View.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = display, Caption = "Tên", Visible = true });
             return c;
         }
 
@@ -37,8 +38,8 @@ namespace SyneRel.DonHang.ToTrinh
             txtCanCu = new TextBox { Name = "txtCanCu", Location = new Point(100, 150), Size = new Size(700, 22) };
             cbbChungLoai = Chon("cbbChungLoai", "TenTaiSan", "ID_ChungLoaiTS", 100, 185, 230);
             cbbNCC = Chon("cbbNCC", "TenDayDu", "ID_NhaCC", 390, 185, 170);
-            numSoLuong = new NumericUpDown { Name = "numSoLuong", Location = new Point(600, 185), Size = new Size(60, 22), Maximum = 1000000, DecimalPlaces = 2, Value = 1 };
-            numDonGia = new NumericUpDown { Name = "numDonGia", Location = new Point(700, 185), Size = new Size(100, 22), Maximum = 100000000000, DecimalPlaces = 2, ThousandsSeparator = true };
+            numSoLuong = new DevExpress.XtraEditors.SpinEdit { Name = "numSoLuong", Location = new Point(600, 185), Size = new Size(60, 22), Maximum = 1000000, DecimalPlaces = 2, Value = 1 };
+            numDonGia = new DevExpress.XtraEditors.SpinEdit { Name = "numDonGia", Location = new Point(700, 185), Size = new Size(100, 22), Maximum = 100000000000, DecimalPlaces = 2, ThousandsSeparator = true };
             btnThemDong = new ucButton { Name = "btnThemDong", Text = "Thêm dòng", Image = SyneRel.Properties.Resources.ico_Add, Location = new Point(810, 183), Size = new Size(100, 26) };
             btnThemDong.Click += btnThemDong_Click;
             btnXoaDong = new ucButton { Name = "btnXoaDong", Text = "Xóa dòng", Image = SyneRel.Properties.Resources.ico_Delete, Location = new Point(810, 215), Size = new Size(100, 26) };

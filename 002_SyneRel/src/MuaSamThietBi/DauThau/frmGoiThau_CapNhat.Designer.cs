@@ -7,7 +7,7 @@ namespace SyneRel.MuaSamThietBi.DauThau
     partial class frmGoiThau_CapNhat
     {
         private TextBox txtTenGoiThau;
-        private NumericUpDown numNam;
+        private DevExpress.XtraEditors.SpinEdit numNam;
         private ucSearchLookupEdit cbbLoaiTS;
         private DateTimePicker dtpPhatHanh, dtpMoThau, dtpDongThau, dtpTuNgay, dtpDenNgay;
         private ucButton btnLuu, btnHuy;
@@ -20,7 +20,7 @@ namespace SyneRel.MuaSamThietBi.DauThau
         private void InitializeComponent()
         {
             txtTenGoiThau = new TextBox { Name = "txtTenGoiThau", Location = new Point(130, 10), Size = new Size(420, 22) };
-            numNam = new NumericUpDown { Name = "numNam", Location = new Point(130, 40), Size = new Size(80, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
+            numNam = new DevExpress.XtraEditors.SpinEdit { Name = "numNam", Location = new Point(130, 40), Size = new Size(80, 22), Minimum = 2000, Maximum = 2100, Value = 2020 };
             cbbLoaiTS = new ucSearchLookupEdit { Name = "cbbLoaiTS", Location = new Point(330, 40), Size = new Size(220, 22) };
             cbbLoaiTS.Properties.DisplayMember = "TenLoai";
             cbbLoaiTS.Properties.ValueMember = "ID_LoaiTaiSan";

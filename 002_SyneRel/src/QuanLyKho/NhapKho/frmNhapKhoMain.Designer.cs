@@ -44,7 +44,7 @@ namespace SyneRel.QuanLyKho.NhapKho
             this.label8 = new System.Windows.Forms.Label();
             this.cbbChungLoai = new BELDEREX.Base.Controls.ucSearchLookupEdit();
             this.label9 = new System.Windows.Forms.Label();
-            this.numSoLuong = new System.Windows.Forms.NumericUpDown();
+            this.numSoLuong = new DevExpress.XtraEditors.SpinEdit();
             this.label10 = new System.Windows.Forms.Label();
             this.txtGhiChu = new BELDEREX.Base.Controls.ucTextBox();
             this.btnThemCT = new BELDEREX.Base.Controls.ucButton();
@@ -273,7 +273,7 @@ namespace SyneRel.QuanLyKho.NhapKho
         private System.Windows.Forms.Label label8;
         private BELDEREX.Base.Controls.ucSearchLookupEdit cbbChungLoai;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown numSoLuong;
+        private DevExpress.XtraEditors.SpinEdit numSoLuong;
         private System.Windows.Forms.Label label10;
         private BELDEREX.Base.Controls.ucTextBox txtGhiChu;
         private BELDEREX.Base.Controls.ucButton btnThemCT;

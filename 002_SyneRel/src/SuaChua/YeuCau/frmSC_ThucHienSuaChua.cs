@@ -16,7 +16,7 @@ namespace SyneRel.SuaChua.YeuCau
     public class frmSC_ThucHienSuaChua : frmSuaChua_Base
     {
         private ucSearchLookupEdit cbbTrangThai, cbbNoiDung, cbbPhuTung;
-        private NumericUpDown nudSoLuong;
+        private DevExpress.XtraEditors.SpinEdit nudSoLuong;
         private ucFlexGrid fgNoiDung, fgPhuTung;
 
         public frmSC_ThucHienSuaChua()
@@ -63,7 +63,7 @@ namespace SyneRel.SuaChua.YeuCau
             cbbPhuTung = new ucSearchLookupEdit { Name = "cbbPhuTung", Location = new Point(6, 18), Width = 190 };
             cbbPhuTung.Properties.DisplayMember = "TenPhuTung";
             cbbPhuTung.Properties.ValueMember = "ID_ChungLoaiTS";
-            nudSoLuong = new NumericUpDown { Name = "nudSoLuong", Location = new Point(200, 18), Width = 55, DecimalPlaces = 1, Maximum = 100000, Value = 1 };
+            nudSoLuong = new DevExpress.XtraEditors.SpinEdit { Name = "nudSoLuong", Location = new Point(200, 18), Width = 55, DecimalPlaces = 1, Maximum = 100000, Value = 1 };
             fgNoiDung = LuoiNho("fgNoiDung");
             ThemCot(fgNoiDung, "ID_NoiDung", "", 0).Visible = false;
             ThemCot(fgNoiDung, "TenCongViec", "Nội dung", 200);

@@ -8,7 +8,7 @@ namespace SyneRel.BaoCao.ThietBi.BC_TheoDoiDieuChuyen
     {
         private Label label1, label2;
         private ucSearchLookupEdit cbbChiNhanh;
-        private NumericUpDown numNam;
+        private DevExpress.XtraEditors.SpinEdit numNam;
         private ucButton btnTaiDuLieu;
         private TabControl tab;
         private ucFlexGrid fgNoiBo, fgNoiBoCT, fgNgoai, fgNgoaiCT;
@@ -21,7 +21,7 @@ namespace SyneRel.BaoCao.ThietBi.BC_TheoDoiDieuChuyen
             cbbChiNhanh.Properties.ValueMember = "MaChiNhanh";
             cbbChiNhanh.Properties.NullText = "";
             label2 = new Label { Text = "Năm", Location = new Point(295, 13), AutoSize = true };
-            numNam = new NumericUpDown { Name = "numNam", Location = new Point(330, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2000 };
+            numNam = new DevExpress.XtraEditors.SpinEdit { Name = "numNam", Location = new Point(330, 10), Size = new Size(70, 22), Minimum = 2000, Maximum = 2100, Value = 2000 };
             btnTaiDuLieu = new ucButton { Name = "btnTaiDuLieu", Text = "Tải dữ liệu", Image = SyneRel.Properties.Resources.ico_Update, Location = new Point(415, 8), Size = new Size(100, 26) };
             btnTaiDuLieu.Click += btnTaiDuLieu_Click;
             string the = CotBaoCao.Cot("SoThe_TaiSan|Số thẻ|100|s", "TenTaiSan|Tên tài sản|200|s", "KyHieu|Ký hiệu|90|s", "SoMay|Số máy|90|s",
