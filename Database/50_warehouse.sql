@@ -231,7 +231,7 @@ END $$;
 CREATE FUNCTION pr_bieumauin_get_loaitaisan(sloaiphieu text, iid_phieu int)
   RETURNS TABLE(tenloai varchar, machinhanh varchar, tendaydu varchar, ngaynhap timestamp) LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT l.tenloai, k.machinhanh, coalesce(c.stendaydu, c.stenchinhanh), p.ngaynhap
+  RETURN QUERY SELECT l.tenloai, k.machinhanh, coalesce(NULLIF(c.stendaydu, '')::varchar, c.stenchinhanh), p.ngaynhap
   FROM phieunhap p JOIN dm_khotaisan k ON k.id_dmkhots = p.id_dmkhots LEFT JOIN dm_chinhanh c ON c.smachinhanh = k.machinhanh
   LEFT JOIN dm_loaitaisan l ON l.id_loaitaisan = p.idloaitaisan WHERE $1 = 'PhieuNhap' AND p.id_phieunhap = $2;
 END $$;

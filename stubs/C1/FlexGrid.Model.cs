@@ -343,10 +343,10 @@ namespace C1.Win.C1FlexGrid
         public TreeStyleFlags Style { get; set; } = TreeStyleFlags.Complete;
         public int Indent { get; set; } = 16;
         public Color LineColor { get; set; } = Color.DarkGray;
-        /// <summary>Expands nodes above <paramref name="level"/> and collapses the rest.</summary>
+        /// <summary>Expands the nodes up to <paramref name="level"/> and collapses the deeper ones.</summary>
         public void Show(int level)
         {
-            foreach (var r in _grid.Rows) if (r._node != null) r._node.Collapsed = r._node.Level >= level;
+            foreach (var r in _grid.Rows) if (r._node != null) r._node.Collapsed = r._node.Level > level;
         }
     }
 
