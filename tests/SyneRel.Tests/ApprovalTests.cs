@@ -109,7 +109,7 @@ namespace SyneRel.Tests
             Assert.Equal(new[] { "Quản trị hệ thống", "Giám đốc " + user2 }, nguoiDuyet.Rows.Cast<DataRow>().Select(r => r["TenDayDu"].ToString()));
             Step(uc, 2, f => Click(f, "btnHuyDuyet"));
             Step(uc, 2, f => Click(f, "btnKhongDuyet"));
-            Assert.Equal(new[] { "TrinhDuyet", "Duyet1", "Duyet2", "DuyetXong", "HuyDuyet1", "HuyDuyetXong", "KhongDuyet" }, events);
+            Assert.Equal(new[] { "TrinhDuyet", "Duyet1", "DuyetXong", "HuyDuyetXong", "HuyDuyet1", "KhongDuyet" }, events);
             Assert.Equal(0, new clsPheDuyet().DanhSachDuyet(bang, "7").Rows.Count);
 
             Click(uc, "btnTrinhDuyet");

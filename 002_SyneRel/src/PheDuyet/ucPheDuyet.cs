@@ -112,17 +112,16 @@ namespace SyneRel.PheDuyet
             int soBuoc = flpMain.Controls.Count - 3;
             bool buocCuoi = frm.thuTuDuyet == soBuoc;
             LoadView();
+            // The last step raises DuyetXong in place of Duyet (hosts reload their list in either, so a
+            // second event would find no row); cancelling it undoes the final approval first, then the step.
             if (frm.eventReturn == 1)
-            {
-                PheDuyet_Duyet_Click?.Invoke(this, e);
-                if (buocCuoi) PheDuyet_DuyetXong_Click?.Invoke(this, e);
-            }
+                (buocCuoi && PheDuyet_DuyetXong_Click != null ? PheDuyet_DuyetXong_Click : PheDuyet_Duyet_Click)?.Invoke(this, e);
             else if (frm.eventReturn == 2)
                 PheDuyet_KhongDuyet_Click?.Invoke(this, e);
             else if (frm.eventReturn == 3)
             {
-                PheDuyet_HuyDuyet_Click?.Invoke(this, e);
                 if (buocCuoi) PheDuyet_HuyDuyetXong_Click?.Invoke(this, e);
+                PheDuyet_HuyDuyet_Click?.Invoke(this, e);
             }
         }
     }
