@@ -115,21 +115,25 @@ BEGIN
   DELETE FROM pd_quyenduyet WHERE id = $1;
 END $$;
 
--- Submit: one record per set-up step of the document's table and branch (else the all-branch steps).
+-- Submit: one record per set-up step of the document's table and branch (else the all-branch steps), of its warehouse and
+-- slip kind where steps are set up for them (else those set up for all, 0).
 CREATE FUNCTION pr_pd_trinhduyet(tenbangthongtin text, machinhanh text, idkho int, idloaiphieuxuat int, idloaiphieunhap int,
   idthongtin text, nhanvientrinh text) RETURNS TABLE(id int, thutuduyet int, chucvu varchar)
 LANGUAGE plpgsql AS $$
-DECLARE v_cn text := coalesce($2, '');
+DECLARE v_cn text := coalesce($2, ''); v_kho int; v_px int; v_pn int;
 BEGIN
   IF EXISTS (SELECT 1 FROM pd_duyet d WHERE d.tenbangthongtin = $1 AND d.id_thongtin = $6) THEN
     RAISE EXCEPTION 'Nội dung này đã được trình duyệt';
   END IF;
   IF NOT EXISTS (SELECT 1 FROM pd_thietlap t WHERE t.bangthongtin = $1 AND t.machinhanh = v_cn) THEN v_cn := ''; END IF;
+  SELECT t.id_kho, t.id_loaiphieuxuat, t.id_loaiphieunhap INTO v_kho, v_px, v_pn FROM pd_thietlap t
+    WHERE t.bangthongtin = $1 AND t.machinhanh = v_cn AND t.id_kho IN (coalesce($3, 0), 0)
+      AND t.id_loaiphieuxuat IN (coalesce($4, 0), 0) AND t.id_loaiphieunhap IN (coalesce($5, 0), 0)
+    ORDER BY t.id_kho DESC, t.id_loaiphieuxuat DESC, t.id_loaiphieunhap DESC LIMIT 1;
   RETURN QUERY INSERT INTO pd_duyet(tenbangthongtin, id_thongtin, id_thietlap, id_loaiphieuxuat, id_loaiphieunhap, nhanviengui,
       thoigiangui, chucvu, thutuduyet, id_loaitotrinh)
     SELECT $1, $6, t.id, $4, $5, $7, localtimestamp, t.chucvu, t.thutuduyet, t.id_loaitotrinh FROM pd_thietlap t
-    WHERE t.bangthongtin = $1 AND t.machinhanh = v_cn AND t.id_kho = coalesce($3, 0)
-      AND t.id_loaiphieuxuat = coalesce($4, 0) AND t.id_loaiphieunhap = coalesce($5, 0)
+    WHERE t.bangthongtin = $1 AND t.machinhanh = v_cn AND t.id_kho = v_kho AND t.id_loaiphieuxuat = v_px AND t.id_loaiphieunhap = v_pn
     ORDER BY t.thutuduyet
     RETURNING pd_duyet.id, pd_duyet.thutuduyet, pd_duyet.chucvu;
 END $$;

@@ -57,8 +57,9 @@ CREATE TABLE kho_taisan (
   donvitinh varchar(50), soluong double precision NOT NULL DEFAULT 0, UNIQUE (id_kho, id_chungloaits)
 );
 
--- Setup rows of the general catalogue (20_catalogue.sql): the receipt and issue types frmMain passes, the state of a
--- receipt/issue being drawn up (editable while <= 55), and the condition and state frmThemTheTaiSan gives new cards.
+-- Setup rows of the general catalogue (20_catalogue.sql): the receipt and issue types frmMain passes, the states of a
+-- receipt/issue (drawn up, submitted: editable while <= 55; approval steps, approved), the condition and state
+-- frmThemTheTaiSan gives new cards, and the states an approved issue gives its cards (repair, disposal).
 INSERT INTO danhmucchung(id, madanhmuc, tendanhmuc, thutuhienthi) VALUES
   (40, 'LoaiPhieuNhap', 'Nhập mua mới MMTB', 1), (41, 'LoaiPhieuNhap', 'Nhập thuê đơn vị ngoài', 2),
   (42, 'LoaiPhieuNhap', 'Nhập mượn đơn vị ngoài', 3), (186, 'LoaiPhieuNhap', 'Nhập thiết bị chế tạo', 4),
@@ -72,7 +73,9 @@ INSERT INTO danhmucchung(id, madanhmuc, tendanhmuc, thutuhienthi) VALUES
   (312, 'LoaiPhieuXuat', 'Xuất trả nhà cung cấp', 7), (170, 'LoaiPhieuXuat', 'Xuất MMTB đi sửa chữa/bảo hành', 8),
   (314, 'LoaiPhieuXuat', 'Xuất linh kiện đi sửa chữa/bảo hành', 9), (1, 'LoaiPhieuXuat', 'Xuất sử dụng phụ tùng/vtk', 10),
   (315, 'LoaiPhieuXuat', 'Xuất phụ tùng/vtk đi tiêu hủy/thanh lý', 11), (38, 'LoaiPhieuXuat', 'Xuất thanh lý', 12),
-  (54, 'TrangThai_NhapXuat', 'Đang lập', 1), (113, 'TinhTrang_TaiSan', 'Hoạt động tốt', 1), (116, 'TrangThai_TaiSan', 'Đang quản lý', 1)
+  (54, 'TrangThai_NhapXuat', 'Đang lập', 1), (113, 'TinhTrang_TaiSan', 'Hoạt động tốt', 1), (116, 'TrangThai_TaiSan', 'Đang quản lý', 1),
+  (55, 'TrangThai_NhapXuat', 'Trình duyệt', 2), (56, 'TrangThai_NhapXuat', 'Duyệt bậc 1', 3), (57, 'TrangThai_NhapXuat', 'Duyệt bậc 2', 4),
+  (58, 'TrangThai_NhapXuat', 'Đã duyệt', 5), (117, 'TrangThai_TaiSan', 'Đang sửa chữa/bảo hành', 2), (118, 'TrangThai_TaiSan', 'Đã thanh lý', 3)
 ON CONFLICT (id) DO NOTHING;
 DO $$ BEGIN PERFORM setval(pg_get_serial_sequence('danhmucchung', 'id'), (SELECT max(id) FROM danhmucchung)); END $$;
 
@@ -219,9 +222,17 @@ BEGIN
   FROM dm_khotaisan k WHERE k.id_dmkhots = v_kho AND t.id_taisan = $2;
 END $$;
 
+-- A card already on a later issue (not the one the receipt came from) or placed at a position stays with its receipt.
 CREATE FUNCTION pr_kho_phieunhap_taisan_xoa(iidchitietphieunhap int, iidthetaisan int) RETURNS void LANGUAGE plpgsql AS $$
 DECLARE r phieunhap_taisan;
 BEGIN
+  IF EXISTS (SELECT 1 FROM phieuxuat_taisan x JOIN phieuxuat_chitiet c ON c.id = x.idchitietphieuxuat JOIN phieuxuat p ON p.id_phieuxuat = c.id_phieuxuat
+      WHERE x.idthetaisan = $2 AND p.tontai AND p.id_phieuxuat IS DISTINCT FROM (SELECT n.id_phieuxuat FROM phieunhap_chitiet nc
+        JOIN phieunhap n ON n.id_phieunhap = nc.id_phieunhap WHERE nc.id = $1))
+    OR EXISTS (SELECT 1 FROM vitri_taisan v WHERE v.id_taisan = $2) THEN
+    RAISE EXCEPTION 'Thẻ tài sản % đã được xuất kho hoặc gán vị trí, không thể xóa khỏi phiếu nhập',
+      (SELECT t.sothe_taisan FROM taisan t WHERE t.id_taisan = $2);
+  END IF;
   DELETE FROM phieunhap_taisan p WHERE p.idchitietphieunhap = $1 AND p.idthetaisan = $2 RETURNING p.* INTO r;
   IF r.isnhapmoi THEN DELETE FROM taisan t WHERE t.id_taisan = $2;
   ELSIF FOUND THEN UPDATE taisan t SET id_kho_quanly = r.id_kho_cu WHERE t.id_taisan = $2; END IF;
@@ -487,4 +498,68 @@ BEGIN RETURN QUERY SELECT * FROM pr_taisan_danhsachtaisan_theochinhanh($1, $2, 0
 CREATE FUNCTION pr_kho_phieuxuat_selectone(iid_phieuxuat int) RETURNS SETOF phieuxuat LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY SELECT * FROM phieuxuat p WHERE p.id_phieuxuat = iid_phieuxuat;
+END $$;
+
+-- ===== Approval of receipts and issues (frmNhapKhoMain, frmXuatKhoMain with ucPheDuyet) =====
+CREATE FUNCTION pr_kho_phieunhap_capnhattrangthai(idphieunhap int, idtrangthai int) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN UPDATE phieunhap p SET iddmtrangthai = $2 WHERE p.id_phieunhap = $1; END $$;
+
+CREATE FUNCTION pr_kho_phieuxuat_capnhattrangthai(idphieuxuat int, idtrangthai int) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN UPDATE phieuxuat p SET iddmtrangthai = $2 WHERE p.id_phieuxuat = $1; END $$;
+
+-- An approved receipt that brings cards back: inside the company (44 borrowed, 318 returned) they are held by the receiving
+-- branch, 282 makes it their managing branch too, 43 ends the outside loan, 309/319/320 end the repair.
+CREATE FUNCTION spphieunhap_capnhatsauduyet(idphieunhap int) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE taisan t SET machinhanh_tt = CASE WHEN p.iddmloaiphieunhap IN (44, 318, 282) THEN k.machinhanh ELSE t.machinhanh_tt END,
+    machinhanh_ql = CASE WHEN p.iddmloaiphieunhap = 282 THEN k.machinhanh ELSE t.machinhanh_ql END,
+    id_donvingoai_tt = CASE WHEN p.iddmloaiphieunhap = 43 THEN NULL ELSE t.id_donvingoai_tt END,
+    iddmtrangthai = CASE WHEN p.iddmloaiphieunhap IN (309, 319, 320) THEN 116 ELSE t.iddmtrangthai END
+  FROM phieunhap p JOIN dm_khotaisan k ON k.id_dmkhots = p.id_dmkhots JOIN phieunhap_chitiet c ON c.id_phieunhap = p.id_phieunhap
+    JOIN phieunhap_taisan x ON x.idchitietphieunhap = c.id
+  WHERE p.id_phieunhap = $1 AND t.id_taisan = x.idthetaisan;
+END $$;
+
+-- What an approved issue (state 58) does to its cards, undone when it is no longer approved: lending / returning inside
+-- the company (36, 317) moves the holding branch, 281 the managing branch too, lending to / returning to an outside unit
+-- (230, 313, 39, 312) sets the outside holder, disposal (38, 315) and repair (170, 314) the card's state.
+CREATE FUNCTION spphieuxuat_capnhatsauduyet(idphieuxuat int) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE p phieuxuat; v_cn varchar; v_duyet boolean;
+BEGIN
+  SELECT * INTO p FROM phieuxuat x WHERE x.id_phieuxuat = $1;
+  SELECT k.machinhanh INTO v_cn FROM dm_khotaisan k WHERE k.id_dmkhots = p.id_khoxuat;
+  v_duyet := p.iddmtrangthai = 58;
+  UPDATE taisan t SET
+    machinhanh_tt = CASE WHEN p.iddmloaiphieuxuat IN (36, 317, 281) THEN CASE WHEN v_duyet THEN p.chinhanh_nhan ELSE v_cn END
+      ELSE t.machinhanh_tt END,
+    machinhanh_ql = CASE WHEN p.iddmloaiphieuxuat = 281 THEN CASE WHEN v_duyet THEN p.chinhanh_nhan ELSE v_cn END ELSE t.machinhanh_ql END,
+    id_donvingoai_tt = CASE WHEN p.iddmloaiphieuxuat IN (230, 313, 39, 312) THEN CASE WHEN v_duyet THEN p.id_donvingoai END
+      ELSE t.id_donvingoai_tt END,
+    iddmtrangthai = CASE WHEN p.iddmloaiphieuxuat NOT IN (38, 315, 170, 314) THEN t.iddmtrangthai WHEN NOT v_duyet THEN 116
+      WHEN p.iddmloaiphieuxuat IN (38, 315) THEN 118 ELSE 117 END
+  FROM phieuxuat_chitiet c JOIN phieuxuat_taisan x ON x.idchitietphieuxuat = c.id
+  WHERE c.id_phieuxuat = $1 AND t.id_taisan = x.idthetaisan;
+END $$;
+
+-- Receipt of an approved issue that another branch receives (36 → 44, 317 → 318, 281 → 282) into the first warehouse of
+-- the receiving branch (state 54), with the issue's lines and cards.
+CREATE FUNCTION pr_taophieunhaptudong(idphieuxuat int) RETURNS TABLE(id_phieunhap int) LANGUAGE plpgsql AS $$
+DECLARE p phieuxuat; v_kho int; v_pn int; v_ct int; r record;
+BEGIN
+  SELECT * INTO p FROM phieuxuat x WHERE x.id_phieuxuat = $1;
+  SELECT min(k.id_dmkhots) INTO v_kho FROM dm_khotaisan k WHERE k.machinhanh = p.chinhanh_nhan AND k.tontai;
+  IF v_kho IS NULL THEN RAISE EXCEPTION 'Chi nhánh % chưa có kho để nhập hàng', p.chinhanh_nhan; END IF;
+  SELECT n.id_phieunhap INTO v_pn FROM pr_kho_phieunhap_insert(v_kho, (SELECT s.sophieu FROM pr_kho_phieunhap_get_sophieu(localtimestamp) s),
+    'Nhận theo phiếu xuất ' || p.sophieuxuat, localtimestamp, 0, $1, (SELECT w.id_loaitaisan FROM phieuxuat_chitiet c
+      JOIN w_chungloai() w ON w.id_chungloaits = c.id_chungloaits WHERE c.id_phieuxuat = $1 LIMIT 1),
+    CASE p.iddmloaiphieuxuat WHEN 36 THEN 44 WHEN 317 THEN 318 ELSE 282 END, 54, true, '', p.nguoitao, localtimestamp) n;
+  FOR r IN SELECT c.id, c.id_chungloaits, c.soluong, c.ghichu FROM phieuxuat_chitiet c WHERE c.id_phieuxuat = $1 ORDER BY c.id LOOP
+    SELECT x.id INTO v_ct FROM pr_kho_phieunhap_chitiet_insert(v_pn, r.id_chungloaits, r.soluong, r.ghichu, 0) x;
+    INSERT INTO phieunhap_taisan(idchitietphieunhap, idthetaisan, ghichu, isnhapmoi, id_kho_cu)
+      SELECT v_ct, x.idthetaisan, '', false, t.id_kho_quanly FROM phieuxuat_taisan x JOIN taisan t ON t.id_taisan = x.idthetaisan
+      WHERE x.idchitietphieuxuat = r.id;
+    UPDATE taisan t SET id_kho_quanly = v_kho, ngaynhapxuat = now() FROM phieuxuat_taisan x
+      WHERE x.idchitietphieuxuat = r.id AND t.id_taisan = x.idthetaisan;
+  END LOOP;
+  RETURN QUERY SELECT v_pn;
 END $$;

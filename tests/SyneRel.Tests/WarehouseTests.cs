@@ -213,6 +213,87 @@ namespace SyneRel.Tests
             frm.Close();
         }
 
+        /// <summary>An internal-loan issue (36) from the receipt's warehouse to branch cn of its cards, lines and ticks as a user makes it.</summary>
+        static QuanLyKho.XuatKho.frmXuatKhoMain Loan(NhapKho n, string cn, int soThe)
+        {
+            var frm = new QuanLyKho.XuatKho.frmXuatKhoMain { idLoaiPhieuXuat = 36 };
+            frm.Show();
+            F<ucSearchLookupEdit>(frm, "cbbChiNhanh").EditValue = "01";
+            F<ucSearchLookupEdit>(frm, "cbbKho").EditValue = n.idKho;
+            F<ucSearchLookupEdit>(frm, "cbbLoaiTS").EditValue = n.idLoai;
+            F<ucSearchLookupEdit>(frm, "cbbChiNhanhNhan").EditValue = cn;
+            F<ucTextBox>(frm, "txtLyDo").Text = "Cho mượn nội bộ";
+            Call(frm, "btnThemPhieu_Click");
+            var cbbChungLoai = F<ucSearchLookupEdit>(frm, "cbbChungLoai");
+            cbbChungLoai.EditValue = ((DataTable)cbbChungLoai.Properties.DataSource).Select("TenTaiSan = '" + n.TenMay + "'")[0]["ID_ChungLoaiTS"];
+            F<NumericUpDown>(frm, "numSoLuong").Value = soThe;
+            Call(frm, "btnThemCT_Click");
+            var fgThe = F<ucFlexGrid>(frm, "fgThe");
+            for (int i = 0; i < soThe; i++)
+            {
+                int r = fgThe.Rows.Count - 1;
+                fgThe[r, "Chon"] = true;
+                Call(frm, "fgThe_AfterEdit", new C1.Win.C1FlexGrid.RowColEventArgs(r, fgThe.Cols["Chon"].Index));
+            }
+            return frm;
+        }
+
+        [Fact]
+        public void LoanIssue_SubmittedAndApproved_CardsAreLentToTheBranchAndItGetsTheReceipt()
+        {
+            TestSupport.Login();
+            NhapKho n = Receipt();
+            n.frm.Close();
+            var all = new FENRIDOR.clsDM_CHINHANH().SelectAll().Rows.Cast<DataRow>().Select(r => (string)r["sMaChiNhanh"]).ToList();
+            string cn;
+            do cn = New("").Substring(0, 2).ToUpper(); while (all.Contains(cn));
+            new FENRIDOR.clsDM_CHINHANH { sMaChiNhanh = cn, sTenChiNhanh = "CN " + cn, bLoaiChiNhanh = false, bChiNhanh_PhuTro = false,
+                bChiNhanh_Ngoai = false, bTinhTrangSuDung = true, bTinhTrangTonTai = true }.Insert();
+            new clsDM_KhoTaiSan().ThemSua(0, "Kho " + cn, cn, true);
+            var tl = new clsPD_ThietLap();
+            if (tl.DanhSach("PhieuXuat", "", 0, 0, 0, 0).Rows.Count == 0)
+                tl.PD_QuyenDuyet_Insert(Convert.ToInt32(tl.PD_ThietLap_Insert("PhieuXuat", "", 0, 0, 0, 1, "Thủ kho", 0).Rows[0][0]), TestSupport.AdminUser);
+
+            var frm = Loan(n, cn, 2);
+            var uc = F<PheDuyet.ucPheDuyet>(frm, "ucPheDuyet1");
+            ((Button)uc.Controls.Find("btnTrinhDuyet", true)[0]).PerformClick();
+            foreach (Button buoc in uc.Controls.Find("flpMain", true)[0].Controls.OfType<Button>().Where(b => b.Name.StartsWith("btnBuoc")).ToList())
+            {
+                When(f => f is PheDuyet.frmThongTinPheDuyet, f => ((Button)f.Controls.Find("btnPheDuyet", true)[0]).PerformClick());
+                ((Button)uc.Controls.Find(buoc.Name, true)[0]).PerformClick();
+            }
+            var fg = F<ucFlexGrid>(frm, "fg");
+            Assert.Equal(58, fg.GetIntValue(fg.Row, "iddmTrangThai"));
+            frm.Close();
+
+            var bc = new BaoCao.BaoCao_New.frmBC_LuanChuyen_New();
+            bc.Show();
+            Application.DoEvents();
+            var cho = F<ucFlexGrid>(bc, "fg_ChoMuon");
+            Assert.Equal(2, cho.GetIntValue(Row(cho, "MaChiNhanh", "01"), cn));
+            bc.Close();
+            var tang = new BaoCao.ThietBi.frmBCKetQua_DieuChuyen_CDKHTang { tungay = DateTime.Today, denngay = DateTime.Today, machinhanh = cn };
+            tang.Show();
+            var nhan = F<ucFlexGrid>(tang, "fg");
+            int r = Row(nhan, "LoaiPhieu", "Nhập mượn nội bộ");
+            Assert.Equal("Công ty|2", nhan.GetDataDisplay(r, "TenChiNhanhGui") + "|" + nhan.GetDataDisplay(r, "SoLuong"));
+            tang.Close();
+        }
+
+        [Fact]
+        public void Receipt_WhoseCardsWereIssued_IsNotDeleted()
+        {
+            TestSupport.Login();
+            NhapKho n = Receipt();
+            Loan(n, "01", 1).Close();
+            TestSupport.TakeMessages();
+            Call(n.frm, "btnXoaPhieu_Click");
+            Assert.Contains(TestSupport.TakeMessages(), m => m.Contains("đã được xuất kho hoặc gán vị trí"));
+            var fg = F<ucFlexGrid>(n.frm, "fg");
+            Assert.Equal(2, Convert.ToInt32(new clsKho_PhieuNhap().Select_WID_PhieuNhap(fg.GetIntValue(fg.Row, "ID_PhieuNhap")).Rows[0]["SoThe"]));
+            n.frm.Close();
+        }
+
         [Fact]
         public void J40_CapacitySummaryOpensOneMachinesDetails()
         {

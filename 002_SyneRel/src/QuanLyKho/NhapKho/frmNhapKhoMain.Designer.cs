@@ -38,6 +38,7 @@ namespace SyneRel.QuanLyKho.NhapKho
             this.btnXemIn = new BELDEREX.Base.Controls.ucButton();
             this.btnInChiTiet = new BELDEREX.Base.Controls.ucButton();
             this.fg = new BELDEREX.Base.Controls.ucFlexGrid();
+            this.ucPheDuyet1 = new SyneRel.PheDuyet.ucPheDuyet();
             this.pnCT = new System.Windows.Forms.Panel();
             this.fgCT = new BELDEREX.Base.Controls.ucFlexGrid();
             this.pnCTTop = new System.Windows.Forms.Panel();
@@ -157,7 +158,7 @@ namespace SyneRel.QuanLyKho.NhapKho
             // 
             // fg
             // 
-            this.fg.ColumnInfo = "11,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID_PhieuNhap\";Visible:False;DataType:System.Int32;}\t2{Width:110;Name:\"SoPhieuNhap\";Caption:\"Số phiếu\";}\t3{Width:85;Name:\"NgayNhap\";Caption:\"Ngày nhập\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t4{Width:160;Name:\"TenKho\";Caption:\"Kho\";}\t5{Width:140;Name:\"TenLoai\";Caption:\"Loại tài sản\";}\t6{Width:330;Name:\"NoiDung\";Caption:\"Nội dung\";}\t7{Width:110;Name:\"NguoiTao\";Caption:\"Người lập\";}\t8{Name:\"ID_DMKhoTS\";Visible:False;DataType:System.Int32;}\t9{Name:\"iddmTrangThai\";Visible:False;DataType:System.Int32;}\t10{Name:\"MaChiNhanh\";Visible:False;}\t";
+            this.fg.ColumnInfo = "12,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID_PhieuNhap\";Visible:False;DataType:System.Int32;}\t2{Width:110;Name:\"SoPhieuNhap\";Caption:\"Số phiếu\";}\t3{Width:85;Name:\"NgayNhap\";Caption:\"Ngày nhập\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t4{Width:160;Name:\"TenKho\";Caption:\"Kho\";}\t5{Width:140;Name:\"TenLoai\";Caption:\"Loại tài sản\";}\t6{Width:330;Name:\"NoiDung\";Caption:\"Nội dung\";}\t7{Width:110;Name:\"NguoiTao\";Caption:\"Người lập\";}\t8{Name:\"ID_DMKhoTS\";Visible:False;DataType:System.Int32;}\t9{Name:\"iddmTrangThai\";Visible:False;DataType:System.Int32;}\t10{Name:\"MaChiNhanh\";Visible:False;}\t11{Width:100;Name:\"TenTrangThai\";Caption:\"Trạng thái\";}\t";
             this.fg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fg.Name = "fg";
             this.fg.Rows.Count = 1;
@@ -223,10 +224,28 @@ namespace SyneRel.QuanLyKho.NhapKho
             this.btnTheTaiSan.Text = "Thẻ tài sản";
             this.btnTheTaiSan.Click += new System.EventHandler(this.btnTheTaiSan_Click);
             // 
+            // ucPheDuyet1
+            // 
+            this.ucPheDuyet1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ucPheDuyet1.idKho = 0;
+            this.ucPheDuyet1.idLoaiPhieuNhap = 0;
+            this.ucPheDuyet1.idLoaiPhieuXuat = 0;
+            this.ucPheDuyet1.idThongTin = null;
+            this.ucPheDuyet1.maChiNhanh = null;
+            this.ucPheDuyet1.Name = "ucPheDuyet1";
+            this.ucPheDuyet1.Size = new System.Drawing.Size(1130, 27);
+            this.ucPheDuyet1.tenBangThongTin = null;
+            this.ucPheDuyet1.PheDuyet_Duyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_Duyet_Click);
+            this.ucPheDuyet1.PheDuyet_DuyetXong_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_DuyetXong_Click);
+            this.ucPheDuyet1.PheDuyet_HuyDuyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_HuyDuyet_Click);
+            this.ucPheDuyet1.PheDuyet_TrinhDuyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_TrinhDuyet_Click);
+            this.ucPheDuyet1.PheDuyet_HuyTrinh_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_HuyTrinh_Click);
+            // 
             // frmNhapKhoMain
             // 
             this.ClientSize = new System.Drawing.Size(1130, 640);
             this.Controls.Add(this.fg);
+            this.Controls.Add(this.ucPheDuyet1);
             this.Controls.Add(this.pnCT);
             this.Controls.Add(this.pnTop);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F);
@@ -267,6 +286,7 @@ namespace SyneRel.QuanLyKho.NhapKho
         private BELDEREX.Base.Controls.ucButton btnXemIn;
         private BELDEREX.Base.Controls.ucButton btnInChiTiet;
         private BELDEREX.Base.Controls.ucFlexGrid fg;
+        private SyneRel.PheDuyet.ucPheDuyet ucPheDuyet1;
         private System.Windows.Forms.Panel pnCT;
         private BELDEREX.Base.Controls.ucFlexGrid fgCT;
         private System.Windows.Forms.Panel pnCTTop;

@@ -73,6 +73,63 @@ namespace SyneRel.QuanLyKho.NhapKho
         private void Load_fgCT()
         {
             fgCT.SetDataSource(new clsKho_PhieuNhap().Select_WID_PhieuNhap(idPhieuNhap), true);
+            Load_TrinhDuyet();
+        }
+
+        /// <summary>The approval bar of the selected receipt (its warehouse, branch and kind); only its creator submits it.</summary>
+        private void Load_TrinhDuyet()
+        {
+            ucPheDuyet1.idKho = idPhieuNhap > 0 ? fg.GetIntValue(fg.Row, "ID_DMKhoTS") : 0;
+            ucPheDuyet1.idLoaiPhieuNhap = idLoaiPhieuNhap;
+            ucPheDuyet1.maChiNhanh = idPhieuNhap > 0 ? Convert.ToString(fg.GetData(fg.Row, "MaChiNhanh")) : null;
+            ucPheDuyet1.tenBangThongTin = idPhieuNhap > 0 ? "PhieuNhap" : "";
+            ucPheDuyet1.idThongTin = idPhieuNhap > 0 ? idPhieuNhap.ToString() : "";
+            ucPheDuyet1.LoadView();
+            if (idPhieuNhap > 0 && Global.glbUName != "Admin" && Convert.ToString(fg.GetData(fg.Row, "NguoiTao")) != Global.glbUName)
+            {
+                ucPheDuyet1.btnTrinhDuyet_Set_Enabled(false);
+                ucPheDuyet1.btnHuyTrinhDuyet_Set_Enabled(false);
+            }
+        }
+
+        /// <summary>Sets the selected receipt's status (55 submitted, 56/57 steps approved, 58 approved) and shows it again.</summary>
+        private void CapNhatTrangThai(int trangThai)
+        {
+            int id = idPhieuNhap;
+            if (id <= 0) return;
+            new clsKho_PhieuNhap().CapNhatTrangThai(id, trangThai);
+            Load_fg();
+            int row = fg.FindRow(id.ToString(), fg.Rows.Fixed, fg.Cols["ID_PhieuNhap"].Index, false);
+            if (row > 0) fg.Row = row;
+        }
+
+        private void ucPheDuyet1_PheDuyet_TrinhDuyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(55);
+        }
+
+        private void ucPheDuyet1_PheDuyet_HuyTrinh_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(54);
+        }
+
+        private void ucPheDuyet1_PheDuyet_Duyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
+        }
+
+        private void ucPheDuyet1_PheDuyet_HuyDuyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
+        }
+
+        private void ucPheDuyet1_PheDuyet_DuyetXong_Click(object sender, EventArgs e)
+        {
+            int id = idPhieuNhap;
+            if (id <= 0) return;
+            new clsKho_PhieuNhap().CapNhatSauDuyet(id);
+            CapNhatTrangThai(58);
+            new Alert().ShowSuccess("Duyệt thành công");
         }
 
         private bool dangTai;
@@ -132,7 +189,15 @@ namespace SyneRel.QuanLyKho.NhapKho
         {
             if (!KiemTraSua()) return;
             if (MessageBox.Show("Bạn có chắc chắn muốn xoá phiếu nhập này?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
-            new clsKho_PhieuNhap().Xoa(idPhieuNhap);
+            try
+            {
+                new clsKho_PhieuNhap().Xoa(idPhieuNhap);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.GetBaseException().Message, "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             new Alert().ShowSuccess("Xóa thành công!!!");
             Load_fg();
         }

@@ -41,6 +41,7 @@ namespace SyneRel.QuanLyKho.XuatKho
             this.cbbDonViNgoai = new BELDEREX.Base.Controls.ucSearchLookupEdit();
             this.fgThe = new BELDEREX.Base.Controls.ucFlexGrid();
             this.fg = new BELDEREX.Base.Controls.ucFlexGrid();
+            this.ucPheDuyet1 = new SyneRel.PheDuyet.ucPheDuyet();
             this.pnCT = new System.Windows.Forms.Panel();
             this.fgCT = new BELDEREX.Base.Controls.ucFlexGrid();
             this.pnCTTop = new System.Windows.Forms.Panel();
@@ -166,7 +167,7 @@ namespace SyneRel.QuanLyKho.XuatKho
             // 
             // fg
             // 
-            this.fg.ColumnInfo = "11,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID_PhieuXuat\";Visible:False;DataType:System.Int32;}\t2{Width:110;Name:\"SoPhieuXuat\";Caption:\"Số phiếu\";}\t3{Width:85;Name:\"NgayXuat\";Caption:\"Ngày xuất\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t4{Width:160;Name:\"TenKho\";Caption:\"Kho xuất\";}\t5{Width:150;Name:\"TenChiNhanhNhan\";Caption:\"Chi nhánh nhận\";}\t6{Width:160;Name:\"Ten_DonViNgoai\";Caption:\"Đơn vị ngoài\";}\t7{Width:280;Name:\"LyDo\";Caption:\"Lý do\";}\t8{Width:110;Name:\"NguoiTao\";Caption:\"Người lập\";}\t9{Name:\"ID_KhoXuat\";Visible:False;DataType:System.Int32;}\t10{Name:\"iddmTrangThai\";Visible:False;DataType:System.Int32;}\t";
+            this.fg.ColumnInfo = "13,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID_PhieuXuat\";Visible:False;DataType:System.Int32;}\t2{Width:110;Name:\"SoPhieuXuat\";Caption:\"Số phiếu\";}\t3{Width:85;Name:\"NgayXuat\";Caption:\"Ngày xuất\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t4{Width:160;Name:\"TenKho\";Caption:\"Kho xuất\";}\t5{Width:150;Name:\"TenChiNhanhNhan\";Caption:\"Chi nhánh nhận\";}\t6{Width:160;Name:\"Ten_DonViNgoai\";Caption:\"Đơn vị ngoài\";}\t7{Width:280;Name:\"LyDo\";Caption:\"Lý do\";}\t8{Width:110;Name:\"NguoiTao\";Caption:\"Người lập\";}\t9{Name:\"ID_KhoXuat\";Visible:False;DataType:System.Int32;}\t10{Name:\"iddmTrangThai\";Visible:False;DataType:System.Int32;}\t11{Name:\"MaChiNhanh_Xuat\";Visible:False;}\t12{Width:100;Name:\"TenTrangThai\";Caption:\"Trạng thái\";}\t";
             this.fg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fg.Name = "fg";
             this.fg.Rows.Count = 1;
@@ -236,10 +237,29 @@ namespace SyneRel.QuanLyKho.XuatKho
             this.btnXoaCT.Text = "Xóa dòng";
             this.btnXoaCT.Click += new System.EventHandler(this.btnXoaCT_Click);
             // 
+            // ucPheDuyet1
+            // 
+            this.ucPheDuyet1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ucPheDuyet1.idKho = 0;
+            this.ucPheDuyet1.idLoaiPhieuNhap = 0;
+            this.ucPheDuyet1.idLoaiPhieuXuat = 0;
+            this.ucPheDuyet1.idThongTin = null;
+            this.ucPheDuyet1.maChiNhanh = null;
+            this.ucPheDuyet1.Name = "ucPheDuyet1";
+            this.ucPheDuyet1.Size = new System.Drawing.Size(1130, 27);
+            this.ucPheDuyet1.tenBangThongTin = null;
+            this.ucPheDuyet1.PheDuyet_Duyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_Duyet_Click);
+            this.ucPheDuyet1.PheDuyet_DuyetXong_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_DuyetXong_Click);
+            this.ucPheDuyet1.PheDuyet_HuyDuyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_HuyDuyet_Click);
+            this.ucPheDuyet1.PheDuyet_TrinhDuyet_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_TrinhDuyet_Click);
+            this.ucPheDuyet1.PheDuyet_HuyTrinh_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_HuyTrinh_Click);
+            this.ucPheDuyet1.PheDuyet_HuyDuyetXong_Click += new System.EventHandler(this.ucPheDuyet1_PheDuyet_HuyDuyetXong_Click);
+            // 
             // frmXuatKhoMain
             // 
             this.ClientSize = new System.Drawing.Size(1150, 640);
             this.Controls.Add(this.fg);
+            this.Controls.Add(this.ucPheDuyet1);
             this.Controls.Add(this.pnCT);
             this.Controls.Add(this.pnTop);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F);
@@ -284,6 +304,7 @@ namespace SyneRel.QuanLyKho.XuatKho
         private BELDEREX.Base.Controls.ucSearchLookupEdit cbbDonViNgoai;
         private BELDEREX.Base.Controls.ucFlexGrid fgThe;
         private BELDEREX.Base.Controls.ucFlexGrid fg;
+        private SyneRel.PheDuyet.ucPheDuyet ucPheDuyet1;
         private System.Windows.Forms.Panel pnCT;
         private BELDEREX.Base.Controls.ucFlexGrid fgCT;
         private System.Windows.Forms.Panel pnCTTop;

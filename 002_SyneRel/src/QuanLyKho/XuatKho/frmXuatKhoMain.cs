@@ -78,6 +78,79 @@ namespace SyneRel.QuanLyKho.XuatKho
             fgCT.SetDataSource(new clsKho_PhieuXuat().ChiTietPhieuXuat(idPhieuXuat), true);
             dangTai = false;
             Load_fgThe();
+            Load_TrinhDuyet();
+        }
+
+        /// <summary>The approval bar of the selected issue (its warehouse, branch and kind); only its creator submits it.</summary>
+        private void Load_TrinhDuyet()
+        {
+            ucPheDuyet1.idKho = idPhieuXuat > 0 ? fg.GetIntValue(fg.Row, "ID_KhoXuat") : 0;
+            ucPheDuyet1.idLoaiPhieuXuat = idLoaiPhieuXuat;
+            ucPheDuyet1.maChiNhanh = idPhieuXuat > 0 ? Convert.ToString(fg.GetData(fg.Row, "MaChiNhanh_Xuat")) : null;
+            ucPheDuyet1.tenBangThongTin = idPhieuXuat > 0 ? "PhieuXuat" : "";
+            ucPheDuyet1.idThongTin = idPhieuXuat > 0 ? idPhieuXuat.ToString() : "";
+            ucPheDuyet1.LoadView();
+            if (idPhieuXuat > 0 && Global.glbUName != "Admin" && Convert.ToString(fg.GetData(fg.Row, "NguoiTao")) != Global.glbUName)
+            {
+                ucPheDuyet1.btnTrinhDuyet_Set_Enabled(false);
+                ucPheDuyet1.btnHuyTrinhDuyet_Set_Enabled(false);
+            }
+        }
+
+        /// <summary>Sets the selected issue's status (55 submitted, 56/57 steps approved, 58 approved) and shows it again.</summary>
+        private void CapNhatTrangThai(int trangThai)
+        {
+            int id = idPhieuXuat;
+            if (id <= 0) return;
+            new clsKho_PhieuXuat().CapNhatTrangThai(id, trangThai);
+            Load_fg();
+            int row = fg.FindRow(id.ToString(), fg.Rows.Fixed, fg.Cols["ID_PhieuXuat"].Index, false);
+            if (row > 0) fg.Row = row;
+        }
+
+        private void ucPheDuyet1_PheDuyet_TrinhDuyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(55);
+        }
+
+        private void ucPheDuyet1_PheDuyet_HuyTrinh_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(54);
+        }
+
+        private void ucPheDuyet1_PheDuyet_Duyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
+        }
+
+        private void ucPheDuyet1_PheDuyet_HuyDuyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
+        }
+
+        /// <summary>Final approval: the slip's cards change as its kind says; a branch that receives them gets a receipt.</summary>
+        private void ucPheDuyet1_PheDuyet_DuyetXong_Click(object sender, EventArgs e)
+        {
+            int id = idPhieuXuat;
+            if (id <= 0) return;
+            CapNhatTrangThai(58);
+            clsKho_PhieuXuat px = new clsKho_PhieuXuat();
+            px.CapNhatSauDuyet(id);
+            new Alert().ShowSuccess("Duyệt thành công");
+            if (idLoaiPhieuXuat == 36 || idLoaiPhieuXuat == 317 || idLoaiPhieuXuat == 281)
+            {
+                px.TaoPhieuNhapTuDong(id);
+                new Alert().ShowSuccess("Tạo phiếu nhập tự động thành công");
+            }
+        }
+
+        /// <summary>Cancelling final approval: no longer approved, so the cards' changes are undone.</summary>
+        private void ucPheDuyet1_PheDuyet_HuyDuyetXong_Click(object sender, EventArgs e)
+        {
+            int id = idPhieuXuat;
+            if (id <= 0) return;
+            CapNhatTrangThai(57);
+            new clsKho_PhieuXuat().CapNhatSauDuyet(id);
         }
 
         /// <summary>The cards of the selected line: those on the issue (ticked), then those still in the warehouse.</summary>
