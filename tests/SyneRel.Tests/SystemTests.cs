@@ -253,11 +253,12 @@ namespace SyneRel.Tests
             frm.Show();
             var fg = frm.fg;
             Assert.Equal(2, fg.Rows.Count - fg.Rows.Fixed);
+            var xacNhan = F<Button>(frm, "btnXacNhan");
             fg.Row = -1;
-            Call(frm, "btnXacNhan_Click");
+            xacNhan.PerformClick();
             Assert.False(frm.bXacNhan);
             fg.Row = Row(fg, "MaNS", "NS02");
-            Call(frm, "btnXacNhan_Click");
+            xacNhan.PerformClick();
             Assert.True(frm.bXacNhan);
             Assert.Equal("NS02", frm.m_MaNS_Chon);
             Assert.Equal("Trần Thị B", frm.m_HoTen_Chon);

@@ -173,7 +173,7 @@ namespace HeThong.Forms
             this.btnDong.TabIndex = 475;
             this.btnDong.Text = "       Bỏ qua";
             this.btnDong.UseVisualStyleBackColor = true;
-            this.btnDong.Click += new System.EventHandler(this.btnXacNhan_Click);
+            this.btnDong.Click += new System.EventHandler(this.btnDong_Click);
             // 
             // btnXacNhan
             // 
@@ -187,7 +187,7 @@ namespace HeThong.Forms
             this.btnXacNhan.TabIndex = 476;
             this.btnXacNhan.Text = "       Xác nhận";
             this.btnXacNhan.UseVisualStyleBackColor = true;
-            this.btnXacNhan.Click += new System.EventHandler(this.btnDong_Click);
+            this.btnXacNhan.Click += new System.EventHandler(this.btnXacNhan_Click);
             // 
             // cboChiNhanh
             // 
