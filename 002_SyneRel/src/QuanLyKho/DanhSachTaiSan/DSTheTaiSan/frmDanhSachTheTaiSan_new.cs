@@ -41,7 +41,7 @@ namespace SyneRel.QuanLyKho.DanhSachTaiSan.DSTheTaiSan
         private void fg_BeforeEdit(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
         {
             string col = fg.Cols[e.Col].Name;
-            e.Cancel = col != "SoMay" && col != "SoKhung" && col != "NamSanXuat" && col != "CongSuat" && col != "KhoiLuong" && col != "KichThuoc"
+            e.Cancel = col != "SoMay" && col != "NamSanXuat" && col != "CongSuat" && col != "KhoiLuong" && col != "KichThuoc"
                 && col != "NienHanSuDung";
         }
 
