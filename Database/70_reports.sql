@@ -1,8 +1,8 @@
 -- Equipment reports (issue 18, jobs J22, J24-J31, J34-J36): read-only views of the asset cards (taisan, 50_warehouse.sql),
 -- receipts and issues, positions (vitri_taisan), disposal proposals and the config table (55_warehouse_other.sql).
 -- A card's owner is machinhanh_ql; its holder is machinhanh_tt (else the owner) unless id_donvingoai_tt (lent to an
--- outside unit). A card with id_donvingoai_ql came from an outside unit: rented when its origin name holds "thuê" or it
--- came in on a receipt of type 41, else borrowed. Condition and state are read from their catalogue names
+-- outside unit). A card with id_donvingoai_ql came from an outside unit (a supplier, dm_nhacungcap, which names it): rented
+-- when its origin name holds "thuê" or it came in on a receipt of type 41, else borrowed. Condition and state are read from their catalogue names
 -- (hỏng / kém, sửa / else good; mất / thanh lý / không / else in use). A card on a position (vitri_taisan) is "on the line".
 
 -- The branch list of the legacy reports (J30, J36) filters eSP_DM_CHINHANH_SELALL's rows on these names; they are added to
@@ -26,7 +26,7 @@ CREATE FUNCTION w_bc() RETURNS SETOF t_bc LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY SELECT w.id_taisan, w.sothe_taisan, w.tentaisan, w.kyhieu, w.somay, w.tenhangsx, w.id_nhomtaisan, w.tennhomts,
     w.id_loaitaisan, w.tenloai, w.machinhanh_ql, w.tenchinhanh, coalesce(w.machinhanh_tt, w.machinhanh_ql),
-    coalesce(w.tenchinhanhsd, w.tenchinhanh), w.id_donvingoai_ql, w.id_donvingoai_tt, d.ten_donvingoai, w.id_kho_quanly,
+    coalesce(w.tenchinhanhsd, w.tenchinhanh), w.id_donvingoai_ql, w.id_donvingoai_tt, coalesce(ncc.tendaydu, d.ten_donvingoai), w.id_kho_quanly,
     w.iddmtinhtrang, w.tentinhtrang, w.tentrangthai,
     CASE WHEN w.tentinhtrang ILIKE '%hỏng%' THEN 'Hong' WHEN w.tentinhtrang ILIKE '%kém%' OR w.tentinhtrang ILIKE '%sửa%' THEN 'Kem'
       ELSE 'Tot' END,
@@ -42,7 +42,8 @@ BEGIN
       AND n.id_nhomtaisan = w.id_nhomtaisan),
     (SELECT max(c.ngayychoantra) FROM phieunhap_taisan pt JOIN phieunhap_chitiet c ON c.id = pt.idchitietphieunhap
       WHERE pt.idthetaisan = w.id_taisan)
-  FROM w_taisan() w LEFT JOIN dm_donvingoai d ON d.id_donvingoai = coalesce(w.id_donvingoai_tt, w.id_donvingoai_ql) WHERE w.tontai;
+  FROM w_taisan() w LEFT JOIN dm_nhacungcap ncc ON ncc.id_nhacc = w.id_donvingoai_ql LEFT JOIN dm_donvingoai d ON d.id_donvingoai = w.id_donvingoai_tt
+  WHERE w.tontai;
 END $$;
 
 -- Cards of type p_loai and group p_nhom (0 = all).

@@ -119,6 +119,9 @@ namespace SyneRel.Tests
             return d.iID_DonViNgoai.Value;
         }
 
+        /// <summary>A supplier, the list "Thêm thẻ tài sản" picks a card's lender from.</summary>
+        static int Supplier(string ten) => Id(new clsDM_NhaCungCap().ThemMoi("", ten, "", "", "", "", "", "", "", "", "", "", "", "Admin", DateTime.Now));
+
         static int Catalogue(string ma, string ten) => Id(new clsDanhMucChung().DanhMucChung_Insert(0, ma, ten, "", "", 99, "", ""));
 
         /// <summary>A new asset type with one group and kind, and a warehouse per branch asked for.</summary>
@@ -187,7 +190,7 @@ namespace SyneRel.Tests
             Start();
             var s = new Seed();
             string a = Branch(), b = Branch();
-            s.Card(a, a); s.Card(a, a); s.Card(a, b); s.Card(b, b); s.Card(b, b, Unit());
+            s.Card(a, a); s.Card(a, a); s.Card(a, b); s.Card(b, b); s.Card(b, b, Supplier(New("NCC ")));
             var f = Open(new frmBaoCao_SoLuongThietBi());
             F<ucSearchLookupEdit>(f, "cbbLoaiTaiSan").EditValue = s.Loai;
             var fg = F<ucFlexGrid>(f, "fg");
@@ -216,7 +219,7 @@ namespace SyneRel.Tests
             string a = Branch(), b = Branch();
             int hong = Catalogue("TinhTrang_TaiSan", "Hỏng");
             int dvn = Unit();
-            s.Card(a, a); s.Card(a, b); s.Card(a, a, 0, dvn); s.Card(b, b, 0, 0, hong); s.Card(b, b, Unit(), 0, 113, 2020, Catalogue("NguonGoc", "Thuê"));
+            s.Card(a, a); s.Card(a, b); s.Card(a, a, 0, dvn); s.Card(b, b, 0, 0, hong); s.Card(b, b, Supplier(New("NCC ")), 0, 113, 2020, Catalogue("NguonGoc", "Thuê"));
             var f = Open(new frmBC_SoLuong_New());
             var tree = F<TreeView>(f, "treeView1");
             TreeNode node = tree.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == s.Loai.ToString());
@@ -261,8 +264,8 @@ namespace SyneRel.Tests
         {
             Start();
             var s = new Seed();
-            string b = Branch();
-            int thue = Unit(), muon = Unit();
+            string b = Branch(), ten = New("NCC ");
+            int thue = Supplier(ten), muon = Supplier(New("NCC "));
             int r1 = s.Card(b, b, thue), r2 = s.Card(b, b, thue);
             s.Receipt(b, 41, r1, r2);
             s.Card(b, b, muon);
@@ -275,6 +278,7 @@ namespace SyneRel.Tests
             Call(f, "fg_ThueMuon_Click");
             var ct = F<ucFlexGrid>(f, "fg_ThueMuonCT");
             Assert.Equal(2, N(ct, "ID_NhaCC", thue.ToString(), "SoLuongChoThue"));
+            Assert.Equal(ten, ct.GetDataDisplay(Row(ct, "ID_NhaCC", thue.ToString()), "TenVietTat"));
             Assert.Equal(1, N(ct, "ID_NhaCC", muon.ToString(), "SoLuongChoMuon"));
             Hover(ct, Row(ct, "ID_NhaCC", thue.ToString()), ct.Cols["TenVietTat"].Index);
             Call(f, "fg_ThueMuonCT_DoubleClick");
@@ -357,6 +361,7 @@ namespace SyneRel.Tests
             cmb.SelectedIndex = Enumerable.Range(0, cmb.Items.Count).First(i => cmb.Columns[0].CellText(i) == a);
             var bc = F<ucFlexGrid>(f, "fgBC");
             Assert.Equal(new[] { 2, 1, 3 }, new[] { "DiLam", "May2", "Tong" }.Select(c => bc.GetIntValue(bc.SummaryRow.Index, c)));
+            Assert.Equal("1.5", bc.GetDataDisplay(bc.SummaryRow.Index, "TyLe"));
             var tk = F<ucFlexGrid>(f, "fgThongKe");
             Assert.Equal(new[] { 3, 1, 4, 5, 1 }, new[] { "Tổng thiết bị may theo LĐ trên chuyền", "May mẫu", "Tổng", "Hiện có", "Thừa thiếu" }
                 .Select(t => N(tk, "NoiDung", t, "SoLuong")));
@@ -397,7 +402,7 @@ namespace SyneRel.Tests
             int c1 = s.Card(a, b), c2 = s.Card(a, b), c3 = s.Card(a, a, 0, dvn);
             s.Issue(a, 36, b, 0, c1, c2);
             s.Issue(a, 230, "", dvn, c3);
-            int r1 = s.Card(b, b, dvn);
+            int r1 = s.Card(b, b, Supplier(New("NCC ")));
             s.Receipt(b, 41, r1);
             var f = Open(new frmBaoCao_LuanChuyenThietBi());
             F<ucSearchLookupEdit>(f, "cbbLoaiTaiSan").EditValue = s.Loai;
@@ -472,11 +477,11 @@ namespace SyneRel.Tests
         {
             Start();
             var s = new Seed();
-            string b = Branch();
-            int thue = Unit();
+            string b = Branch(), ten = New("NCC ");
+            int thue = Supplier(ten);
             int r1 = s.Card(b, b, thue);
             s.Receipt(b, 41, r1);
-            s.Card(b, b, Unit());
+            s.Card(b, b, Supplier(New("NCC ")));
             s.Card(b, b, 0, 0, Catalogue("TinhTrang_TaiSan", "Đang sửa chữa"));
             var sd = Open(new frmBaoCao_DanhSach_TB_SuDung());
             var fg = F<ucFlexGrid>(sd, "fgBaoCao");
@@ -489,7 +494,9 @@ namespace SyneRel.Tests
             var tm = Open(new frmBaoCao_ThueMuonThietBi());
             var cn = F<ucFlexGrid>(tm, "fgTheoChiNhanh");
             Assert.Equal(new[] { 1, 1, 2 }, new[] { "SL_Thue", "SL_Muon", "Tong" }.Select(c => N(cn, "MaChiNhanh", b, c)));
-            Assert.Equal(1, N(F<ucFlexGrid>(tm, "fgNhaCungCap"), "ID_DonViNgoai", thue.ToString(), "SL_Thue"));
+            var ncc = F<ucFlexGrid>(tm, "fgNhaCungCap");
+            Assert.Equal(1, N(ncc, "ID_DonViNgoai", thue.ToString(), "SL_Thue"));
+            Assert.Equal(ten, ncc.GetDataDisplay(Row(ncc, "ID_DonViNgoai", thue.ToString()), "Ten_DonViNgoai"));
             cn.Row = Row(cn, "MaChiNhanh", b);
             When<frmBaoCao_ThueMuonTheoChiNhanh>(d => Assert.Equal(new[] { 1, 1 }, new[] { "fgThue", "fgMuon" }.Select(g => Count(F<ucFlexGrid>(d, g)))));
             Call(tm, "fgTheoChiNhanh_DoubleClick");
@@ -572,6 +579,28 @@ namespace SyneRel.Tests
             TestSupport.TakeMessages();
             Call(f, "fg_DoubleClick");
             Assert.Contains("Hãy chọn chi nhánh cần xem", TestSupport.TakeMessages());
+            f.Close();
+        }
+
+        [Fact]
+        public void AssetCardListOffersForEditingOnlyWhatItSaves()
+        {
+            Start();
+            var s = new Seed();
+            string a = Branch();
+            int id = s.Card(a, a);
+            var f = Open(new SyneRel.QuanLyKho.DanhSachTaiSan.DSTheTaiSan.frmDanhSachTheTaiSan_new());
+            F<ucSearchLookupEdit>(f, "cbbLoaiTS").EditValue = s.Loai;
+            F<ucSearchLookupEdit>(f, "cbbChiNhanh").EditValue = a;
+            var fg = F<ucFlexGrid>(f, "fg");
+            int r = Row(fg, "ID_TaiSan", id.ToString());
+            Assert.False(fg.StartEditing(r, fg.Cols["SoKhung"].Index));
+            string soMay = New("SM");
+            Assert.True(fg.StartEditing(r, fg.Cols["SoMay"].Index));
+            fg.Editor.Text = soMay;
+            fg.FinishEditing();
+            Call(f, "btnLuu_Click");
+            Assert.Equal(soMay, fg.GetDataDisplay(Row(fg, "ID_TaiSan", id.ToString()), "SoMay"));
             f.Close();
         }
 
