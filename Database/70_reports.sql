@@ -76,7 +76,7 @@ BEGIN
     count(*) FILTER (WHERE b.machinhanh_tt = c.smachinhanh AND b.id_donvingoai_tt IS NULL
       AND (b.machinhanh_ql <> c.smachinhanh OR b.id_donvingoai_ql IS NOT NULL))::int,
     count(*) FILTER (WHERE b.machinhanh_tt = c.smachinhanh AND b.id_donvingoai_tt IS NULL)::int
-  FROM dm_chinhanh c JOIN w_bc($1, $2) b ON c.smachinhanh IN (b.machinhanh_ql, b.machinhanh_tt)
+  FROM dm_chinhanh c JOIN w_bc($1, $2) b ON c.smachinhanh IN (b.machinhanh_ql, b.machinhanh_tt) AND b.sudung <> 'ThanhLy'
   WHERE c.btinhtrangtontai GROUP BY c.smachinhanh, c.stenchinhanh, c.istt ORDER BY c.istt, c.smachinhanh;
 END $$;
 
@@ -84,9 +84,10 @@ CREATE FUNCTION spbaocao_soluongthietbi_theonhomts(idloaits int)
   RETURNS TABLE(id_nhomtaisan int, tennhomts varchar, sl_quanly int, sl_trongkho int, sl_trentruyen int, sl_dangdieuchuyen int,
     sl_dathanhly int, sl_mat int, sl_binhthuong int, sl_dangsuachua int, sl_hong int) LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT b.id_nhomtaisan, b.tennhomts, count(*)::int,
+  RETURN QUERY SELECT b.id_nhomtaisan, b.tennhomts, count(*) FILTER (WHERE b.sudung <> 'ThanhLy')::int,
     count(*) FILTER (WHERE NOT b.trenchuyen AND b.id_kho_quanly IS NOT NULL)::int, count(*) FILTER (WHERE b.trenchuyen)::int,
-    count(*) FILTER (WHERE NOT b.trenchuyen AND b.id_kho_quanly IS NULL)::int, count(*) FILTER (WHERE b.sudung = 'ThanhLy')::int,
+    count(*) FILTER (WHERE NOT b.trenchuyen AND b.id_kho_quanly IS NULL AND b.sudung <> 'ThanhLy')::int,
+    count(*) FILTER (WHERE b.sudung = 'ThanhLy')::int,
     count(*) FILTER (WHERE b.sudung = 'Mat')::int, count(*) FILTER (WHERE b.chatluong = 'Tot')::int,
     count(*) FILTER (WHERE b.chatluong = 'Kem')::int, count(*) FILTER (WHERE b.chatluong = 'Hong')::int
   FROM w_bc($1, 0) b GROUP BY b.id_nhomtaisan, b.tennhomts ORDER BY b.tennhomts;
@@ -443,11 +444,11 @@ BEGIN
   JOIN phieuxuat_taisan t ON t.idchitietphieuxuat = c.id JOIN dm_chinhanh cn ON cn.smachinhanh = k.machinhanh
   WHERE p.tontai AND p.iddmloaiphieuxuat = 36 AND p.ngayxuat::date BETWEEN p_tu::date AND p_den::date
   UNION ALL
-  SELECT CASE p.iddmloaiphieunhap WHEN 41 THEN 'ThueNgoai' ELSE 'MuonNgoai' END, k.machinhanh, s.id_donvingoai_ql::varchar, d.ten_donvingoai,
+  SELECT CASE p.iddmloaiphieunhap WHEN 41 THEN 'ThueNgoai' ELSE 'MuonNgoai' END, k.machinhanh, s.id_donvingoai_ql::varchar, d.tendaydu,
     t.idthetaisan, p.sophieunhap, p.ngaynhap
   FROM phieunhap p JOIN dm_khotaisan k ON k.id_dmkhots = p.id_dmkhots JOIN phieunhap_chitiet c ON c.id_phieunhap = p.id_phieunhap
   JOIN phieunhap_taisan t ON t.idchitietphieunhap = c.id JOIN taisan s ON s.id_taisan = t.idthetaisan
-  LEFT JOIN dm_donvingoai d ON d.id_donvingoai = s.id_donvingoai_ql
+  LEFT JOIN dm_nhacungcap d ON d.id_nhacc = s.id_donvingoai_ql
   WHERE p.tontai AND p.iddmloaiphieunhap IN (41, 42) AND p.ngaynhap::date BETWEEN p_tu::date AND p_den::date;
 END $$;
 
@@ -775,11 +776,11 @@ CREATE FUNCTION pr_theodoidieuchuyenmuonngoai(machinhanh text, nam int)
   RETURNS TABLE(id_phieunhap int, sophieunhap varchar, ngaynhap timestamp, loaiphieu varchar, ten_donvingoai varchar, ngayychoantra timestamp,
     soluong int, soluongdangmuon int) LANGUAGE plpgsql STABLE AS $$
 BEGIN
-  RETURN QUERY SELECT p.id_phieunhap, p.sophieunhap, p.ngaynhap, d.tendanhmuc, max(n.ten_donvingoai)::varchar, max(c.ngayychoantra),
+  RETURN QUERY SELECT p.id_phieunhap, p.sophieunhap, p.ngaynhap, d.tendanhmuc, max(n.tendaydu)::varchar, max(c.ngayychoantra),
     count(t.idthetaisan)::int, count(*) FILTER (WHERE s.tontai AND s.id_donvingoai_ql IS NOT NULL)::int
   FROM phieunhap p JOIN dm_khotaisan k ON k.id_dmkhots = p.id_dmkhots LEFT JOIN danhmucchung d ON d.id = p.iddmloaiphieunhap
   JOIN phieunhap_chitiet c ON c.id_phieunhap = p.id_phieunhap JOIN phieunhap_taisan t ON t.idchitietphieunhap = c.id
-  JOIN taisan s ON s.id_taisan = t.idthetaisan LEFT JOIN dm_donvingoai n ON n.id_donvingoai = s.id_donvingoai_ql
+  JOIN taisan s ON s.id_taisan = t.idthetaisan LEFT JOIN dm_nhacungcap n ON n.id_nhacc = s.id_donvingoai_ql
   WHERE p.tontai AND p.iddmloaiphieunhap IN (41, 42) AND k.machinhanh = $1 AND extract(year FROM p.ngaynhap) = $2
   GROUP BY p.id_phieunhap, d.tendanhmuc ORDER BY p.ngaynhap, p.id_phieunhap;
 END $$;
