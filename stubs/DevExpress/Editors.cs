@@ -314,15 +314,18 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.EndInit() { UpdateEditText(); }
     }
 
-    // Date editor: EditValue is a DateTime or null (shown blank).
+    // Date editor: EditValue is a DateTime or null (shown blank until focused, when today's date parts take typing).
+    // A digit typed into an empty editor, or its calendar dropped, gives it a value even when the date stays today's.
     public class DateEdit : DateTimePicker, ISupportInitialize
     {
         bool isNull = true, setting = true;
         public DateEdit()
         {
             Properties.OnChanged = ApplyFormat;
+            Value = DateTime.Today;
             isNull = true; setting = false;
             ApplyFormat();
+            DropDown += (s, e) => Take();
         }
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
         public object StyleController { get; set; }
@@ -336,7 +339,7 @@ namespace DevExpress.XtraEditors
                 setting = true;
                 try
                 {
-                    if (value == null || value is DBNull || (value is string s && s.Trim() == "")) isNull = true;
+                    if (value == null || value is DBNull || (value is string s && s.Trim() == "")) { isNull = true; Value = DateTime.Today; }
                     else { isNull = false; Value = Convert.ToDateTime(value); }
                 }
                 finally { setting = false; }
@@ -352,10 +355,18 @@ namespace DevExpress.XtraEditors
             ApplyFormat();
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+        void Take() { if (isNull) { OnValueChanged(EventArgs.Empty); Invalidate(); } }
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (char.IsDigit(e.KeyChar)) Take();
+        }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); Refresh(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ApplyFormat(); Refresh(); }
         void ApplyFormat()
         {
             Format = DateTimePickerFormat.Custom;
-            if (isNull) { CustomFormat = " "; return; }
+            if (isNull && !Focused) { CustomFormat = " "; return; }
             var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
             string m = Properties.Mask.EditMask;
             CustomFormat = m == "g" ? dtf.ShortDatePattern + " " + dtf.ShortTimePattern : m == "G" ? dtf.ShortDatePattern + " " + dtf.LongTimePattern

@@ -51,13 +51,14 @@ namespace DevExpress.XtraEditors
             {
                 popup?.Dispose();
                 content = c;
-                popup = new ToolStripDropDown { Padding = Padding.Empty };
+                popup = new DropDown { Padding = Padding.Empty };
                 popup.Items.Add(new ToolStripControlHost(c) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false });
                 popup.Closed += (s, a) => OnPopupClosed(accepted || a.CloseReason != ToolStripDropDownCloseReason.Keyboard);
             }
             PreparePopup(c);
             c.Visible = true;
             popup.Items[0].Size = c.Size;
+            c.Location = Point.Empty;   // the host re-places its control only when its own bounds change
             accepted = false;
             popup.Show(this, new Point(0, Height));
             FocusPopup(c);
@@ -68,6 +69,14 @@ namespace DevExpress.XtraEditors
             if (!IsPopupOpen) return;
             accepted = true;
             popup.Close();
+            Focus();
+        }
+
+        // Mono hands the keyboard back from a drop-down only when a click elsewhere dismisses it, not on Close():
+        // an item click lets it go, so closing does the same.
+        sealed class DropDown : ToolStripDropDown
+        {
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e) { OnItemClicked(new ToolStripItemClickedEventArgs(null)); base.OnClosed(e); }
         }
 
         internal virtual Control GetPopupContent() { return null; }
@@ -177,7 +186,7 @@ namespace DevExpress.XtraEditors
         {
             object row = Properties.FindRow(v);
             if (row != null) return Convert.ToString(RepositoryItemLookUpEditBase.Field(row, Properties.DisplayMember));
-            return v == null || v is DBNull ? Properties.NullText : v.ToString();
+            return v == null || v is DBNull ? Properties.NullText : "";
         }
 
         internal override void ApplyProperties()
@@ -241,8 +250,13 @@ namespace DevExpress.XtraEditors
             if (ds is DataTable t) ds = new DataView(t);
             else if (ds is DataView v) ds = new DataView(v.Table, v.RowFilter, v.Sort, v.RowStateFilter);
             Properties.View.Bind(grid, ds);
+            // The columns the view sets share the popup's width; without them each data column is as wide as its text
+            // (measured once the grid has its window).
+            grid.AutoSizeColumnsMode = grid.AutoGenerateColumns ? DataGridViewAutoSizeColumnsMode.None : DataGridViewAutoSizeColumnsMode.Fill;
+            if (grid.AutoGenerateColumns && grid.Handle != IntPtr.Zero) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             if (search != null) search.Text = "";
             int w = Math.Max(Width, Math.Max(Properties.PopupFormWidth, grid.Columns.Cast<DataGridViewColumn>().Where(x => x.Visible).Sum(x => x.Width) + 20));
+            w = Math.Min(w, Screen.FromControl(this).WorkingArea.Width);
             int rows = Math.Min(Math.Max(grid.Rows.Count, 3), 12);
             panel.Size = new Size(w, rows * grid.RowTemplate.Height + grid.ColumnHeadersHeight + 4 + (search?.Height ?? 0));
             grid.ClearSelection();

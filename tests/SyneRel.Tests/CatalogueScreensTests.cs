@@ -1,5 +1,6 @@
 // J02-J07: positions and their QR labels, customers, yearly standard unit prices, the function catalogue and its
 // users, functions per job title, signature images; each through its own screen as frmMain opens it.
+// Also the lender check of an asset card on a loan receipt, which reads the lookup's text.
 using System;
 using System.Data;
 using System.Drawing;
@@ -308,6 +309,28 @@ namespace SyneRel.Tests
             Assert.NotNull(pic.Image);
             frm.Close();
             File.Delete(file);
+        }
+
+        [Fact]
+        public void ThemTheTaiSan_LoanCardWithNoLenderChosen_IsRefused()
+        {
+            TestSupport.Login();
+            string s = New("");
+            int nhom = Convert.ToInt32(new clsDM_NhomTaiSan().ThemMoi("Nhóm " + s, 3, "Cái", true, 0, 0m, false).Rows[0][0]);
+            int cl = Convert.ToInt32(new clsDM_ChungLoaiTS().ThemMoi(nhom, 0, s, "Máy " + s, "Cái", "", "", "Admin", DateTime.Now, true, true, 2020).Rows[0][0]);
+            new clsDM_KhoTaiSan().ThemSua(0, "Kho " + s, "01", true);
+            int kho = new clsDM_KhoTaiSan().DanhSachKhoTaiSan("01").Select("TenKho = 'Kho " + s + "'").Select(r => Convert.ToInt32(r["ID_DMKhoTS"])).First();
+            // As frmDanhSachTheTaiSan_NhapKho opens it for a line of "Nhập mượn đơn vị ngoài" with no supplier (lender 0).
+            using (var f = new QuanLyKho.NhapKho.frmThemTheTaiSan { idchungloai = cl, idkho = kho, idLoaiPhieuNhapKho = 42, idDonVi = 0, SL_ThietBi = 1 })
+            {
+                f.Show();
+                F<ucTextBox>(f, "txtSoMay").Text = New("SM-");
+                F<ucTextBox>(f, "txtCongSuat").Text = "3";
+                F<ucTextBox>(f, "txtKhoiLuong").Text = "50";
+                TestSupport.TakeMessages();
+                Call(f, "btnLuu_Click");
+                Assert.Contains("Thiếu thông tin: Đơn vị ngoài", TestSupport.TakeMessages());
+            }
         }
     }
 }
