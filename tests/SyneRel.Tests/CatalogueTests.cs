@@ -100,10 +100,17 @@ namespace SyneRel.Tests
             return (DataTable)t.GetMethod(method).Invoke(Activator.CreateInstance(t), null);
         }
 
+        /// <summary>A two-letter code no branch has yet (other tests add branches too).</summary>
         static string Code()
         {
-            byte[] b = Guid.NewGuid().ToByteArray();
-            return "" + (char)('A' + b[0] % 26) + (char)('A' + b[1] % 26);
+            var used = new FENRIDOR.clsDM_CHINHANH().SelectAll().Rows.Cast<DataRow>().Select(r => Convert.ToString(r["sMaChiNhanh"])).ToList();
+            string code;
+            do
+            {
+                byte[] b = Guid.NewGuid().ToByteArray();
+                code = "" + (char)('A' + b[0] % 26) + (char)('A' + b[1] % 26);
+            } while (used.Contains(code));
+            return code;
         }
 
         [Fact] public void Branches() { Catalogue<frmDM_ChiNhanh>("sTenChiNhanh", n => new object[] { "sMaChiNhanh", Code(), "sTenChiNhanh", n, "sDiaChi", "HN" }, () => new FENRIDOR.clsDM_CHINHANH().SelectAll()); }
