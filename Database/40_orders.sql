@@ -3,7 +3,8 @@
 -- (clsPT_HanMucChiPhi), payment requests and batches (clsDNTT_*), yearly purchase limits (clsHanMucDauTuThietBi,
 -- clsHanMucChiPhiTheoKeHoach) and applied asset unit prices (clsKHDT_DonGiaNhomTaiSan).
 -- Statuses and order types are ids of the general catalogue (danhmucchung, 20_catalogue.sql); the screens compare
--- them by number: order types 13 buy / 14 rent / 340 borrow, proposal 71-76, order 82-87, tender package 92-97.
+-- them by number: order types 13 buy / 14 rent / 340 borrow, proposal 71-76, order 82-87, tender package 92-97,
+-- payment request 401-406.
 
 CREATE TABLE totrinh (
   id_totrinh serial PRIMARY KEY, iddmloaidonhang int, id_loaitaisan int, sototrinh varchar(50), tentotrinh varchar(200),
@@ -1063,7 +1064,10 @@ INSERT INTO danhmucchung(id, madanhmuc, tendanhmuc, thutuhienthi, maunen, mauchu
   (86, 'TrangThai_DonHang', 'Duyệt bậc 3', 5, 'DDEBF7', '000000'), (87, 'TrangThai_DonHang', 'Đã duyệt', 6, 'C6EFCE', '006100'),
   (92, 'TrangThaiGoiThau', 'Mới tạo', 1, 'FFFFFF', '000000'), (93, 'TrangThaiGoiThau', 'Đã trình duyệt', 2, 'FFF2CC', '000000'),
   (94, 'TrangThaiGoiThau', 'Duyệt bậc 1', 3, 'DDEBF7', '000000'), (95, 'TrangThaiGoiThau', 'Duyệt bậc 2', 4, 'DDEBF7', '000000'),
-  (96, 'TrangThaiGoiThau', 'Duyệt bậc 3', 5, 'DDEBF7', '000000'), (97, 'TrangThaiGoiThau', 'Đã duyệt', 6, 'C6EFCE', '006100')
+  (96, 'TrangThaiGoiThau', 'Duyệt bậc 3', 5, 'DDEBF7', '000000'), (97, 'TrangThaiGoiThau', 'Đã duyệt', 6, 'C6EFCE', '006100'),
+  (401, 'TrangThai_DNTT', 'Mới tạo', 1, 'FFFFFF', '000000'), (402, 'TrangThai_DNTT', 'Chờ duyệt', 2, 'FFF2CC', '000000'),
+  (403, 'TrangThai_DNTT', 'Duyệt bậc 1', 3, 'DDEBF7', '000000'), (404, 'TrangThai_DNTT', 'Duyệt bậc 2', 4, 'DDEBF7', '000000'),
+  (405, 'TrangThai_DNTT', 'Duyệt bậc 3', 5, 'DDEBF7', '000000'), (406, 'TrangThai_DNTT', 'Đã duyệt', 6, 'C6EFCE', '006100')
 ON CONFLICT (id) DO NOTHING;
 DO $$ BEGIN PERFORM setval(pg_get_serial_sequence('danhmucchung', 'id'), (SELECT max(id) FROM danhmucchung)); END $$;
 -- Payment requests go through the approval panel (30_approval.sql) under this table name.

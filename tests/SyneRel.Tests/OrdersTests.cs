@@ -203,8 +203,35 @@ namespace SyneRel.Tests
                 chon();
                 Assert.Equal(2, F<ucFlexGrid>(frm, "fg_ChiTiet_TT").Rows.Count - F<ucFlexGrid>(frm, "fg_ChiTiet_TT").Rows.Fixed - 1);
                 SubmitAndApprove(F<ucPheDuyet>(frm, "ucThietBi"), chon);
-                Assert.Equal("Duyệt bậc 1", fg.GetDataDisplay(fg.Row, "TrangThai"));
+                Assert.Equal("Đã duyệt", fg.GetDataDisplay(fg.Row, "TrangThai"));
                 Assert.True(Print(() => Call(frm, "btnIn_Click")) > 0);
+            }
+        }
+        [Fact]
+        public void J10_TwoStepProposal_LastStepGives76_CancelGoesBackTo73()
+        {
+            TestSupport.Login();
+            string so = New("TT");
+            int id = ApprovedProposal(new Catalogue(), so, 5);                // spare parts: the ucTrinhDuyet bar
+            new clsToTrinh().CapNhatTrangThai(id, 71);
+            var tl = new clsPD_ThietLap();
+            if (tl.DanhSach("ToTrinh", "01", 0, 0, 0, 0).Rows.Count == 0)
+                for (int b = 1; b <= 2; b++)
+                    tl.PD_QuyenDuyet_Insert(Convert.ToInt32(tl.PD_ThietLap_Insert("ToTrinh", "01", 0, 0, 0, b, "Bậc " + b, 0).Rows[0][0]), TestSupport.AdminUser);
+            Func<int> trangThai = () => Convert.ToInt32(new clsToTrinh().ToTrinh_SelectOne(id).Rows[0]["iddmTrangThai"]);
+            using (var frm = new DonHang.ToTrinh.frmToTrinh())
+            {
+                frm.Show();
+                var fg = F<ucFlexGrid>(frm, "fg_ToTrinh");
+                Action chon = () => { fg.Row = Row(fg, "SoToTrinh", so); Call(frm, "fg_ToTrinh_Click"); };
+                chon();
+                var uc = F<ucPheDuyet>(frm, "ucTrinhDuyet");
+                SubmitAndApprove(uc, chon);
+                Assert.Equal(2, uc.thuTuDaDuyet);
+                Assert.Equal(76, trangThai());
+                When(f => f is frmThongTinPheDuyet, f => ((Button)f.Controls.Find("btnHuyDuyet", true)[0]).PerformClick());
+                ((Button)uc.Controls.Find("btnBuoc2", true)[0]).PerformClick();
+                Assert.Equal(73, trangThai());
             }
         }
         [Fact]
@@ -265,7 +292,7 @@ namespace SyneRel.Tests
                 chon();
                 Assert.Equal(1000 * 1 + 2500 * 3, Num(fg, fg.Row, "TongTien"));
                 SubmitAndApprove(F<ucPheDuyet>(frm, "ucPheDuyet1"), chon);
-                Assert.Equal("Duyệt bậc 1", fg.GetDataDisplay(fg.Row, "TrangThai"));
+                Assert.Equal("Đã duyệt", fg.GetDataDisplay(fg.Row, "TrangThai"));
                 Assert.True(Print(() => Call(frm, "btnIn_Click")) > 0);
             }
         }

@@ -36,6 +36,12 @@ namespace SyneRel.DonHang.DeNghiTT
             btnXoa = Nut("btnXoa", "Xóa", SyneRel.Properties.Resources.ico_Delete, 230, btnXoa_Click);
             btnIn = Nut("btnIn", "Xem/In", SyneRel.Properties.Resources.ico_Print, 340, btnIn_Click);
             ucPheDuyet1 = new SyneRel.PheDuyet.ucPheDuyet { Name = "ucPheDuyet1", Location = new Point(450, 38), Size = new Size(600, 32) };
+            ucPheDuyet1.PheDuyet_TrinhDuyet_Click += ucPheDuyet1_PheDuyet_TheoBuoc_Click;
+            ucPheDuyet1.PheDuyet_HuyTrinh_Click += ucPheDuyet1_PheDuyet_KhongDuyet_Click;
+            ucPheDuyet1.PheDuyet_Duyet_Click += ucPheDuyet1_PheDuyet_TheoBuoc_Click;
+            ucPheDuyet1.PheDuyet_HuyDuyet_Click += ucPheDuyet1_PheDuyet_TheoBuoc_Click;
+            ucPheDuyet1.PheDuyet_KhongDuyet_Click += ucPheDuyet1_PheDuyet_KhongDuyet_Click;
+            ucPheDuyet1.PheDuyet_DuyetXong_Click += ucPheDuyet1_PheDuyet_DuyetXong_Click;
             fgDeNghi = new ucFlexGrid { Name = "fgDeNghi", Location = new Point(10, 75), Size = new Size(1040, 250), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, AllowEditing = false };
             fgDeNghi.ColumnInfo = "13,1,0,0,0,95,Columns:0{Width:35;Name:\"STT\";Caption:\"STT\";}\t1{Name:\"ID\";Visible:False;DataType:System.Int32;}\t2{Width:110;Name:\"SoDeNghi\";Caption:\"Số đề nghị\";}\t3{Width:120;Name:\"TenChiNhanh\";Caption:\"Chi nhánh\";}\t4{Width:180;Name:\"TenNhaCC\";Caption:\"Nhà cung cấp\";}\t5{Width:90;Name:\"NgayCanThanhToan\";Caption:\"Ngày cần TT\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t6{Width:110;Name:\"GT_KyNay\";Caption:\"Thanh toán kỳ này\";DataType:System.Double;Format:\"#,##0\";}\t7{Width:100;Name:\"GT_ConLai\";Caption:\"Còn lại\";DataType:System.Double;Format:\"#,##0\";}\t8{Width:120;Name:\"TenNhanVienLap\";Caption:\"Người lập\";}\t9{Width:90;Name:\"ThoiGianLap\";Caption:\"Ngày lập\";DataType:System.DateTime;Format:\"dd/MM/yyyy\";}\t10{Width:150;Name:\"GhiChu\";Caption:\"Ghi chú\";}\t11{Width:100;Name:\"TrangThai\";Caption:\"Trạng thái\";}\t12{Name:\"MaChiNhanh_DN\";Visible:False;}\t";
             fgDeNghi.Click += fgDeNghi_Click;

@@ -66,6 +66,31 @@ namespace SyneRel.DonHang.DeNghiTT
             ucPheDuyet1.LoadView();
         }
 
+        // Statuses of a payment request (danhmucchung TrangThai_DNTT): 401 new, 402 submitted, 403-405 approved to step
+        // 1-3, 406 fully approved. Each approval event writes the status and reloads the list, as the sibling screens do.
+        private void CapNhatTrangThai(int idTrangThai)
+        {
+            if (ChuaChon()) return;
+            new clsDNTT_DeNghiThanhToan().CapNhatTrangThai(fgDeNghi.GetIntValue(fgDeNghi.Row, "ID"), idTrangThai);
+            LoadDanhSach();
+        }
+
+        private void ucPheDuyet1_PheDuyet_TheoBuoc_Click(object sender, EventArgs e)
+        {
+            // Submitted (0 steps) or approved / cancelled down to the steps still recorded.
+            CapNhatTrangThai(402 + Math.Min(ucPheDuyet1.thuTuDaDuyet, 3));
+        }
+
+        private void ucPheDuyet1_PheDuyet_KhongDuyet_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(401);
+        }
+
+        private void ucPheDuyet1_PheDuyet_DuyetXong_Click(object sender, EventArgs e)
+        {
+            CapNhatTrangThai(406);
+        }
+
         private void btnThem_Click(object sender, EventArgs e)
         {
             frmDeNghiTT_Them frm = new frmDeNghiTT_Them();

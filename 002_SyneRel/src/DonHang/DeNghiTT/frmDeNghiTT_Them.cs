@@ -73,7 +73,7 @@ namespace SyneRel.DonHang.DeNghiTT
             dn.sGhiChu = txtGhiChu.Text;
             dn.sNhanVienLap = Global.glbUName;
             dn.daThoiGianLap = DateTime.Now;
-            dn.iIddmTrangThai = 0;
+            dn.iIddmTrangThai = 401;
             dn.bTonTai = true;
             dn.Insert();
             for (int r = fg.Rows.Fixed; r < fg.Rows.Count; r++)
