@@ -140,8 +140,8 @@ namespace SyneRel.DonHang.ToTrinh
             DataTable dt = clsTT.DanhSach_byLoaiTaiSan(MaChiNhanh, iddmLoaiDonHang, dtpTuNgaydtpDenNgay, dtpDenNgaydtpDenNgay, Convert.ToInt32(cbbLoaiTaiSan.EditValue), Global.glbUName);
             // Steps after binding: the filter manager gets the same table so its combos list only
             // the values present. The filter and row sizing are reapplied. Rows are colored by
-            // iddmTrangThai. A summary row is added. The detail grid is cleared so it does not
-            // keep lines from a proposal that may now be filtered out.
+            // iddmTrangThai. A summary row is added. The detail grid and the approval bars are cleared
+            // so they do not keep a proposal that is no longer the selected row.
             fg_ToTrinh.SetDataSource(dt, true);
             m_oLocList.SetDataSource(dt);
             m_oLocList.Load_AllCombo();
@@ -153,6 +153,8 @@ namespace SyneRel.DonHang.ToTrinh
             ComponentAppend.ChangeColorStatus(fg_ToTrinh, "", "iddmTrangThai", "MauNen", "MauChu");
             fg_ToTrinh.AddSummaryRowAuto();
             Functions.Fg_ClearAll(fg_ChiTiet_TT);
+            Load_TrinhDuyet();
+            Load_TrinhDuyet_ThietBi();
         }
 
         // kiểm tra giới hạn
