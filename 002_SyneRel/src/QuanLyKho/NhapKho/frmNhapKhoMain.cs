@@ -113,12 +113,8 @@ namespace SyneRel.QuanLyKho.NhapKho
             CapNhatTrangThai(54);
         }
 
-        private void ucPheDuyet1_PheDuyet_Duyet_Click(object sender, EventArgs e)
-        {
-            CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
-        }
-
-        private void ucPheDuyet1_PheDuyet_HuyDuyet_Click(object sender, EventArgs e)
+        /// <summary>A step approved or cancelled: the status follows the steps still approved.</summary>
+        private void ucPheDuyet1_PheDuyet_TheoBuoc_Click(object sender, EventArgs e)
         {
             CapNhatTrangThai(Math.Min(55 + ucPheDuyet1.thuTuDaDuyet, 57));
         }
