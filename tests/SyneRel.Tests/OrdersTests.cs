@@ -295,6 +295,15 @@ namespace SyneRel.Tests
                 Assert.Equal("Đã duyệt", fg.GetDataDisplay(fg.Row, "TrangThai"));
                 Assert.True(Print(() => Call(frm, "btnIn_Click")) > 0);
             }
+            using (var frm = new DonHang.ToTrinh.frmToTrinh())
+            {
+                frm.Show();
+                var fg = F<ucFlexGrid>(frm, "fg_ToTrinh");
+                fg.Row = Row(fg, "SoToTrinh", so);
+                Call(frm, "fg_ToTrinh_Click");
+                var dh = F<ucFlexGrid>(frm, "fg_DonDatHang");                 // tab 2 lists the order made from it
+                Assert.Equal(1000 * 1 + 2500 * 3, Num(dh, Row(dh, "TenDonHang", ten), "ThanhTien"));
+            }
         }
 
         [Fact]

@@ -153,6 +153,7 @@ namespace SyneRel.DonHang.ToTrinh
             ComponentAppend.ChangeColorStatus(fg_ToTrinh, "", "iddmTrangThai", "MauNen", "MauChu");
             fg_ToTrinh.AddSummaryRowAuto();
             Functions.Fg_ClearAll(fg_ChiTiet_TT);
+            Functions.Fg_ClearAll(fg_DonDatHang);
             Load_TrinhDuyet();
             Load_TrinhDuyet_ThietBi();
         }
@@ -223,6 +224,7 @@ namespace SyneRel.DonHang.ToTrinh
                 return;
             }
             Load_fg_ToTrinh_ChiTiet();
+            Load_fg_DonDatHang();
             Load_PheDuyet();
         }
 
