@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -316,8 +317,11 @@ namespace DevExpress.XtraEditors
 
     // Date editor: EditValue is a DateTime or null (shown blank until focused, when today's date parts take typing).
     // A digit typed into an empty editor, or its calendar dropped, gives it a value even when the date stays today's.
+    // Mono's picker selects no part when focused and takes only digits, ending a part's edit only when it is full:
+    // focused, the first part takes typing; a typed separator (a literal of the format) ends the part and goes to the next.
     public class DateEdit : DateTimePicker, ISupportInitialize
     {
+        static readonly MethodInfo endEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
         bool isNull = true, setting = true;
         public DateEdit()
         {
@@ -360,8 +364,9 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyPress(e);
             if (char.IsDigit(e.KeyChar)) Take();
+            else if (!char.IsLetter(e.KeyChar) && CustomFormat.IndexOf(e.KeyChar) >= 0) { endEdit?.Invoke(this, new object[] { true }); OnKeyDown(new KeyEventArgs(Keys.Right)); }
         }
-        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); Refresh(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); OnKeyDown(new KeyEventArgs(Keys.Right)); Refresh(); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ApplyFormat(); Refresh(); }
         void ApplyFormat()
         {
