@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -144,7 +145,11 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            if (root != null) Arrange(root, Point.Empty);
+            if (root == null) return;
+            Arrange(root, Point.Empty);
+            // Automatic tab order, DevExpress's default: across, then down, whatever TabIndex the controls were given.
+            int i = 0;
+            foreach (Control c in Controls.Cast<Control>().OrderBy(c => c.Top).ThenBy(c => c.Left).ToList()) c.TabIndex = i++;
         }
 
         void Arrange(LayoutControlGroup g, Point at)
