@@ -318,10 +318,11 @@ namespace DevExpress.XtraEditors
     // Date editor: EditValue is a DateTime or null (shown blank until focused, when today's date parts take typing).
     // A digit typed into an empty editor, or its calendar dropped, gives it a value even when the date stays today's.
     // Mono's picker selects no part when focused and takes only digits, ending a part's edit only when it is full:
-    // focused, the first part takes typing; a typed separator (a literal of the format) ends the part and goes to the next.
+    // focused, or clicked on no part, the first part takes typing; a typed separator (a literal of the format) ends the part and goes to the next.
     public class DateEdit : DateTimePicker, ISupportInitialize
     {
         static readonly MethodInfo endEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly MethodInfo selectedPart = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", BindingFlags.NonPublic | BindingFlags.Instance);
         bool isNull = true, setting = true;
         public DateEdit()
         {
@@ -366,7 +367,13 @@ namespace DevExpress.XtraEditors
             if (char.IsDigit(e.KeyChar)) Take();
             else if (!char.IsLetter(e.KeyChar) && CustomFormat.IndexOf(e.KeyChar) >= 0) { endEdit?.Invoke(this, new object[] { true }); OnKeyDown(new KeyEventArgs(Keys.Right)); }
         }
-        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); OnKeyDown(new KeyEventArgs(Keys.Right)); Refresh(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); SelectFirstPart(); }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); SelectFirstPart(); }
+        void SelectFirstPart()
+        {
+            if (selectedPart != null && (int)selectedPart.Invoke(this, null) < 0) OnKeyDown(new KeyEventArgs(Keys.Right));
+            Refresh();
+        }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ApplyFormat(); Refresh(); }
         void ApplyFormat()
         {
