@@ -367,12 +367,11 @@ namespace DevExpress.XtraEditors
             if (char.IsDigit(e.KeyChar)) Take();
             else if (!char.IsLetter(e.KeyChar) && CustomFormat.IndexOf(e.KeyChar) >= 0) { endEdit?.Invoke(this, new object[] { true }); OnKeyDown(new KeyEventArgs(Keys.Right)); }
         }
-        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); SelectFirstPart(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyFormat(); SelectFirstPart(); Refresh(); }
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); SelectFirstPart(); }
         void SelectFirstPart()
         {
             if (selectedPart != null && (int)selectedPart.Invoke(this, null) < 0) OnKeyDown(new KeyEventArgs(Keys.Right));
-            Refresh();
         }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ApplyFormat(); Refresh(); }
         void ApplyFormat()
