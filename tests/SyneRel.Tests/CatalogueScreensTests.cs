@@ -290,8 +290,12 @@ namespace SyneRel.Tests
                 When(f => f.GetType().Name == "DialogForm", f =>
                 {
                     object dlg = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(x => x.GetValue(f)).OfType<FileDialog>().First();
-                    F<ComboBox>(dlg, "fileNameComboBox").Text = file;
-                    F<Button>(dlg, "openSaveButton").PerformClick();
+                    // the folder first: the dialog may open on a folder saved by an earlier run that no longer exists
+                    foreach (string name in new[] { Path.GetDirectoryName(file), file })
+                    {
+                        F<ComboBox>(dlg, "fileNameComboBox").Text = name;
+                        F<Button>(dlg, "openSaveButton").PerformClick();
+                    }
                 });
                 Call(frm, "cmdUpload_Click");
             }
