@@ -14,7 +14,7 @@ namespace SyneRel.Tests
     {
         static DataLayerTests()
         {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(DataLayerTests).Assembly.Location));
             while (!File.Exists(Path.Combine(dir.FullName, "002_SyneRel", "App.config"))) dir = dir.Parent;
             var doc = new XmlDocument(); doc.Load(Path.Combine(dir.FullName, "002_SyneRel", "App.config"));
             Global.glbConnectToDatabase_FENRIDOR = Global.glbConnectToDatabase_SYNEREL =

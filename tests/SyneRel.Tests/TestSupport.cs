@@ -26,7 +26,7 @@ namespace SyneRel.Tests
         /// <summary>Every module connection string of Global set to the one in App.config.</summary>
         public static void UseDatabase()
         {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(TestSupport).Assembly.Location));
             while (!File.Exists(Path.Combine(dir.FullName, "002_SyneRel", "App.config"))) dir = dir.Parent;
             var doc = new XmlDocument();
             doc.Load(Path.Combine(dir.FullName, "002_SyneRel", "App.config"));
