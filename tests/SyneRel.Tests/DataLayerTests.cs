@@ -2,24 +2,14 @@
 // SyneRel class (warehouses) save a row in a clsConnectionProviderSYSDB transaction that is committed, and one in
 // a transaction that is rolled back, then read them back on their own connections.
 using System;
-using System.IO;
-using System.Xml;
 using FENRIDOR;
-using GlobalModuls;
 using Xunit;
 
 namespace SyneRel.Tests
 {
     public class DataLayerTests
     {
-        static DataLayerTests()
-        {
-            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(DataLayerTests).Assembly.Location));
-            while (!File.Exists(Path.Combine(dir.FullName, "002_SyneRel", "App.config"))) dir = dir.Parent;
-            var doc = new XmlDocument(); doc.Load(Path.Combine(dir.FullName, "002_SyneRel", "App.config"));
-            Global.glbConnectToDatabase_FENRIDOR = Global.glbConnectToDatabase_SYNEREL =
-                doc.SelectSingleNode("//connectionStrings/add[@name='FENRIDOR']/@connectionString").Value;
-        }
+        static DataLayerTests() { TestSupport.UseDatabase(); }
 
         static void InTransaction(bool commit, Action<clsConnectionProvider> save)
         {
