@@ -434,8 +434,11 @@ namespace FENRIDOR
             }
             finally
             {
-                // Closes the connection whether or not this object created it.
-                m_scoMainConnection.Close();
+                // Closes the connection only when this object created it.
+                if (m_bMainConnectionIsCreatedLocal)
+                {
+                    m_scoMainConnection.Close();
+                }
                 cmdCommand.Dispose();
                 da.Dispose();
             }
