@@ -347,8 +347,8 @@ public class clsDM_LOAINGHIEPVU :FENRIDOR.clsDBInteractionSYSDB
 					// Update local properties with latest data.
                     m_sMaLoaiNghiepVu = (System.String)dtbData.Rows[0]["sMaLoaiNghiepVu"];
                     m_sTenLoaiNghiepVu = (System.String)dtbData.Rows[0]["sTenLoaiNghiepVu"];
-                    m_bTinhTrangSuDung = (System.Boolean)dtbData.Rows[0]["bTinhTrangSuDung"];
-                    m_bTinhTrangTonTai = (System.Boolean)dtbData.Rows[0]["bTinhTrangTonTai"];
+                    m_bTinhTrangSuDung = dtbData.Rows[0]["bTinhTrangSuDung"] == DBNull.Value ? SqlBoolean.Null : (SqlBoolean)(System.Boolean)dtbData.Rows[0]["bTinhTrangSuDung"];
+                    m_bTinhTrangTonTai = dtbData.Rows[0]["bTinhTrangTonTai"] == DBNull.Value ? SqlBoolean.Null : (SqlBoolean)(System.Boolean)dtbData.Rows[0]["bTinhTrangTonTai"];
 				}
 				return dtbData;
 			}
