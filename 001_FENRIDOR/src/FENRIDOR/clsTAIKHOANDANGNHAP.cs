@@ -192,8 +192,8 @@ namespace FENRIDOR
         }
 
         /// <summary>
-        /// Calls spSYSDB_TAIKHOANDANGNHAP_Delete with only the output error code. No field of this
-        /// object is sent.
+        /// Calls spSYSDB_TAIKHOANDANGNHAP_Delete with the user name key in sTenDangNhap and the
+        /// output error code.
         /// </summary>
         public override bool Delete()
         {
@@ -204,6 +204,7 @@ namespace FENRIDOR
 
             try
             {
+                cmdDeleteCommand.Parameters.Add(new SqlParameter("@sTenDangNhap", SqlDbType.NVarChar, 20, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, _sTenDangNhap));
                 cmdDeleteCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, m_iErrorCode));
 
                 if (m_bMainConnectionIsCreatedLocal)
