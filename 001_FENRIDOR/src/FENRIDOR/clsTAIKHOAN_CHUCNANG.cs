@@ -39,8 +39,8 @@ namespace FENRIDOR
 				// The size of 20 matches the NVarChar column; longer names are truncated by the
 				// parameter before they reach the procedure.
 				cmdInsert.Parameters.Add(new SqlParameter("@TenDangnhap", SqlDbType.NVarChar, 20, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sTenDangNhap));
-				cmdInsert.Parameters.Add(new SqlParameter("@MaChiNhanh", SqlDbType.NVarChar, 3, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sFuncID));
-				cmdInsert.Parameters.Add(new SqlParameter("@FuncID", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sMaCT));
+				cmdInsert.Parameters.Add(new SqlParameter("@MaChiNhanh", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sMaCT));
+				cmdInsert.Parameters.Add(new SqlParameter("@FuncID", SqlDbType.NVarChar, 3, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sFuncID));
 				// Precision 3 covers the full TinyInt range of 0–255.
 				cmdInsert.Parameters.Add(new SqlParameter("@Loai", SqlDbType.TinyInt, 1, ParameterDirection.Input, false, 3, 0, string.Empty, DataRowVersion.Proposed, m_byLoai));
 				// Precision 10 matches the digit count of a 32-bit int.
@@ -105,8 +105,8 @@ namespace FENRIDOR
 			{
 				cmdUpdate.Parameters.Add(new SqlParameter("@ID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, string.Empty, DataRowVersion.Proposed, m_iID));
 				cmdUpdate.Parameters.Add(new SqlParameter("@TenDangnhap", SqlDbType.NVarChar, 20, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sTenDangNhap));
-				cmdUpdate.Parameters.Add(new SqlParameter("@MaChiNhanh", SqlDbType.NVarChar, 3, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sFuncID));
-				cmdUpdate.Parameters.Add(new SqlParameter("@FuncID", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sMaCT));
+				cmdUpdate.Parameters.Add(new SqlParameter("@MaChiNhanh", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sMaCT));
+				cmdUpdate.Parameters.Add(new SqlParameter("@FuncID", SqlDbType.NVarChar, 3, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, m_sFuncID));
 				cmdUpdate.Parameters.Add(new SqlParameter("@Loai", SqlDbType.TinyInt, 1, ParameterDirection.Input, false, 3, 0, string.Empty, DataRowVersion.Proposed, m_byLoai));
 				cmdUpdate.Parameters.Add(new SqlParameter("@ErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, m_iErrorCode));
 
