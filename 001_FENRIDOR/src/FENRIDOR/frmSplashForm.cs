@@ -29,7 +29,10 @@ namespace FENRIDOR
 		}
 		private static void ShowForm()
 		{
-			frmSplashForm.splashForm = new frmSplashForm();
+			frmSplashForm form = new frmSplashForm();
+			// Create the handle on this thread before publishing the form to CloseForm.
+			System.IntPtr handle = form.Handle;
+			frmSplashForm.splashForm = form;
 			global::System.Windows.Forms.Application.Run(frmSplashForm.splashForm);
 		}
 		public static void CloseForm()
