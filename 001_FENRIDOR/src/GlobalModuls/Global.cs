@@ -518,7 +518,7 @@ namespace GlobalModuls
                 while (line != null)
                 {
                     result.Append(line);
-                    result.Append("\n");
+                    result.Append('\\');
                     line = reader.ReadLine();
                 }
                 result.Remove(result.ToString().LastIndexOf("\\"), 1);
@@ -780,7 +780,7 @@ namespace GlobalModuls
                 }
                 if (h == 0 && pre != string.Empty)
                     pre += " ";
-                pre += Num[h];
+                pre += Num[h] + (h != 0 ? " trăm" : string.Empty);
 
                 if (pre != string.Empty)
                     pre += " ";
@@ -1248,8 +1248,8 @@ namespace GlobalModuls
                     if (dtSource.Columns.Contains(TenCot3)) TenCotFilter3 = row[TenCot3].ToString();
                     string strFilter = null;
                     if (TenCotFilter1 != string.Empty) strFilter = "[MADV] = '" + TenCotFilter1.Replace("'", "''") + "'";
-                    if (TenCotFilter2 != string.Empty) strFilter += " AND [MADV] = '" + TenCotFilter2.Replace("'", "''") + "'";
-                    if (TenCotFilter3 != string.Empty) strFilter += " AND [MADV] = '" + TenCotFilter3.Replace("'", "''") + "'";
+                    if (TenCotFilter2 != string.Empty) strFilter += (strFilter == null ? string.Empty : " AND ") + "[MADV] = '" + TenCotFilter2.Replace("'", "''") + "'";
+                    if (TenCotFilter3 != string.Empty) strFilter += (strFilter == null ? string.Empty : " AND ") + "[MADV] = '" + TenCotFilter3.Replace("'", "''") + "'";
                     DataRow[] dtrFilter = dtTemp.Select(strFilter);
                     for (int i = 0; i < dtrFilter.Length; i++)
                     {
