@@ -376,7 +376,7 @@ namespace HeThong.Controls
                         if (_RowSelected.Length > 0)
                         {
                             _strPnode = _strPnode + ", " + _RowSelected[0][valueColumn].ToString();
-                            _currentValue = _RowSelected[0]["parentid"];
+                            _currentValue = _RowSelected[0][ParentColumn];
                         }
                         else
                         {
@@ -417,6 +417,11 @@ namespace HeThong.Controls
         {
             if (e.KeyCode == Keys.Return)
             {
+                if (treeList1.FocusedNode != null)
+                {
+                    _SelectedValue = treeList1.FocusedNode[colID.FieldName].ToString();
+                    lastNode = treeList1.FocusedNode;
+                }
                 HideDropdown();
             }
         }
