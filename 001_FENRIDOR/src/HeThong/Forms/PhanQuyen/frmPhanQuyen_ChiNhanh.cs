@@ -72,7 +72,14 @@ namespace HeThong.Forms.PhanQuyen
             dbCmd.Parameters.AddWithValue("@byLoai", 0);
             System.Data.SqlClient.SqlDataAdapter sqlDataAdapter_Item = new System.Data.SqlClient.SqlDataAdapter(dbCmd);
             DataTable dtItem = new System.Data.DataTable();
-            sqlDataAdapter_Item.Fill(dtItem);
+            try
+            {
+                sqlDataAdapter_Item.Fill(dtItem);
+            }
+            finally
+            {
+                dbCon.Dispose();
+            }
 
             // Selecting with "Like '%'" keeps only rows where sTenChiNhanh is not null and sorts
             // them by name.
