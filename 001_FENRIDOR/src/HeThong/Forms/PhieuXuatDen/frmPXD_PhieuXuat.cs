@@ -25,7 +25,7 @@ namespace HeThong.Forms.PhieuXuatDen
         private string MaCT = string.Empty;
         int ID_PhieuXuat = 0;
 
-        bool bThem_Sua = true;
+        bool bThem_Sua = false;
         bool bPheDuyet_KeToan = false;
         bool bPheDuyet_VP_GIAMDOC = false;
         bool bPheDuyet_K_TRUONG = false;
@@ -617,6 +617,7 @@ namespace HeThong.Forms.PhieuXuatDen
                 // The new ID is taken only after commit. From then on, saves update this record
                 // instead of inserting a new one.
                 ID_PhieuXuat = ns.iID_PhieuXuat.Value;
+                LoadQuyenPheDuyet();
                 
                 SetQuyen(true);
                 LoadFlex();
@@ -882,8 +883,9 @@ namespace HeThong.Forms.PhieuXuatDen
                 BaseMessages.ShowNoRolesMessage();
                 return;
             }
-            if (!PheDuyet_KeToan_ChiNhanh())
+            if (!Global.isCoQuyenDonVi(Global.GetCode(cmbSnChiNhanh)))
             {
+                BaseMessages.ShowWarningMessage("User khong thuoc chi nhanh. Khong duoc phep xu ly");
                 return;
             }
             
