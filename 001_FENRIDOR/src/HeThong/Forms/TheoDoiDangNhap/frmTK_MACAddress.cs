@@ -24,6 +24,7 @@ namespace HeThong.Forms.TheoDoiDangNhap
         {
             SetMode(true);
             LayDanhSach1();
+            LayDanhSach2();
            
         }
         #endregion
