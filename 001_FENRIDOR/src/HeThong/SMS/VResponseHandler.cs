@@ -176,6 +176,10 @@ namespace HeThong.SMS
             try
             {
                 int openIndex = xml.IndexOf(openTag);
+                if (openIndex < 0)
+                {
+                    return string.Empty;
+                }
                 int openLength = openTag.Length;
                 int start = openIndex + openLength;
                 // closeTag is searched from the start of the string, not after openTag. For
