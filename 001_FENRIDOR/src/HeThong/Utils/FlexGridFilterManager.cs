@@ -222,7 +222,7 @@ namespace HeThong.Utils
                 {
                     C1Combo combo = (C1Combo)obj;
                     // Tag is set to "-2" before the refill and "0" after it; RowChange itself sets
-                    // 0 and then 1, so the final "0" overrides the 1.
+                    // "-2" and then 1, so the final "0" overrides the 1.
                     combo.Tag = "-2";
                     RowChange(combo, combo.ValueMember, combo.DisplayMember);
                     combo.Tag = "0";
@@ -258,7 +258,7 @@ namespace HeThong.Utils
             // falling back to the "all" item at index 0.
             string selectedValue = o.SelectedValue == null ?
                 string.Empty : o.SelectedValue.ToString();
-            o.Tag = 0;
+            o.Tag = "-2";
 
             o.AddItemSeparator = '|';
             o.ClearItems();
@@ -305,10 +305,10 @@ namespace HeThong.Utils
                     if ((o.Name != combo.Name) && combo.SelectedValue != null && combo.SelectedValue.ToString() != string.Empty && combo.SelectedValue.ToString() != Constants._ALL)
                     {
                         // Combos match on the display text, not the key.
-                        filter += string.Format(" and {0} = '{1}'", combo.DisplayMember, combo.SelectedText);
+                        filter += string.Format(" and {0} = '{1}'", combo.DisplayMember, combo.SelectedText.Replace("'", "''"));
                     }
                 }
-                else if (obj.GetType() == typeof(TextBox))
+                else if (obj.GetType() == typeof(TextBox) || obj.GetType() == typeof(C1TextBox))
                 {
                     TextBox txt = (TextBox)obj;
                     if (txt.Text.Trim() == string.Empty)
@@ -372,9 +372,9 @@ namespace HeThong.Utils
                             }
                         }
                     }
-                    else if (obj.GetType() == typeof(TextBox))
+                    else if (obj.GetType() == typeof(TextBox) || obj.GetType() == typeof(C1TextBox))
                     {
-                        TextBox txt = (TextBox)obj;
+                        Control txt = (Control)obj;
                         string colName = string.Concat(txt.Tag);
                         if (colName == string.Empty)
                         {
@@ -426,10 +426,10 @@ namespace HeThong.Utils
                         C1Combo combo = (C1Combo)obj;
                         if (combo.SelectedIndex > 0)
                         {
-                            filter += string.Format(" and {0} = '{1}'", combo.DisplayMember, combo.SelectedText);
+                            filter += string.Format(" and {0} = '{1}'", combo.DisplayMember, combo.SelectedText.Replace("'", "''"));
                         }
                     }
-                    else if (obj.GetType() == typeof(TextBox))
+                    else if (obj.GetType() == typeof(TextBox) || obj.GetType() == typeof(C1TextBox))
                     {
                         TextBox txt = (TextBox)obj;
                         string colName = string.Concat(txt.Tag);
