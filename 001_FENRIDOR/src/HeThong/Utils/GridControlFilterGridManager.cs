@@ -68,7 +68,7 @@ namespace HeThong.Utils
         {
             GridLookUpEdit combo = (GridLookUpEdit)o;
             // The "-2" Tag check skips cascading while a combo is being refilled; RowChange sets
-            // Tag to 0 and then 1, so the Tag must be set before the first change.
+            // Tag to "-2" and then 1.
             if (combo.Tag.ToString() == "-2")
                 return;
             RowChange(combo);
@@ -98,7 +98,7 @@ namespace HeThong.Utils
         {
             string selectedValue = o.EditValue == null ?
                 string.Empty : o.EditValue.ToString();
-            o.Tag = 0;
+            o.Tag = "-2";
             #region Lấy điều kiện lọc
             string filter = dn + " <> ''";
             filter += GetCombo(o);
@@ -136,8 +136,8 @@ namespace HeThong.Utils
             }            
             o.Properties.DataSource = dtTemp;
             #endregion
-            // Restoring the earlier value raises EditValueChanged, which returns early only if Tag
-            // is "-2"; Tag is 0 here.
+            // Restoring the earlier value raises EditValueChanged, which returns early because Tag
+            // is "-2" here.
             o.EditValue = selectedValue;
             o.Tag = 1;
         }
@@ -147,11 +147,11 @@ namespace HeThong.Utils
             string filter = string.Empty;            
             foreach (var obj in combos)
             {
-                // Empty values are skipped, and the int "all" value 0 is not, so it filters on key
-                // = 0; string combos match on the value member.
+                // Empty values and the int "all" value 0 are skipped; int combos filter on the
+                // key, string combos match on the value member.
                 if ((o.Name != obj.Name) && obj.EditValue != null && obj.EditValue.ToString() != string.Empty && obj.EditValue.ToString() != "-2")
                 {
-                    if(combosType[obj.Name] == typeof(int))
+                    if(combosType[obj.Name] == typeof(int) && obj.EditValue.ToString() != "0")
                     {
                         filter += string.Format(" and {0} = {1}", obj.Properties.ValueMember, obj.EditValue.ToString());
                     }
