@@ -93,8 +93,7 @@ namespace HeThong.Utils
         /// </summary>
         private void ShowNotification()
         {
-        // The proxy is stored even when Start fails below, so a failed connect is never retried by
-        // later forms.
+        // The proxy is cleared when Start fails below, so a later form retries the connection.
         if(NotificationHub == null)
             {
                 this._connection = new HubConnection(NotificationsManager.BASE_URL);
@@ -107,6 +106,8 @@ namespace HeThong.Utils
                 }
                 catch (Exception)
                 {
+                    NotificationHub = null;
+                    return;
                     
                 }
                 
