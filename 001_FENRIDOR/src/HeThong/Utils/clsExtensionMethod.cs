@@ -306,9 +306,8 @@ namespace HeThong.Utils
                     }
                     catch (Exception er)
                     {
-                        // Only these two exception messages produce a message. For any other
-                        // failure binding stops, the empty Result is returned, and the call looks
-                        // like it succeeded.
+                        // These two exception messages produce specific messages. Any other
+                        // failure produces a general message naming the column.
                         if (er.Message.Contains("Only parameterless constructors and initializers are supported in LINQ to Entities"))
                         {
                             Result = string.Format("Giá trị tại cột: {0}, chưa được cung cấp vui lòng kiểm tra lại dữ liệu !", fg.Cols[propName].Caption);
@@ -318,6 +317,11 @@ namespace HeThong.Utils
                             && er.InnerException.Message.Contains("Specified argument was out of the range of valid values"))
                         {
                             Result = string.Format("DbNull không thể chuyển kiểu Convert to, vui lòng kiểm tra lại giá trị tại cột : {0}", fg.Cols[propName].Caption);
+                        }
+
+                        if (string.IsNullOrEmpty(Result))
+                        {
+                            Result = string.Format("Giá trị tại cột: {0} không hợp lệ, vui lòng kiểm tra lại dữ liệu ! ({1})", fg.Cols[propName].Caption, er.Message);
                         }
 
                         // Binding stops at the first failing column, so later properties keep
