@@ -73,9 +73,9 @@ namespace SyneRel.API
                 var client = new RestSharp.RestClient();
                 client.BaseUrl = domainHost;
 
-                // The arguments are joined into the query as raw text. A value that holds '&', '='
-                // or '#' will change which parameters the server receives.
-                var request = new RestSharp.RestRequest("/Api/DongBoVBNB/TaoVanBan/?id=" + idMau + "&nhanvientao=" + sNhanVienTao + "&tenVanBan=" + TenVanBan + "&maBoPhan=" + MaChiNhanh, RestSharp.Method.POST);
+                // The arguments are escaped before they are joined into the query, so a value that
+                // holds '&', '=' or '#' stays inside its own parameter.
+                var request = new RestSharp.RestRequest("/Api/DongBoVBNB/TaoVanBan/?id=" + idMau + "&nhanvientao=" + Uri.EscapeDataString(sNhanVienTao ?? "") + "&tenVanBan=" + Uri.EscapeDataString(TenVanBan ?? "") + "&maBoPhan=" + Uri.EscapeDataString(MaChiNhanh ?? ""), RestSharp.Method.POST);
                 request.AddHeader("Authorization", sToken);
 
                 RestSharp.IRestResponse response = client.Execute(request);
