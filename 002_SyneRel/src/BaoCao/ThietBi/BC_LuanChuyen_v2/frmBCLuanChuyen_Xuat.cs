@@ -101,10 +101,12 @@ namespace SyneRel.BaoCao.ThietBi.BC_LuanChuyen_v2
         void btnTaiDuLieu_Click(object sender, EventArgs e)
         {
             Load_fg();
-            // Reloading clears the detail and internal-total grids so they do not show data from
-            // the previous selection; the external-total grid is not cleared.
+            // Reloading clears the detail grid so it does not show data from the previous
+            // selection, and refreshes the internal-total grid; the external-total grid is not cleared.
             Functions.Fg_ClearAll(fg_CT);
             Functions.Fg_ClearAll(fg_ChoMuon);
+            if (PhanLoai == "ChoMuonNoiBo")
+                Load_fgChoMuonNoiBo();
         }
     }
 }
