@@ -297,7 +297,8 @@ namespace SyneRel.BaoCao.ThietBi
             if (dtpTuNgay.Tag.ToString() == "0") return;
             WaitForm.ShowSplashScreen();
             LoadData();
-            // Reapplies the branch selection to the existing columns after the data is reloaded.
+            Load_FgTBCN();
+            // Reapplies the branch selection to the rebuilt columns after the data is reloaded.
             cmbChiNhanh_EditValueChanged(null, null);
             WaitForm.CloseForm();
         }
@@ -307,6 +308,7 @@ namespace SyneRel.BaoCao.ThietBi
             if (dtpDenNgay.Tag.ToString() == "0") return;
             WaitForm.ShowSplashScreen();
             LoadData();
+            Load_FgTBCN();
             cmbChiNhanh_EditValueChanged(null, null);
             WaitForm.CloseForm();
         }
