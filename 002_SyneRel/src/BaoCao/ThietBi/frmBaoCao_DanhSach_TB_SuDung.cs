@@ -60,8 +60,10 @@ namespace SyneRel.BaoCao.ThietBi
             }
             else
             {
-                // A null MaChiNhanh or TenChiNhanh cell throws on ToString.
-                string macn =fgBaoCao.GetData(fgBaoCao.Row, "MaChiNhanh").ToString();
+                // Rows with no MaChiNhanh (such as the summary row) are ignored; a null TenChiNhanh cell throws on ToString.
+                object ma = fgBaoCao.GetData(fgBaoCao.Row, "MaChiNhanh");
+                if (ma == null) return;
+                string macn = ma.ToString();
                 string tencn = fgBaoCao.GetData(fgBaoCao.Row, "TenChiNhanh").ToString();
                 frmBaoCao_DanhSach_TB_SuDung_ChiTiet frm = new frmBaoCao_DanhSach_TB_SuDung_ChiTiet();
                 frm.maChiNhanh = macn;
