@@ -150,6 +150,28 @@ namespace SyneRel.BaoCao.ThietBi
                         fg_MuonNB.SetCellStyle(i, fg_MuonNB.Cols["SoNamSD"].Index, cs);
                     }
                 }
+
+                for (int i = fg_MuonNgoai.Rows.Fixed; i < fg_MuonNgoai.Rows.Count; i++)
+                {
+                    int SoNam = fg_MuonNgoai.GetIntValue(i, "SoNamSD");
+                    if (SoNam >= 11)
+                    {
+                        C1.Win.C1FlexGrid.CellStyle cs = fg_MuonNgoai.Styles.Add("Duyet2");
+                        cs.BackColor = Color.Red;
+                        fg_MuonNgoai.SetCellStyle(i, fg_MuonNgoai.Cols["SoNamSD"].Index, cs);
+                    }
+                }
+
+                for (int i = fg_Thue.Rows.Fixed; i < fg_Thue.Rows.Count; i++)
+                {
+                    int SoNam = fg_Thue.GetIntValue(i, "SoNamSD");
+                    if (SoNam >= 11)
+                    {
+                        C1.Win.C1FlexGrid.CellStyle cs = fg_Thue.Styles.Add("Duyet2");
+                        cs.BackColor = Color.Red;
+                        fg_Thue.SetCellStyle(i, fg_Thue.Cols["SoNamSD"].Index, cs);
+                    }
+                }
             }
         }
 
