@@ -59,50 +59,68 @@ namespace SyneRel.BaoCao
             var worker = new BackgroundWorker();
             try
             {
+                var BCTB = new Classes.BaoCao.clsBaoCaoThietBi();
+                // The branch code and both dates are read when the refresh starts, so they are
+                // the values at the moment the worker is started.
+                var maChiNhanh = Convert.ToString(cbbChiNhanh.EditValue);
+                var tuNgay = Convert.ToDateTime(dtpTuNgay.Value);
+                var denNgay = Convert.ToDateTime(dtpDenNgay.Value);
+                System.Data.DataTable table = null;
                 worker.DoWork += (sender, e) =>
                 {
+                    table = BCTB.BaoCaoSuDungThietBi_v5(maChiNhanh, tuNgay, denNgay);
                 };
                 worker.RunWorkerCompleted += (sender, e) =>
                 {
-                    var BCTB = new Classes.BaoCao.clsBaoCaoThietBi();
-                    // The branch code and both dates are read here, in the completion handler, so
-                    // they are the values at the moment the worker finishes.
-                    var table = BCTB.BaoCaoSuDungThietBi_v5(Convert.ToString(cbbChiNhanh.EditValue), Convert.ToDateTime(dtpTuNgay.Value), Convert.ToDateTime(dtpDenNgay.Value));
-                    fg.SetDataSource(table, true);
-                    // The summary row is added before the colouring loop, so negative totals are
-                    // coloured red as well.
-                    fg.AddSummaryRowAuto();
-                    fg.AutoSizeRows();
-                    fg.FlexGrid_RemoveZero("HienCo_02", "SoLuongDu_Tong");
-                    // Despite its name, this style only sets a red background; every negative cell
-                    // in the range shares it.
-                    CellStyle cellstyle = fg.Styles.Add("BOLD");
-                    cellstyle.BackColor = System.Drawing.Color.Red;
-
-                    for (int nRow = fg.Rows.Fixed; nRow < fg.Rows.Count; nRow++)
+                    try
                     {
-                        // The range is taken by position, from HienCo_02 through SoLuongDu_Tong,
-                        // so every site and total column has to sit between these two in the
-                        // grid's column order.
-                        for (int nCol = fg.Cols["HienCo_02"].Index; nCol <= fg.Cols["SoLuongDu_Tong"].Index; nCol++)
+                        if (e.Error != null)
                         {
-                            string temp = fg.GetDataDisplay(nRow, nCol);
-                            // Blank cells are skipped because Convert.ToDecimal throws on an empty
-                            // string.
-                            if (temp == "")
-                                continue;
-                            if (Convert.ToDecimal(temp) < 0)
-                            {
-                                fg.SetCellStyle(nRow, nCol, cellstyle);
-                            }
+                            BELDEREX.Base.Utils.BaseMessages.ShowErrorMessage(e.Error.Message);
+                            return;
+                        }
+                        fg.SetDataSource(table, true);
+                        // The summary row is added before the colouring loop, so negative totals are
+                        // coloured red as well.
+                        fg.AddSummaryRowAuto();
+                        fg.AutoSizeRows();
+                        fg.FlexGrid_RemoveZero("HienCo_02", "SoLuongDu_Tong");
+                        // Despite its name, this style only sets a red background; every negative cell
+                        // in the range shares it.
+                        CellStyle cellstyle = fg.Styles.Add("BOLD");
+                        cellstyle.BackColor = System.Drawing.Color.Red;
 
+                        for (int nRow = fg.Rows.Fixed; nRow < fg.Rows.Count; nRow++)
+                        {
+                            // The range is taken by position, from HienCo_02 through SoLuongDu_Tong,
+                            // so every site and total column has to sit between these two in the
+                            // grid's column order.
+                            for (int nCol = fg.Cols["HienCo_02"].Index; nCol <= fg.Cols["SoLuongDu_Tong"].Index; nCol++)
+                            {
+                                string temp = fg.GetDataDisplay(nRow, nCol);
+                                // Blank cells are skipped because Convert.ToDecimal throws on an empty
+                                // string.
+                                if (temp == "")
+                                    continue;
+                                if (Convert.ToDecimal(temp) < 0)
+                                {
+                                    fg.SetCellStyle(nRow, nCol, cellstyle);
+                                }
+
+                            }
                         }
                     }
-
-                    // The form is enabled again and the wait form closed only here or in the
-                    // catch, so the screen stays locked until the data is shown.
-                    this.Enabled = true;
-                    BELDEREX.Base.Forms.WaitForm.CloseForm();
+                    catch (Exception ex)
+                    {
+                        BELDEREX.Base.Utils.BaseMessages.ShowErrorMessage(ex.Message);
+                    }
+                    finally
+                    {
+                        // The form is enabled again and the wait form closed only here or in the
+                        // outer catch, so the screen stays locked until the data is shown.
+                        this.Enabled = true;
+                        BELDEREX.Base.Forms.WaitForm.CloseForm();
+                    }
                 };
                 worker.RunWorkerAsync();
 
