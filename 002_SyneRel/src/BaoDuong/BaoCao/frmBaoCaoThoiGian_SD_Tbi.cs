@@ -94,6 +94,12 @@ namespace SyneRel.BaoDuong.BaoCao
         {
             // Thresholds are saved before reloading, so the counts and headers use the values just
             // typed.
+            int giaTri;
+            if (!int.TryParse(txtBaoXanh.Text, out giaTri) || !int.TryParse(txtBaoDo.Text, out giaTri))
+            {
+                MessageBox.Show("Giá trị không hợp lệ.");
+                return;
+            }
             UpDate_GiaTri();
             Load_fg();
             Load_fg_nhom();
