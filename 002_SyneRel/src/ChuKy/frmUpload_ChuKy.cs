@@ -105,8 +105,9 @@ namespace SyneRel.ChuKy
                     if (chuky1 != null)
                     {
                         using (var ms = new MemoryStream(chuky1))
+                        using (var img = Image.FromStream(ms))
                         {
-                            pictureBox1.Image = Image.FromStream(ms);
+                            pictureBox1.Image = new Bitmap(img);
                         }
                     }
                 }
