@@ -797,7 +797,7 @@ namespace SyneRel.Classes
                 // A connection the object did not create itself is not opened here. The provider
                 // owns it, and the command joins the provider's pending transaction so that it
                 // commits or rolls back with it.
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Open();
                 }
@@ -834,7 +834,7 @@ namespace SyneRel.Classes
             {
                 // A provider-owned connection is left open so that later calls in the same
                 // transaction can reuse it.
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Close();
                 }
@@ -869,7 +869,7 @@ namespace SyneRel.Classes
                 cmdUpdate.Parameters.Add(new SqlParameter("@iID_ListNhap", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, m_iID_ListNhap));
                 cmdUpdate.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
                 // Same connection and transaction handling as Insert.
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Open();
                 }
@@ -897,7 +897,7 @@ namespace SyneRel.Classes
             }
             finally
             {
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Close();
                 }
@@ -920,7 +920,7 @@ namespace SyneRel.Classes
             {
                 cmdDelete.Parameters.Add(new SqlParameter("@iID_BienBanGD", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, m_iID_BienBanGD));
                 cmdDelete.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Open();
                 }
@@ -948,7 +948,7 @@ namespace SyneRel.Classes
             }
             finally
             {
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Close();
                 }
@@ -976,7 +976,7 @@ namespace SyneRel.Classes
                 cmdSelectOne.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
                 // Same connection and transaction handling as Insert, so a read inside a pending
                 // transaction sees that transaction's uncommitted changes.
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Open();
                 }
@@ -1028,7 +1028,7 @@ namespace SyneRel.Classes
             }
             finally
             {
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Close();
                 }
@@ -1053,7 +1053,7 @@ namespace SyneRel.Classes
             try
             {
                 cmdSelectAll.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Open();
                 }
@@ -1081,7 +1081,7 @@ namespace SyneRel.Classes
             }
             finally
             {
-                if (!m_bMainConnectionIsCreatedLocal)
+                if (m_bMainConnectionIsCreatedLocal)
                 {
                     m_scoMainConnection.Close();
                 }
