@@ -398,9 +398,17 @@ namespace SyneRel.Classes
 				sqlCommand.Parameters.Add(new SqlParameter("@iID_ChungLoaiTS", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, m_iID_ChungLoaiTS));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed,m_iErrorCode));
 				
-				// This method opens and closes the connection itself whatever
-				// m_bMainConnectionIsCreatedLocal is, and it sets no transaction on the command.
-				m_scoMainConnection.Open();
+				// A local connection is opened and closed here. A provider's connection is used as
+				// it is, and the command joins its pending transaction.
+				if( m_bMainConnectionIsCreatedLocal )
+				{
+					m_scoMainConnection.Open();
+				}	
+				else
+				{
+					if( m_cpMainConnectionProvider.bIsTransactionPending )
+						sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+				}
 
 				sdaAdapter.Fill( dtbResult );
 
@@ -419,7 +427,8 @@ namespace SyneRel.Classes
 			}
 			finally 
 			{
-				m_scoMainConnection.Close();			
+				if( m_bMainConnectionIsCreatedLocal )
+					m_scoMainConnection.Close();			
 				sqlCommand.Dispose();
 				sdaAdapter.Dispose();
 			}
