@@ -51,9 +51,9 @@ public override bool Insert()
                 
         
 	
-    // When the connection is not created locally, this method opens it here. In the other branch
+    // When the connection is created locally, this method opens it here. In the other branch
     // it is assumed open, and the command only joins the provider's pending transaction.
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
@@ -120,7 +120,7 @@ public override bool Update()
                 
         
 	
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
@@ -176,7 +176,7 @@ public override bool Delete()
                 
         
 	
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
@@ -234,7 +234,7 @@ public  bool DeleteWID_CanDoiTSLogic()
                 
         
 	
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
@@ -291,7 +291,7 @@ public  bool DeleteWID_CanDoiTSLogic()
 
 
 
-            if (m_bMainConnectionIsCreatedLocal != true)
+            if (m_bMainConnectionIsCreatedLocal == true)
             {
                 m_scoMainConnection.Open();
             }
@@ -348,7 +348,7 @@ public  bool DeleteWID_CanDoiTSLogic()
 
 
 
-            if (m_bMainConnectionIsCreatedLocal != true)
+            if (m_bMainConnectionIsCreatedLocal == true)
             {
                 m_scoMainConnection.Open();
             }
@@ -409,7 +409,7 @@ public override DataTable SelectOne()
                                 cmdToExecute.Parameters.Add(new SqlParameter("@iErrorCode", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Output, false, 10, 0, "", System.Data.DataRowVersion.Proposed, m_iErrorCode));
                 
     
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
@@ -484,7 +484,7 @@ public override DataTable SelectAll()
                                         cmdToExecute.Parameters.Add(new SqlParameter("@iErrorCode", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Output, false, 10, 0, "", System.Data.DataRowVersion.Proposed, m_iErrorCode));
                 
     
-    if (m_bMainConnectionIsCreatedLocal != true)
+    if (m_bMainConnectionIsCreatedLocal == true)
     { 
         m_scoMainConnection.Open();
     }
