@@ -164,10 +164,8 @@ namespace SyneRel.Classes
 
             scoCommand.CommandText = "dbo.[pr_TaoMaSoMacDinh]";
             scoCommand.CommandType = CommandType.StoredProcedure;
-            // The command shares m_scoMainConnection with the base class, so that connection must
-            // be closed when this method is called. Calling Open on a SqlConnection that is
-            // already open throws InvalidOperationException, which ends in the empty-string
-            // return.
+            // The command shares m_scoMainConnection with the base class: a locally created
+            // connection is opened here, a provider's connection is used as its owner left it.
             scoCommand.Connection = m_scoMainConnection;
             try
             {
@@ -177,7 +175,10 @@ namespace SyneRel.Classes
                 // characters is truncated by the provider. The initial value is only a placeholder
                 // because the direction is Output.
                 scoCommand.Parameters.Add(new SqlParameter("@maSoMacDinh", SqlDbType.NVarChar, 100, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, output));
-                m_scoMainConnection.Open();
+                if (m_bMainConnectionIsCreatedLocal)
+                    m_scoMainConnection.Open();
+                else if (m_cpMainConnectionProvider.bIsTransactionPending)
+                    scoCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 scoCommand.ExecuteNonQuery();
                 // The value is read only after ExecuteNonQuery, since output parameters are filled
                 // when the command finishes. If the procedure leaves the value NULL, it comes back

@@ -654,9 +654,18 @@ namespace SyneRel.Classes
                 // placeholder that the procedure overwrites.
                 sqlComtand.Parameters.Add(new SqlParameter("@maSoMacDinh", SqlDbType.NVarChar, 100, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, maSoMacDinh));
 
-                // This method always opens the connection, whether or not it was created locally,
-                // while the finally block closes it only when it was created locally.
-                m_scoMainConnection.Open();
+                // Same ownership rule as the insert: open a locally created connection, or enlist
+                // in the provider's pending transaction when the connection is shared.
+                if (m_bMainConnectionIsCreatedLocal == true)
+                {
+                    m_scoMainConnection.Open();
+                }
+
+                else if (m_cpMainConnectionProvider.bIsTransactionPending == true)
+                {
+                    sqlComtand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                }
+
                 sqlComtand.ExecuteNonQuery();
 
                 // A NULL output comes back as DBNull, and casting it to string throws; the catch
