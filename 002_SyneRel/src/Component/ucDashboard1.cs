@@ -145,6 +145,7 @@ namespace SyneRel.Component
             UCSC3.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
             UCSC3.sMaChiNhanh = "12";
             UCSC3.idLoaiTS = Convert.ToInt32(cbbLoaiTaiSan.EditValue);
+            UCSC3.idNhomTS = Convert.ToInt32(cbbNhomTS.EditValue);
             UCSC3.LoadData();
 
             ucSC4.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
@@ -174,6 +175,7 @@ namespace SyneRel.Component
             UCPB4.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
             UCPB4.sMaChiNhanh = "06";
             UCPB4.idLoaiTS = Convert.ToInt32(cbbLoaiTaiSan.EditValue);
+            UCPB4.idNhomTS = Convert.ToInt32(cbbNhomTS.EditValue);
             UCPB4.LoadData();
 
             UCDH.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
@@ -242,6 +244,7 @@ namespace SyneRel.Component
             System.Windows.Forms.DataVisualization.Charting.DataPoint series;
             System.Windows.Forms.DataVisualization.Charting.DataPoint series1;
 
+            chartTinhTrang.Series["Series1"].Points.Clear();
             // An empty result table adds no points.
             foreach (DataRow R in dt.Rows)
             {
@@ -260,14 +263,18 @@ namespace SyneRel.Component
                 series1.IsValueShownAsLabel = true;
             }
         }
+        private DevExpress.XtraCharts.Series seriesTrangThai;
         private void Load_chartTrangThai()
         {
             // This series is added to chartControl1 at run time, in addition to the "Series 1"
             // series defined in the designer.
+            if (seriesTrangThai != null)
+                chartControl1.Series.Remove(seriesTrangThai);
             DevExpress.XtraCharts.Series series = new DevExpress.XtraCharts.Series("Series 1", DevExpress.XtraCharts.ViewType.Pie);
             series.Points.Add(new SeriesPoint("Không SD", 10));
             series.Points.Add(new SeriesPoint("Đang SD", 40));
             chartControl1.Series.Add(series);
+            seriesTrangThai = series;
 
         }
         private void Load_chartBaoDuong()
@@ -289,6 +296,7 @@ namespace SyneRel.Component
             System.Windows.Forms.DataVisualization.Charting.DataPoint series2;
             System.Windows.Forms.DataVisualization.Charting.DataPoint series3;
 
+            chartBaoDuong.Series["Series1"].Points.Clear();
             // Every row adds four slices to "Series1" in a fixed order: done, overdue, due,
             // remaining.
             foreach (DataRow R in dt.Rows)
