@@ -114,7 +114,7 @@ namespace SyneRel
                 CellRange rg;
                 if (colName == "")
                 {
-                    rg = FG.GetCellRange(r, 1, r, FG.Cols.Count);
+                    rg = FG.GetCellRange(r, 1, r, FG.Cols.Count - 1);
                 }
                 else
                 {
@@ -174,9 +174,9 @@ namespace SyneRel
                         }
                         else
                         {
-                            foreach (string i in list1)
+                            string i = ss;
                             {
-                                if (ss == i)
+                                if (list1.Contains(i))
                                 {
                                     rg.Style = FG.Styles[i.ToString()];
                                 }
@@ -265,7 +265,7 @@ namespace SyneRel
             List<string> list1 = new List<string>();
             for (int r = FG.Rows.Fixed; r < FG.Rows.Count; r++)
             {
-                CellRange rg = FG.GetCellRange(r, 0, r, FG.Cols.Count);
+                CellRange rg = FG.GetCellRange(r, 0, r, FG.Cols.Count - 1);
                 if (FG.Rows[r].IsNode)
                 {
                 }
@@ -314,9 +314,9 @@ namespace SyneRel
                         }
                         else
                         {
-                            foreach (string i in list1)
+                            string i = ss;
                             {
-                                if (ss == i)
+                                if (list1.Contains(i))
                                 {
                                     rg.Style = FG.Styles[i.ToString()];
                                 }
