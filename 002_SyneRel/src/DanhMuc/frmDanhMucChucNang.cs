@@ -415,7 +415,7 @@ namespace SyneRel.DanhMuc
                     {
                         clsPQ_PhanQuyen objclsPQ_PhanQuyen = new clsPQ_PhanQuyen()
                         {
-                            iIdChucNang = Convert.ToInt32(treeView1.SelectedNode.Tag),
+                            iIdChucNang = clickedId,
                             sMaNhanVien = fg_nhanvien.GetDataDisplay(iCount, "MaNhanVien").ToString()
                         };
 
@@ -423,7 +423,7 @@ namespace SyneRel.DanhMuc
                     }
                 }
 
-                fg_Loaddata(Convert.ToInt32(treeView1.SelectedNode.Tag));
+                fg_Loaddata(clickedId);
             }
         }
 
@@ -446,7 +446,7 @@ namespace SyneRel.DanhMuc
             {
                 // ACE OLEDB with HDR=YES treats row 1 as column names, so the sheet needs a header
                 // cell named TenDangNhap on the sheet named Sheet1.
-                string constr = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0 Xml;HDR=YES;\"", path);
+                string constr = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"{1};HDR=YES;\"", path, System.IO.Path.GetExtension(path).Equals(".xls", StringComparison.OrdinalIgnoreCase) ? "Excel 8.0" : "Excel 12.0 Xml");
                 System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(constr);
 
                 string sl = string.Format("Select [TenDangNhap] FROM [{0}]", "Sheet1$");
