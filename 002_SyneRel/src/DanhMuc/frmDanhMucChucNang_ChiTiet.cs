@@ -59,9 +59,12 @@ namespace SyneRel.DanhMuc
             cbbCNLv1.DataSource = dvCN.ToTable();
             cbbCNLv1.DisplayMember = "TenChucNang";
             cbbCNLv1.ValueMember = "ID";
-            cbbCNLv1.SelectedIndex = 0;
+            if (cbbCNLv1.Items.Count > 0)
+            {
+                cbbCNLv1.SelectedIndex = 0;
 
-            LoaddataCbbBP();
+                LoaddataCbbBP();
+            }
 
             if (iIDChucNang != 0)
             {
