@@ -218,7 +218,7 @@ namespace SyneRel.DonHang.HanMuc
             0,
             0,
             0});
-            this.spnNam.Location = new System.Drawing.Point(89, 59);
+            this.spnNam.Location = new System.Drawing.Point(329, 58);
             this.spnNam.Name = "spnNam";
             this.spnNam.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
@@ -232,7 +232,7 @@ namespace SyneRel.DonHang.HanMuc
             0,
             0,
             0});
-            this.spnThang.Location = new System.Drawing.Point(329, 58);
+            this.spnThang.Location = new System.Drawing.Point(89, 59);
             this.spnThang.Name = "spnThang";
             this.spnThang.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
