@@ -119,8 +119,9 @@ namespace SyneRel.DonHang.HanMuc
                         this.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         #endregion
