@@ -379,8 +379,8 @@ public class frmListHangVe : HeThong.FormBaseQUASANIX
 		{
 			string text = dataTable.Rows[0]["NguoiTao"].ToString();
 			// Locks everything if any approval step is done, the user is not the creator, or the
-			// status is exactly 100 (the only integer above 99 and below 101).
-			if (this.ucPheDuyet1.thuTuDaDuyet > 0 || Global.glbUName != text || (iddmTrangThai > 99 && iddmTrangThai < 101))
+			// status is above 99.
+			if (this.ucPheDuyet1.thuTuDaDuyet > 0 || Global.glbUName != text || iddmTrangThai > 99)
 			{
 				this.btnCapNhat.Enabled = false;
 				this.btnXoa.Enabled = false;
