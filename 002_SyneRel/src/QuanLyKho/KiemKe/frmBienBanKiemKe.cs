@@ -234,6 +234,7 @@ namespace SyneRel.QuanLyKho.KiemKe
                     btnSua.Enabled = true;
                     btnXoa.Enabled = true;
                     btnChotSo.Enabled = true;
+                    ComponentAppend.KiemTraChucNang(btnKiemKe, 107);
                     ucPheDuyet1.btnTrinhDuyet_Set_Enabled(false);
                     ucPheDuyet1.btnHuyTrinhDuyet_Set_Enabled(false);
                 }
@@ -521,10 +522,10 @@ namespace SyneRel.QuanLyKho.KiemKe
         {
             clsKho_KiemKe clsKH = new clsKho_KiemKe();
             int iID = Convert.ToInt32(fg_DanhSach.GetIntValue(fg_DanhSach.Row, "ID"));
-            // Submitting sets the report to status 68→69; LoadButton is then called with the new
-            // status directly rather than re-reading the list row, so the grid still shows the old
-            // status until the next reload.
+            // Submitting sets the report to status 68→69; the list row is updated to the new
+            // status and LoadButton is then called with it.
             clsKH.CapNhatTrangThai(iID, 69);
+            fg_DanhSach.SetData(fg_DanhSach.Row, "iddmTrangThai", 69);
             LoadButton(69);
 
         }
@@ -533,6 +534,7 @@ namespace SyneRel.QuanLyKho.KiemKe
             clsKho_KiemKe clsKH = new clsKho_KiemKe();
             int iID = Convert.ToInt32(fg_DanhSach.GetIntValue(fg_DanhSach.Row, "ID"));
             clsKH.CapNhatTrangThai(iID, 68);
+            fg_DanhSach.SetData(fg_DanhSach.Row, "iddmTrangThai", 68);
             LoadButton(68);
         }
         private void ucPheDuyet1_PheDuyet_Duyet_Click(object sender, EventArgs e)
