@@ -176,9 +176,9 @@ namespace SyneRel.QuanLyKho.NhapKho
             SyneRel.Classes.clsKho_PhieuNhap cl = new clsKho_PhieuNhap();
             DataTable dtPN = cl.PhieuNhap_Select_One(this.idphieunhap);
 
-            // If the receipt or the card list is empty, the buttons keep whatever state they
+            // If the receipt is not found, the buttons keep whatever state they
             // already had.
-            if (dtPN.Rows.Count > 0 & dt.Rows.Count>0)
+            if (dtPN.Rows.Count > 0)
             {
                 int j = dt.Rows.Count;
 
