@@ -34,7 +34,10 @@ namespace SyneRel.QuanLyKho.NhapKho
             cbbDonViChoMuon.Properties.DataSource = cls.DanhSach();
 
             Load_ThongTinChungLoai();
-            CheckSoLuongThe();
+            if (CheckSoLuongThe() == true)
+            {
+                btnLuu.Enabled = false;
+            }
         }
 
         void Load_ThongTinChungLoai()
@@ -122,14 +125,34 @@ namespace SyneRel.QuanLyKho.NhapKho
             // The picker's "yyyy" custom format makes Text a bare year, so "2020" parses to 2020.
             // Changing that format breaks this conversion.
             int NamSanXuat = Convert.ToInt32(dtpNamSX.Text);
-            decimal CongSuat = Convert.ToDecimal(txtCongSuat.Text);
-            decimal khoiluong = Convert.ToDecimal(txtKhoiLuong.Text);
+            // An empty power or weight is saved as 0, as the card list does; only text that is not
+            // a number is refused.
+            decimal CongSuat = 0;
+            if (txtCongSuat.Text.Trim() != "" && !decimal.TryParse(txtCongSuat.Text, out CongSuat))
+            {
+                MessageBox.Show("Sai thông tin: Công suất", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtCongSuat.Focus();
+                return;
+            }
+            decimal khoiluong = 0;
+            if (txtKhoiLuong.Text.Trim() != "" && !decimal.TryParse(txtKhoiLuong.Text, out khoiluong))
+            {
+                MessageBox.Show("Sai thông tin: Khối lượng", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtKhoiLuong.Focus();
+                return;
+            }
             string kichthuoc = txtKichThuoc.Text;
             int TinhTrang = 0;
             int ID_DBHC = 113;
             int ID_DBKT = 116;
             // With no lender selected, a null EditValue converts to 0.
             int ID_DonViChoMuon = Convert.ToInt32(cbbDonViChoMuon.EditValue);
+            if (cbbChiNhanh_Goc.EditValue == null)
+            {
+                MessageBox.Show("Thiếu thông tin: Chi nhánh", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                cbbChiNhanh_Goc.Focus();
+                return;
+            }
             string ChiNhanh = cbbChiNhanh_Goc.EditValue.ToString();
             string ChiNhanh_Goc = cbbChiNhanh_Goc.EditValue.ToString();
             string CreatedBy = GlobalModuls.Global.glbUName;
