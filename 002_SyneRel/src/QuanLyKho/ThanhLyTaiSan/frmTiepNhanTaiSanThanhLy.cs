@@ -134,6 +134,7 @@ namespace SyneRel.QuanLyKho.ThanhLyTaiSan
             btnNguoiGiaoXN.Visible = false;
             btnNguoiGiao_Huy.Visible = true;
             Load_button();
+            Load_TrinhDuyet();
             Load_fg();
         }
         private void Load_button()
@@ -314,6 +315,7 @@ namespace SyneRel.QuanLyKho.ThanhLyTaiSan
             int valueIDTiepNhan = Convert.ToInt32(fg_DanhSach.GetIntValue(fg_DanhSach.Row, "ID"));
             clsTiepNhan.CapNhatTrangThai(valueIDTiepNhan, 238);
             LoadButton(238);
+            Load_fg();
         }
 
         private void ucPheDuyet1_PheDuyet_HuyTrinh_Click(object sender, EventArgs e)
