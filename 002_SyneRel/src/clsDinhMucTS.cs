@@ -1140,10 +1140,11 @@ namespace SyneRel
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@iNam", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 10, 0, "", System.Data.DataRowVersion.Proposed, nam));
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@iErrorCode", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Output, false, 10, 0, "", System.Data.DataRowVersion.Proposed, m_iErrorCode));
 
-                // Opens and closes the connection itself, whatever the ownership flag says, and
-                // attaches no transaction. The connection must therefore be closed on entry,
-                // because Open on an open connection throws InvalidOperationException.
-                m_scoMainConnection.Open();
+                // Follows the same connection ownership rule as the CRUD methods.
+                if (m_bMainConnectionIsCreatedLocal)
+                    m_scoMainConnection.Open();
+                else if (m_cpMainConnectionProvider.bIsTransactionPending)
+                    oSQLCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 odadAdapter.Fill(odtbNewOne);
                 m_iErrorCode = (SqlInt32)oSQLCommand.Parameters["@iErrorCode"].Value;
 
@@ -1158,7 +1159,8 @@ namespace SyneRel
             }
             finally
             {
-                m_scoMainConnection.Close();
+                if (m_bMainConnectionIsCreatedLocal)
+                    m_scoMainConnection.Close();
                 oSQLCommand.Dispose();
                 odadAdapter.Dispose();
             }
@@ -1185,7 +1187,10 @@ namespace SyneRel
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@sMaChiNhanh", System.Data.SqlDbType.VarChar, 2, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, maCN));
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@iErrorCode", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Output, false, 10, 0, "", System.Data.DataRowVersion.Proposed, m_iErrorCode));
 
-                m_scoMainConnection.Open();
+                if (m_bMainConnectionIsCreatedLocal)
+                    m_scoMainConnection.Open();
+                else if (m_cpMainConnectionProvider.bIsTransactionPending)
+                    oSQLCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 odadAdapter.Fill(odtbNewOne);
                 m_iErrorCode = (SqlInt32)oSQLCommand.Parameters["@iErrorCode"].Value;
 
@@ -1200,7 +1205,8 @@ namespace SyneRel
             }
             finally
             {
-                m_scoMainConnection.Close();
+                if (m_bMainConnectionIsCreatedLocal)
+                    m_scoMainConnection.Close();
                 oSQLCommand.Dispose();
                 odadAdapter.Dispose();
             }
