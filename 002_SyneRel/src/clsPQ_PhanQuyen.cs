@@ -159,13 +159,12 @@ namespace SyneRel
             {
                 List<SqlParameter> listParams = new List<SqlParameter>();
                 // .Value throws SqlNullValueException on a Null SqlInt32 or SqlString. The fields
-                // start as Null, so iIdChucNang, sMaNhanVien and sGhiChu must all be set on the
-                // argument first.
+                // start as Null, so iIdChucNang and sMaNhanVien must be set on the argument first.
                 listParams.Add(new SqlParameter("@iidChucNang",phanQuyen.iIdChucNang.Value ));
                 listParams.Add(new SqlParameter("@smaNhanVien",phanQuyen.sMaNhanVien.Value ));
                 // sGhiChu's setter accepts Null, unlike the other two properties, so an unset note
-                // fails here rather than being sent as a database null.
-                listParams.Add(new SqlParameter("@sGhiChu", phanQuyen.sGhiChu.Value));
+                // is sent as a database null.
+                listParams.Add(new SqlParameter("@sGhiChu", phanQuyen.sGhiChu.IsNull ? (object)DBNull.Value : phanQuyen.sGhiChu.Value));
 
                 DataTable dt = new clsDB_Helper().ExcuteStore("pr_PQ_PhanQuyen_ThemNguoiDung", listParams);
                 return dt;
