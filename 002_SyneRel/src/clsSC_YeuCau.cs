@@ -181,7 +181,7 @@ namespace SyneRel
                 scmDBCommand.Parameters.Add(new SqlParameter("@lID", SqlDbType.BigInt, 8, ParameterDirection.Input, false, 19, 0, "", DataRowVersion.Proposed, this.m_lID));
                 // The 1 only seeds an output parameter. The procedure's own value replaces it
                 // before the check below.
-                scmDBCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, 1));
+                scmDBCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, new SqlInt32(1)));
 
                 if (m_bMainConnectionIsCreatedLocal)
                     m_scoMainConnection.Open();
