@@ -112,8 +112,8 @@ namespace SyneRel
              }
          }
         /// <summary>
-        /// Takes an asset group id and no viewing employee, but runs the procedure and error text
-        /// shown below.
+        /// Assets held at one location of a branch, filtered by asset type and asset group; it takes
+        /// no viewing employee.
         /// </summary>
         public DataTable DanhSachTaiSan_TheoViTri_v3(string maChiNhanh, int idvitri, int idLoaiTaiSan, int idNhomTS)
          { 
@@ -124,12 +124,12 @@ namespace SyneRel
                  myParams.Add(new SqlParameter { ParameterName = "@idvitri", Value = idvitri });
                  myParams.Add(new SqlParameter { ParameterName = "@idLoaiTaiSan", Value = idLoaiTaiSan });
                  myParams.Add(new SqlParameter { ParameterName = "@idNhomTS", Value = idNhomTS });
-                 DataTable dtResult = new clsDB_Helper().ExcuteStore("pr_ViTri_TaiSan_DanhSachTaiSan_TheoViTri_v2", myParams);
+                 DataTable dtResult = new clsDB_Helper().ExcuteStore("pr_ViTri_TaiSan_DanhSachTaiSan_TheoViTri_v3", myParams);
                  return dtResult;
              }
              catch (Exception ex)
              {
-                 throw new Exception("pr_ViTri_TaiSan_DanhSachTaiSan_TheoViTri_v2::Error occured.", ex);
+                 throw new Exception("pr_ViTri_TaiSan_DanhSachTaiSan_TheoViTri_v3::Error occured.", ex);
              }
          }
         /// <summary>
