@@ -346,9 +346,8 @@ namespace SyneRel
             string FileSearch = "QLTS.EXE";
             // Built before the checks but only filled in and used once all of them pass.
             System.Diagnostics.ProcessStartInfo myProcess = new System.Diagnostics.ProcessStartInfo();
-            // The file check uses the startup folder, but FileName is later set to the bare name.
-            // Process.Start with UseShellExecute on resolves that name through the working
-            // directory and search path, so the file checked here and the file started may differ.
+            // The file check uses the startup folder, and FileName is later set to the same full
+            // path, so the file checked here is the file started.
             if (!File.Exists(Application.StartupPath + @"\" + FileSearch))
             {
                 MessageBox.Show("Không tìm thấy file " + FileSearch, "QUASANIX");
@@ -363,7 +362,7 @@ namespace SyneRel
                 return;
             }
 
-            myProcess.FileName = FileSearch;
+            myProcess.FileName = Application.StartupPath + @"\" + FileSearch;
 
             string sArg_Line = Environment.CommandLine;
             
