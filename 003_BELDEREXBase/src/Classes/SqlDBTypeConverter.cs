@@ -47,6 +47,14 @@ namespace BELDEREX.Base.Classes
             {
                 return null;
             }
+            else if (value is SqlInt16)
+            {
+                return ((SqlInt16)value).Value;
+            }
+            else if (value is SqlByte)
+            {
+                return ((SqlByte)value).Value;
+            }
             else if (value is SqlInt32)
             {
                 // Value throws SqlNullValueException when the wrapper IsNull, so SqlInt32.Null

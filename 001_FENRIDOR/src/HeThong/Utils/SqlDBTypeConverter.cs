@@ -44,14 +44,17 @@ namespace HeThong.Utils
 
         /// <summary>
         /// Unwraps Sql values to .NET values. destinationType is ignored for the handled types. A
-        /// Sql null such as SqlInt32.Null throws SqlNullValueException on .Value. SqlInt16 and
-        /// SqlByte are not unwrapped here and go to the base converter.
+        /// Sql null such as SqlInt32.Null throws SqlNullValueException on .Value.
         /// </summary>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
 
             if (value == null)
                 return null;
+            if (value is SqlInt16)
+                return ((SqlInt16)value).Value;
+            if (value is SqlByte)
+                return ((SqlByte)value).Value;
             if (value is SqlInt32)
                 return ((SqlInt32)value).Value;
             if (value is SqlString)
