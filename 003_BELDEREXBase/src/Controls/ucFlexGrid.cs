@@ -133,8 +133,9 @@ namespace BELDEREX.Base.Controls
             SetSTT();
             // SummaryRow itself is not reset here. It may still refer to a row object that has
             // been removed.
-            if (m_ListSummaryCols != null)
-                m_ListSummaryCols.Clear();
+            m_ListSummaryCols = null;
+            listZ.Clear();
+            listY.Clear();
             OnSetDataSource = false;
         }
 
@@ -309,7 +310,11 @@ namespace BELDEREX.Base.Controls
                     bool nonEmpty = false;
                     for (int i = r + 1; i < this.Rows.Count; i++)
                     {
-                        if (this.Rows[i].IsNode) break;
+                        if (this.Rows[i].IsNode)
+                        {
+                            if (this.Rows[i].Node.Level <= this.Rows[r].Node.Level) break;
+                            continue;
+                        }
                         if (this.Rows[i].Visible)
                         {
                             nonEmpty = true;
@@ -368,6 +373,8 @@ namespace BELDEREX.Base.Controls
             BeginUpdate();
             this.Rows.Count = this.Rows.Fixed;
             this.Row = -1;
+            listZ.Clear();
+            listY.Clear();
             EndUpdate();
             this.Tag = tag;
         }
@@ -587,11 +594,11 @@ namespace BELDEREX.Base.Controls
         /// splitting and the last split piece is then dropped. For example, "a\tb" becomes
         /// "a\tb\r\n", which splits into ["a\tb", ""] and leaves one row of two cells. Text that
         /// already ends in CRLF loses only its empty tail. Text with CRLF only between lines, and
-        /// none at the end, loses its last line.
+        /// none at the end, gets one appended and keeps its last line.
         /// </summary>
         private List<List<string>> ClipboardTextToList(string inputStr)
         {
-            if (!inputStr.Contains("\r\n")) 
+            if (!inputStr.EndsWith("\r\n")) 
                 inputStr += "\r\n";
             List<List<string>> result = new List<List<string>>();
             List<string> rows = Regex.Split(inputStr, "\r\n").ToList();
@@ -893,11 +900,9 @@ namespace BELDEREX.Base.Controls
                             foreach (var key in dm.Keys)
                             {
                                 object item = key;
-                                // On this column-level path only the pasted side is lowercased and
-                                // stripped. The map's display text is only trimmed, so a display
-                                // value containing capitals or spaces can match only through the
-                                // key fallback below.
-                                if (dm[item].ToString().Trim() == Regex.Replace(value.ToString().Trim().ToLower().Replace(" ", ""), "\\t|\\n|\\r", ""))
+                                // On this column-level path both sides are lowercased and
+                                // stripped of spaces, tabs and line breaks before comparing.
+                                if (Regex.Replace(dm[item].ToString().Trim().ToLower().Replace(" ", ""), "\\t|\\n|\\r", "") == Regex.Replace(value.ToString().Trim().ToLower().Replace(" ", ""), "\\t|\\n|\\r", ""))
                                 {
                                     value = item;
                                     isValid = true;
@@ -971,7 +976,7 @@ namespace BELDEREX.Base.Controls
                 // Undo takes the last entry, saves the cell's current value onto the redo stack,
                 // writes the old value back and moves the cursor to that cell. Row and column
                 // indexes are stored as they were at edit time, so entries will point at other
-                // cells if rows have since been sorted, moved or reloaded.
+                // cells if rows have since been sorted or moved.
                 if (e.KeyData == (Keys.Z | Keys.Control))
                 {
                     // An empty stack ends the handler here, so nothing below runs for this key.
@@ -1078,7 +1083,7 @@ namespace BELDEREX.Base.Controls
         #region Undo, Redo
         /// <summary>
         /// Undo stack. Each entry is one cell and the value it held before an edit, and the last
-        /// item is the top. Nothing in this class clears it when new data is loaded.
+        /// item is the top. SetDataSource and ClearRows clear it when the rows are replaced.
         /// </summary>
         private List<FgCellValue> listZ;
         /// <summary>
@@ -1520,6 +1525,7 @@ namespace BELDEREX.Base.Controls
         {
             // Freezes every column up to and including the one last right-clicked, as recorded by
             // MouseDown.
+            if (m_ColumnRightClick < 0) return;
             this.Cols.Frozen = this.Cols[m_ColumnRightClick].Index + 1;
         }
         //Bỏ chặn
@@ -1532,6 +1538,7 @@ namespace BELDEREX.Base.Controls
         {
             // Hidden columns are listed in hiddenCols so that the hidden-columns dialog can offer
             // them back.
+            if (m_ColumnRightClick < 0) return;
             this.Cols[m_ColumnRightClick].Visible = false;
             if (!hiddenCols.Contains(this.Cols[m_ColumnRightClick].Name))
                 hiddenCols.Add(this.Cols[m_ColumnRightClick].Name);
@@ -1650,6 +1657,8 @@ namespace BELDEREX.Base.Controls
         {
             if (!AllowMoveNodes)
             {
+                if (this.Row < this.Rows.Fixed)
+                    return;
                 if (this.Row == this.Rows.Count - 1)
                     return;
                 if (this.Rows[this.Row].IsNode)
