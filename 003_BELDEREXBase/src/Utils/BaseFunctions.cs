@@ -78,7 +78,7 @@ namespace BELDEREX.Base.Utils
             // value comes back unchanged, so callers may still receive the source type.
             return
                 pi == null
-                ? ConvertToNative(value, member.MemberType.GetType())
+                ? ConvertToNative(value, member is FieldInfo ? ((FieldInfo)member).FieldType : member.MemberType.GetType())
                 : ConvertToNative(value, pi.PropertyType);
         }
 
@@ -258,7 +258,11 @@ namespace BELDEREX.Base.Utils
             object missing = System.Reflection.Missing.Value;
 
             Excel.Application xlApp = new Excel.Application();
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(1);
+            Excel.Workbook xlWorkBook = null;
+            bool excelClosed = false;
+            try
+            {
+            xlWorkBook = xlApp.Workbooks.Add(1);
 
             foreach (System.Data.DataTable dt in ds.Tables)
             {
@@ -363,6 +367,7 @@ namespace BELDEREX.Base.Utils
 
                 xlWorkBook.Close(Type.Missing, Type.Missing, Type.Missing);
                 xlApp.Quit();
+                excelClosed = true;
 
                 if (MessageBox.Show("Đã lưu thành công file: " + path + "\r\nBạn có muốn mở file không?", "Thông báo", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
@@ -372,6 +377,16 @@ namespace BELDEREX.Base.Utils
 
                     // Open the saved file if it exists
                     OpenFile(dir.ToString(), file.ToString());
+                }
+            }
+            }
+            finally
+            {
+                if (!excelClosed)
+                {
+                    if (xlWorkBook != null)
+                        xlWorkBook.Close(false, Type.Missing, Type.Missing);
+                    xlApp.Quit();
                 }
             }
         }
