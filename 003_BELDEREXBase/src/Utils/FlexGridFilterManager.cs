@@ -140,7 +140,7 @@ namespace BELDEREX.Base.Utils
         {
             string sID = "";
             if (m_grd.Cols.Contains(ID_ColumnName))
-                sID = fgRow[ID_ColumnName].ToString();
+                sID = string.Concat(fgRow[ID_ColumnName]);
             if (sID != "" && m_dtDataSource_Origin.Columns.Contains(ID_ColumnName))
             {
                 // The quote is doubled so the ID can sit inside a Select filter literal.
@@ -1112,7 +1112,8 @@ namespace BELDEREX.Base.Utils
                     row.Visible = false;
                     // Rows rejected by the caller's predicate also have their isHidden cell
                     // cleared.
-                    row[iHidden] = false;
+                    if (isHidden)
+                        row[iHidden] = false;
                     continue;
                 }
                 row.Visible = true;
@@ -1233,11 +1234,10 @@ namespace BELDEREX.Base.Utils
                                 continue;
                             if (isHidden && m_grd.GetBoolValue(r, iHidden))
                                 continue;
-                            // This is a substring test against the checked list's EditValue text.
-                            // A cell value that appears anywhere inside that text keeps the row
-                            // visible, for example "1" inside "10, 12".
+                            // The cell value must equal one of the comma-separated entries of the
+                            // checked list's EditValue text to keep the row visible.
                             if (m_grd.Rows[r].IsNode == false)
-                                if (!cmb.EditValue.ToString().Contains(string.Concat(m_grd[r, cmb.Properties.ValueMember])))
+                                if (!cmb.EditValue.ToString().Split(',').Select(s => s.Trim(' ', '\'')).Contains(string.Concat(m_grd[r, cmb.Properties.ValueMember])))
                                     m_grd.Rows[r].Visible = false;
                         }
                     }
@@ -1360,17 +1360,17 @@ namespace BELDEREX.Base.Utils
                     {
                         Row row = m_grd.Rows[r];
 
-                        // Rows that are still visible are skipped and do not set the flag. Only
-                        // the remaining rows take part in the node decision below.
-                        if (row.IsVisible)
+                        // Hidden rows are skipped and do not set the flag. Only the visible rows
+                        // take part in the node decision below.
+                        if (!row.Visible)
                             continue;
                         // Nodes deeper than the current level were settled in an earlier pass and
                         // are ignored here.
                         if (row.IsNode && row.Node.Level > l)
                             continue;
-                        // A non-node row, or a node above the current level, sets the flag that
-                        // the next node at this level up the grid uses for its visibility.
-                        if (!row.IsNode || row.Node.Level < l)
+                        // A non-node row sets the flag that the next node at this level up the
+                        // grid uses for its visibility.
+                        if (!row.IsNode)
                         {
                             visible = true;
                             continue;
