@@ -1,6 +1,6 @@
 // The data classes through the SQL Server stand-in (stubs/SqlServer/start.sh): a FENRIDOR class (branches) and a
 // SyneRel class (warehouses) save a row in a clsConnectionProviderSYSDB transaction that is committed, and one in
-// a transaction that is rolled back, then read them back on their own connections.
+// a transaction that is rolled back, then read them back on their own connections; a login account is deleted by its name.
 using System;
 using FENRIDOR;
 using Xunit;
@@ -55,6 +55,20 @@ namespace SyneRel.Tests
             Assert.Single(read.SelectOne().Rows);
             Assert.Equal("Kho máy may", read.sTenKho.Value);
             Assert.Empty(new clsDM_KhoTaiSan { iID_DMKhoTS = dropped.iID_DMKhoTS }.SelectOne().Rows);
+        }
+
+        [Fact]
+        public void LoginAccountIsDeletedByItsName()
+        {
+            string ten = "xoa" + DateTime.Now.Ticks % 100000000;
+            var tk = new clsTAIKHOANDANGNHAP
+            {
+                sTenDangNhap = ten, sMatKhau = "x", sTenDayDu = "Tài khoản xoá", sMaBoPhan = "0101",
+                daNgayTaoAccount = DateTime.Now, bTinhTrangTonTai = true, byLoai = 0, daNgaysinh = new DateTime(1990, 1, 1), byGioiTinh = 0
+            };
+            tk.Insert();
+            tk.Delete();
+            Assert.Empty(new clsTAIKHOANDANGNHAP { sTenDangNhap = ten }.SelectOne().Rows);
         }
     }
 }
