@@ -1,0 +1,51 @@
+// The base grid ucFlexGrid as every editable screen uses it: load rows, edit a cell, undo with Ctrl+Z.
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BELDEREX.Base.Controls;
+using Xunit;
+
+namespace SyneRel.Tests
+{
+    public class GridTests
+    {
+        /// <summary>ucFlexGrid with its key handling reachable, as a key press on the grid reaches it.</summary>
+        class Grid : ucFlexGrid
+        {
+            public void Press(Keys keys) { OnKeyDown(new KeyEventArgs(keys)); }
+        }
+
+        static DataTable Table(params string[] names)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("Ten", typeof(string));
+            foreach (string n in names) dt.Rows.Add(n);
+            return dt;
+        }
+
+        [Fact]
+        public void UndoAfterReloadLeavesNewRowsAlone()
+        {
+            using (var form = new Form())
+            {
+                var fg = new Grid { Dock = DockStyle.Fill, AllowEditing = true };
+                form.Controls.Add(fg);
+                fg.Cols.Count = 2;
+                fg.Cols[1].Name = "Ten";
+                fg.Cols[1].DataType = typeof(string);
+                form.Show();
+
+                fg.SetDataSource(Table("Cũ"));
+                Assert.True(fg.StartEditing(1, 1));
+                fg.Controls.OfType<TextBox>().Single().Text = "Sửa";
+                Assert.True(fg.FinishEditing(false));
+                Assert.Equal("Sửa", fg[1, "Ten"]);
+
+                // New data is loaded (another record chosen); Ctrl+Z must not write the old record's value into it.
+                fg.SetDataSource(Table("Mới"));
+                fg.Press(Keys.Control | Keys.Z);
+                Assert.Equal("Mới", fg[1, "Ten"]);
+            }
+        }
+    }
+}
