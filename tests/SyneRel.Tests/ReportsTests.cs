@@ -421,6 +421,8 @@ namespace SyneRel.Tests
             Call(x, "fg_Click");
             Assert.Equal(2, Count(F<ucFlexGrid>(x, "fg_CT")));
             Assert.Equal(2, Count(F<ucFlexGrid>(x, "fg_ChoMuon")));
+            Call(x, "btnTaiDuLieu_Click");
+            Assert.Equal(2, Count(F<ucFlexGrid>(x, "fg_ChoMuon")));
             x.Close();
 
             F<ucSearchLookupEdit>(f, "cbbChiNhanh").EditValue = b;
@@ -489,6 +491,8 @@ namespace SyneRel.Tests
             fg.Row = Row(fg, "MaChiNhanh", b);
             When<frmBaoCao_DanhSach_TB_SuDung_ChiTiet>(d => Assert.Equal(3, N(F<ucFlexGrid>(d, "fg"), "TenNhomTS", s.TenNhom, "SL_QuanLy")));
             Call(sd, "fgBaoCao_DoubleClick");
+            fg.Row = fg.SummaryRow.Index;
+            Call(sd, "fgBaoCao_DoubleClick");
             sd.Close();
 
             var tm = Open(new frmBaoCao_ThueMuonThietBi());
@@ -520,6 +524,9 @@ namespace SyneRel.Tests
             var ds = Last<frmBC_SuDungTBCN_DanhSachTB>();
             Assert.Equal(3, Count(F<ucFlexGrid>(ds, "fg")));
             ds.Close();
+            s.Card(b, b);
+            F<C1.Win.C1Input.C1DateEdit>(tb, "dtpDenNgay").Value = DateTime.Today.AddDays(20);
+            Assert.Equal(4, fgtb.GetIntValue(Row(fgtb, "ID_LoaiMay", may.ToString()), b + "_HienCo"));
             tb.Close();
         }
 
