@@ -350,7 +350,27 @@ namespace SyneRel.Tests
                 r = Row(fg, "MaChiNhanh", cn[1]);
                 Assert.Equal(2000 * 25000 * 10 / 100.0, Num(fg, r, "HanMucChiPhi"));
                 Assert.Equal(1000 * 25000 * 10 / 100.0, Num(fg, Row(fg, "MaChiNhanh", cn[0]), "HanMucChiPhi"));
+                fg.Row = Row(fg, "MaChiNhanh", cn[1]);
+                int id = fg.GetIntValue(fg.Row, "ID");
+                When(f => f is DonHang.HanMuc.frmHanMucChiPhiPhuTung_CapNhat, f =>
+                {
+                    Beside(f, "Tháng:").Value = 3;            // the user types each value into the box by its label
+                    Beside(f, "Năm:").Value = 2031;
+                    Call(f, "btnLuu_Click");
+                });
+                Call(frm, "btnSua_Click");
+                DataRow hm = new clsPT_HanMucChiPhi { iID = id }.SelectOne().Rows[0];
+                Assert.Equal(new[] { 3, 2031 }, new[] { Convert.ToInt32(hm["Thang"]), Convert.ToInt32(hm["Nam"]) });
             }
+        }
+
+        /// <summary>The spin box on a label's line, nearest to its right.</summary>
+        static NumericUpDown Beside(Control form, string label)
+        {
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            Control l = all(form).First(x => x.Text == label);
+            return all(form).OfType<NumericUpDown>().Where(x => Math.Abs(x.Top - l.Top) < 10 && x.Left > l.Left).OrderBy(x => x.Left).First();
         }
 
         [Fact]
