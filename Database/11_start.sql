@@ -1,4 +1,4 @@
--- Start-up (job J00): departments, login accounts (FENRIDOR.clsTAIKHOANDANGNHAP, spSYSDB_TAIKHOANDANGNHAP_*),
+-- Start-up: departments, login accounts (FENRIDOR.clsTAIKHOANDANGNHAP, spSYSDB_TAIKHOANDANGNHAP_*),
 -- the views Global.GetFullThongTinOfUser reads, branch rights, the function catalogue and user rights
 -- (funcKiemTraPhanQuyen), the login info of Common.GetInfo_byUser; setup rows: the head-office branch,
 -- one department, the administrator account "Admin" (password "admin") with every function.

@@ -1,4 +1,4 @@
--- Catalogues (issue 13): asset types, groups and kinds, machine groups, job titles, suppliers, makers, product
+-- Catalogues: asset types, groups and kinds, machine groups, job titles, suppliers, makers, product
 -- lines and their structure, the general catalogue, outside units, repair contents, maintenance staff and their
 -- repair positions, asset positions; plus the list/edit procedures these screens call on departments and login
 -- accounts (11_start.sql), warehouses (10_system.sql), positions (vitri) and assets (50_warehouse.sql).

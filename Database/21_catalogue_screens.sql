@@ -1,4 +1,4 @@
--- Catalogue and system screens (issue 12, jobs J02-J07): positions (clsViTri), customers (clsDM_KhachHang), price
+-- Catalogue and system screens: positions (clsViTri), customers (clsDM_KhachHang), price
 -- types and yearly standard unit prices (clsDT_HoSoDuThau.Select_LoaiDonGia, clsDinhMucTS_DonGia), the function catalogue
 -- and the users per function / per job title (clsPQ_ChucNang, clsPQ_PhanQuyen, clsDM_ChucVu_Append, clsHeThong_Append;
 -- tables pq_chucnang and pq_phanquyen are in 11_start.sql), signature images (clsChuKy).
@@ -41,7 +41,7 @@ CREATE TABLE chuky (
   signatureimage bytea NOT NULL
 );
 
--- ===== Positions (J02) =====
+-- ===== Positions =====
 CREATE FUNCTION pr_vitri_danhsachvitri_theochinhanh(machinhanh text)
   RETURNS TABLE("ID" int, "TenViTri" varchar, "MaChiNhanh" varchar, "MaBoPhan" varchar, "TenBoPhan" varchar, "TrangThai" text)
 LANGUAGE plpgsql STABLE AS $$
@@ -81,7 +81,7 @@ BEGIN
   DELETE FROM vitri v WHERE v.id = $1;
 END $$;
 
--- ===== Customers (J03) =====
+-- ===== Customers =====
 CREATE FUNCTION pr_dm_khachhang_danhsach()
   RETURNS TABLE("ID_KhachHang" int, "TenDayDu" varchar, "TenVietTat" varchar)
 LANGUAGE plpgsql STABLE AS $$
@@ -106,7 +106,7 @@ BEGIN
   DELETE FROM dm_khachhang k WHERE k.id_khachhang = $1;
 END $$;
 
--- ===== Price types and yearly standard unit prices (J04) =====
+-- ===== Price types and yearly standard unit prices =====
 CREATE FUNCTION pr_dm_loaidongia_select_loaidongia()
   RETURNS TABLE("ID_DMLoaiDonGia" int, "TenLoaiDonGia" varchar)
 LANGUAGE plpgsql STABLE AS $$
@@ -139,7 +139,7 @@ BEGIN
   UPDATE dinhmucts_dongia d SET idloaidongia = NULLIF($1::int, 0) WHERE d.id = $2;
 END $$;
 
--- ===== Function catalogue and users per function (J05) =====
+-- ===== Function catalogue and users per function =====
 -- Root functions have idCapCha 0 (frmDanhMucChucNang_ChiTiet reads it as a number).
 CREATE FUNCTION pr_danhmucchucnang_getall()
   RETURNS TABLE("ID" int, "idCapCha" int, "TenChucNang" varchar, "Level" int, "MoTa" varchar)
@@ -216,7 +216,7 @@ BEGIN
   ORDER BY t.tendangnhap;
 END $$;
 
--- ===== Functions per job title (J06): a title holds the functions its logins hold =====
+-- ===== Functions per job title: a title holds the functions its logins hold =====
 CREATE FUNCTION pr_pq_phanquyen_danhsacpqtheochucvu(smachucvu text) RETURNS TABLE("maNhanVien" varchar)
 LANGUAGE plpgsql STABLE AS $$
 BEGIN
@@ -237,7 +237,7 @@ BEGIN
   SELECT $1, t.stendangnhap FROM taikhoandangnhap t WHERE t.smachucvu = $2 ON CONFLICT DO NOTHING;
 END $$;
 
--- ===== Signature images (J07) =====
+-- ===== Signature images =====
 CREATE FUNCTION pr_danhsachtaikhoan() RETURNS TABLE("TenDangNhap" varchar, "TenDayDu" varchar)
 LANGUAGE plpgsql STABLE AS $$
 BEGIN

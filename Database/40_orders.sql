@@ -1,4 +1,4 @@
--- Orders and purchasing (issue 14): proposals (tờ trình, clsToTrinh*), purchase orders (clsDonDatHang*), tender
+-- Orders and purchasing: proposals (tờ trình, clsToTrinh*), purchase orders (clsDonDatHang*), tender
 -- packages with quantity lists, bids and quotes (clsDT_*), spare-part cost limits with the USD rate
 -- (clsPT_HanMucChiPhi), payment requests and batches (clsDNTT_*), yearly purchase limits (clsHanMucDauTuThietBi,
 -- clsHanMucChiPhiTheoKeHoach) and applied asset unit prices (clsKHDT_DonGiaNhomTaiSan).

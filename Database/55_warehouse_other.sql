@@ -1,4 +1,4 @@
--- Warehouse, other jobs (issue 16): incoming-goods lists from purchase orders (clsListNhap, pr_ListNhap_*), inspection
+-- Warehouse, other jobs: incoming-goods lists from purchase orders (clsListNhap, pr_ListNhap_*), inspection
 -- records (clsBienBan_GiamDinh, pr_BienBan_GiamDinh_*), stock counts (clsKho_KiemKe*, pr_Kho_KiemKe_*), transfer decisions
 -- (clsKho_QuyetDinhDieuChuyen*), receiving assets for disposal, disposal proposals and submissions (clsTL_*,
 -- clsKho_ToTrinhThanhLy*). Statuses are ids of the general catalogue (danhmucchung, 20_catalogue.sql) that the screens
@@ -876,7 +876,7 @@ BEGIN RETURN QUERY SELECT * FROM kho_totrinhthanhly t WHERE t.id = $1; END $$;
 CREATE FUNCTION pr_kho_totrinhthanhly_xoa(id int) RETURNS void LANGUAGE plpgsql AS $$
 BEGIN UPDATE kho_totrinhthanhly t SET tontai = false WHERE t.id = $1; END $$;
 
--- ===== Shared with the equipment reports (J31 and others): age limits and one branch =====
+-- ===== Shared with the equipment reports: age limits and one branch =====
 -- Age limits in years (clsBaoCaoThietBi.LayGiaTriLuong): under GioiHanNam_LuongXanh "green", from GioiHanNam_LuongDo "red".
 CREATE TABLE cauhinh (macauhinh varchar(50) PRIMARY KEY, giatri varchar(100), mota varchar(200));
 INSERT INTO cauhinh VALUES ('GioiHanNam_LuongXanh', '5', 'Số năm sử dụng: dưới mức này là luồng xanh'),

@@ -1,4 +1,4 @@
--- Balancing equipment demand against stock (issue 17, job J23): item codes (mã hàng: a customer's product run at a
+-- Balancing equipment demand against stock: item codes (mã hàng: a customer's product run at a
 -- position (vitri) from NgayVao to NgayRa, with the asset kinds and machine groups it needs; clsMaHang), machine groups of
 -- assets (clsNhomMayCN), rent/buy/borrow orders of machine groups (lệnh, bangcandoi_dieuchuyen), and balancing runs
 -- (lần cân đối, clsCanDoi): per branch and run a snapshot of need and stock per position and asset kind, transfers

@@ -1,11 +1,11 @@
--- Equipment reports (issue 18, jobs J22, J24-J31, J34-J36): read-only views of the asset cards (taisan, 50_warehouse.sql),
+-- Equipment reports: read-only views of the asset cards (taisan, 50_warehouse.sql),
 -- receipts and issues, positions (vitri_taisan), disposal proposals and the config table (55_warehouse_other.sql).
 -- A card's owner is machinhanh_ql; its holder is machinhanh_tt (else the owner) unless id_donvingoai_tt (lent to an
 -- outside unit). A card with id_donvingoai_ql came from an outside unit (a supplier, dm_nhacungcap, which names it): rented
 -- when its origin name holds "thuê" or it came in on a receipt of type 41, else borrowed. Condition and state are read from their catalogue names
 -- (hỏng / kém, sửa / else good; mất / thanh lý / không / else in use). A card on a position (vitri_taisan) is "on the line".
 
--- The branch list of the legacy reports (J30, J36) filters eSP_DM_CHINHANH_SELALL's rows on these names; they are added to
+-- The branch list of the legacy reports filters eSP_DM_CHINHANH_SELALL's rows on these names; they are added to
 -- dm_chinhanh as generated copies (plus the "sewing branch" flag, true by default), so that function returns them too.
 ALTER TABLE dm_chinhanh ADD COLUMN IF NOT EXISTS bchinhanh_may boolean NOT NULL DEFAULT true;
 ALTER TABLE dm_chinhanh ADD COLUMN IF NOT EXISTS machinhanh varchar(2) GENERATED ALWAYS AS (smachinhanh) STORED;
@@ -64,7 +64,7 @@ BEGIN
   RETURN r;
 END $$;
 
--- ===== J24: equipment count per branch / group (frmBaoCao_SoLuongThietBi, frmBaoCao_SoLuongThietBiTheoNhom) =====
+-- ===== Equipment count per branch / group (frmBaoCao_SoLuongThietBi, frmBaoCao_SoLuongThietBiTheoNhom) =====
 -- Managed (own cards), lent out (held by another branch or an outside unit), taken in (held here, not own), actual.
 CREATE FUNCTION spbaocao_soluongthietbi_v4(idloaits int, idnhomts int)
   RETURNS TABLE(machinhanh varchar, tenchinhanh varchar, sl_ql int, sl_xuat int, sl_nhap int, thucte int) LANGUAGE plpgsql STABLE AS $$
@@ -108,7 +108,7 @@ BEGIN
     WHEN 'ThueNgoai' THEN b.machinhanh_tt = $1 AND b.nguon = 'Thue' ELSE false END;
 END $$;
 
--- ===== J25: asset-card counts by using / managing unit (frmBC_SoLuong_New, frmBC_SoLuongNEW_ChiTiet) =====
+-- ===== Asset-card counts by using / managing unit (frmBC_SoLuong_New, frmBC_SoLuongNEW_ChiTiet) =====
 CREATE FUNCTION pr_bcsoluong_tongsoluongtheoloaits() RETURNS TABLE(id_loaitaisan int, tenloai varchar, tong int) LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY SELECT l.id_loaitaisan, l.tenloai, (SELECT count(*)::int FROM w_bc(l.id_loaitaisan, 0)) FROM dm_loaitaisan l
@@ -153,7 +153,7 @@ CREATE FUNCTION pr_bcsoluong_chodonvingoaimuon_chitiet(machinhanh text, idloaits
 LANGUAGE plpgsql STABLE AS $$
 BEGIN RETURN QUERY SELECT * FROM w_bc($2, 0) b WHERE b.machinhanh_ql = $1 AND b.id_donvingoai_tt = $3; END $$;
 
--- ===== J26: internal lending (frmBC_LuanChuyen_New): own cards held by another branch =====
+-- ===== Internal lending (frmBC_LuanChuyen_New): own cards held by another branch =====
 CREATE FUNCTION pr_bcluanchuyen_chomuon(machinhanh_tt text) RETURNS TABLE(machinhanh_ql varchar, soluong int) LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY SELECT b.machinhanh_ql, count(*)::int FROM w_bc() b WHERE b.machinhanh_tt = $1 AND b.machinhanh_ql <> $1
@@ -166,7 +166,7 @@ BEGIN
     AND b.nguon IS NULL AND b.id_donvingoai_tt IS NULL GROUP BY b.machinhanh_tt;
 END $$;
 
--- ===== J27: assets rented / borrowed from outside (frmBC_ThueMuon_New, frmBC_ChiTietTS); due = return date within 15 days =====
+-- ===== Assets rented / borrowed from outside (frmBC_ThueMuon_New, frmBC_ChiTietTS); due = return date within 15 days =====
 CREATE FUNCTION w_bc_han(b t_bc) RETURNS boolean LANGUAGE plpgsql STABLE AS $$
 BEGIN RETURN b.ngayhantra IS NOT NULL AND b.ngayhantra::date <= current_date + 15; END $$;
 
@@ -206,7 +206,7 @@ CREATE FUNCTION pr_bcthuemuon_muon_theodonvingoai_chitiet(machinhanh text, idloa
 LANGUAGE plpgsql STABLE AS $$
 BEGIN RETURN QUERY SELECT * FROM w_bc($2, 0) b WHERE b.machinhanh_tt = $1 AND b.id_donvingoai_ql = $3 AND b.nguon = 'Muon'; END $$;
 
--- ===== J28: receipts and issues in a period (frmBC_NhapXuat); a branch's vouchers are those of its warehouses =====
+-- ===== Receipts and issues in a period (frmBC_NhapXuat); a branch's vouchers are those of its warehouses =====
 CREATE FUNCTION w_bc_phieu(p_cn text, p_tu timestamp, p_den timestamp)
   RETURNS TABLE(nhap boolean, id int, sophieu varchar, ngay timestamp, idloai int, tenloai varchar, machinhanh varchar, id_chitiet int,
     soluong double precision, idthe int) LANGUAGE plpgsql STABLE AS $$
@@ -272,7 +272,7 @@ CREATE FUNCTION pr_bcnhapxuat_thets_xuat(machinhanh text, ngaybatdau timestamp, 
     tendanhmuc varchar) LANGUAGE plpgsql STABLE AS $$
 BEGIN RETURN QUERY SELECT * FROM w_bc_thets(false, $1, $2, $3); END $$;
 
--- ===== J29: equipment usage per asset group and branch (frmBaoCao_SD_Tbi and its detail screens) =====
+-- ===== Equipment usage per asset group and branch (frmBaoCao_SD_Tbi and its detail screens) =====
 -- Plan demand (PACN): the item codes (mã hàng, 60_balance.sql) a branch runs at its positions in the period ask for asset
 -- groups (a line of a kind counts for the kind's group); codes at one position run one after another, so a position needs
 -- the most any of its codes asks for.
@@ -344,7 +344,7 @@ BEGIN
   WHERE (coalesce($1, '') = '' OR x.machinhanh = $1) AND (coalesce($2, 0) = 0 OR x.id_nhomtaisan = $2) ORDER BY c.istt, x.ngayvao, x.tenmahang;
 END $$;
 
--- ===== J30: machines per worker (frmBaoCao_TyLeCongNhan_SuDungTB); '0' = all branches =====
+-- ===== Machines per worker (frmBaoCao_TyLeCongNhan_SuDungTB); '0' = all branches =====
 -- A position is one worker's place: May2 / May3 / May4 count the positions with 2, 3 and 4 or more machines, so that
 -- DiLam + May2 + 2 May3 + 3 May4 is the machine count. Positions whose group is named for samples, trial making,
 -- training or support are counted apart, with the branch's stock.
@@ -372,7 +372,7 @@ BEGIN
   RETURN NEXT c2;
 END $$;
 
--- ===== J31: usage time (age) with the green / red year limits (frmBaoCaoThoiGian_SD_Tbi and its detail) =====
+-- ===== Usage time (age) with the green / red year limits (frmBaoCaoThoiGian_SD_Tbi and its detail) =====
 CREATE FUNCTION pr_cauhinh_selectone(smacauhinh text) RETURNS TABLE(macauhinh varchar, tencauhinh varchar, giatri varchar)
 LANGUAGE plpgsql STABLE AS $$
 BEGIN RETURN QUERY SELECT c.macauhinh, c.mota, c.giatri FROM cauhinh c WHERE c.macauhinh = $1; END $$;
@@ -424,7 +424,7 @@ BEGIN
   ORDER BY b.chinhanhql, b.sothe_taisan;
 END $$;
 
--- ===== J34: circulation in / out of a branch in a period (frmBaoCao_LuanChuyenThietBi, frmBCLuanChuyen_Xuat/_Nhap,
+-- ===== Circulation in / out of a branch in a period (frmBaoCao_LuanChuyenThietBi, frmBCLuanChuyen_Xuat/_Nhap,
 -- frmBaoCao_DanhSachThietBiLuanChuyen). Lending: issues "cho mượn nội bộ" (36) to a branch and "cho đơn vị ngoài mượn"
 -- (230) to an outside unit; taking in: those issues seen from the receiving branch, and receipts of borrowed (42) and
 -- rented (41) equipment. Each row is one card with its voucher; MaDoiTac is the other branch (or outside unit id). =====
@@ -536,7 +536,7 @@ BEGIN
   WHERE p.tontai AND p.iddmloaiphieuxuat = 281 AND k.machinhanh = $1 AND p.chinhanh_nhan = $2 ORDER BY p.ngayxuat, w.sothe_taisan;
 END $$;
 
--- ===== J35: results of the balancing transfers (frmBCKetQua_DieuChuyen_CD and its two detail screens): what a branch sent
+-- ===== Results of the balancing transfers (frmBCKetQua_DieuChuyen_CD and its two detail screens): what a branch sent
 -- to other branches (issues 36 and 281) and what it received from them (receipts 44 and 282) in a period. =====
 CREATE FUNCTION w_bc_dc(p_tu timestamp, p_den timestamp)
   RETURNS TABLE(giam boolean, id int, machinhanh varchar, doitac varchar, sophieu varchar, ngay timestamp, idloai int, id_loaitaisan int,
@@ -593,7 +593,7 @@ BEGIN
   WHERE c.id_phieunhap = $1 ORDER BY c.id;
 END $$;
 
--- ===== J36: legacy usage and rental summaries (frmBC_ThietBi, frmBaoCao_DanhSach_TB_SuDung, frmBaoCao_ThueMuonThietBi) =====
+-- ===== Legacy usage and rental summaries (frmBC_ThietBi, frmBaoCao_DanhSach_TB_SuDung, frmBaoCao_ThueMuonThietBi) =====
 -- Held cards by place (other = in a warehouse) and by condition name (bảo dưỡng, sửa, hỏng, dự phòng, else normal).
 CREATE FUNCTION w_bc_sd(p_cn text, p_loai int)
   RETURNS TABLE(ma varchar, ten varchar, id_nhomtaisan int, tennhomts varchar, sl_quanly int, sl_khac int, sl_thucdung int, sl_dangdieuchuyen int,
@@ -653,7 +653,7 @@ CREATE FUNCTION spbaocao_muonthietbi_chinhanh(machinhanh text) RETURNS SETOF t_b
 BEGIN RETURN QUERY SELECT * FROM w_bc(0, 0) b WHERE b.machinhanh_tt = $1 AND b.nguon = 'Muon'; END $$;
 
 -- Machine types (dm_nhommaycn: the card's own, else its asset group's, as in 60_balance.sql) per branch: on hand, plan demand (the item
--- codes' machine groups, as in J29), on positions; with the lists behind them. Seven result sets.
+-- codes' machine groups, as in the usage report), on positions; with the lists behind them. Seven result sets.
 CREATE FUNCTION pr_report_thietbi_tonghopthietbi_new_0208(datungay timestamp, dadenngay timestamp) RETURNS SETOF refcursor
 LANGUAGE plpgsql AS $$
 DECLARE c0 refcursor := 'tb0'; c1 refcursor := 'tb1'; c2 refcursor := 'tb2'; c3 refcursor := 'tb3'; c4 refcursor := 'tb4';
@@ -689,7 +689,7 @@ BEGIN
   RETURN NEXT c6;
 END $$;
 
--- ===== J22: assets marked in the branches' disposal proposals of a round (frmBaoCao_DeNghiThanhLy, rptBienBan_ThanhLy) =====
+-- ===== Assets marked in the branches' disposal proposals of a round (frmBaoCao_DeNghiThanhLy, rptBienBan_ThanhLy) =====
 -- loaidenghi 1 dispose, 2 keep, 3 transfer; machinhanh '' = all branches; idloaits 0 = all types.
 CREATE FUNCTION w_bc_dntl(p_lan int, p_loai int)
   RETURNS TABLE(machinhanh varchar, idloaidenghi int, id_taisan int, sothe_taisan varchar, tentaisan varchar, kyhieu varchar, somay varchar,

@@ -1,5 +1,5 @@
--- Maintenance (issue 19, J37): maintenance contents, norm intervals per asset group, plans and their machines, execution
--- records; repair (J32, J33, J38): requests, their contents and spare parts, quick spare-part issues and their closing into
+-- Maintenance: maintenance contents, norm intervals per asset group, plans and their machines, execution
+-- records; repair: requests, their contents and spare parts, quick spare-part issues and their closing into
 -- use-issue vouchers (phiếu xuất, 50_warehouse.sql). Cards (taisan), positions (vitri, vitri_taisan) and maintenance staff
 -- (dm_nhansucodien, vitri_nhansusuachua) come from 20_catalogue.sql, 21_catalogue_screens.sql and 50_warehouse.sql.
 

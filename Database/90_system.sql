@@ -1,4 +1,4 @@
--- System (issue 20): FENRIDOR issue slips with multi-level approval (frmPXD_PhieuXuat*, clsPXD_*), MAC addresses
+-- System: FENRIDOR issue slips with multi-level approval (frmPXD_PhieuXuat*, clsPXD_*), MAC addresses
 -- per login (frmTK_MACAddress), notification types and subscriptions (frmUsersNotification), branch rights per
 -- login (frmPhanQuyen_ChiNhanh), the user guide (clsBHD_*), functions and warehouses per user, password change/reset.
 -- Accounts (taikhoandangnhap), branch rights (phanquyen_chinhanh) and user rights (pq_phanquyen) are 11_start.sql's.
