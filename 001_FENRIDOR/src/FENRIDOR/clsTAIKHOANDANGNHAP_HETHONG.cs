@@ -51,17 +51,11 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sTenDangNhap;
-				return asqlstring;
+				return m_sTenDangNhap;
 			}
 			set
 			{
-				SqlString sqlString = value;
-				// The local name reads backwards: the flag is true when the value is not null. So
-				// the throw below runs only for a null user name, and any non-null value is
-				// accepted.
-				bool isNull = !sqlString.IsNull;
-				if (!isNull)
+				if (value.IsNull)
 				{
 					// A null user name is rejected here because Delete, SelectOne,
 					// Update_MaNhanVien and the write procedures all send it as the account key.
@@ -77,8 +71,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sMatKhau;
-				return asqlstring;
+				return m_sMatKhau;
 			}
 			set
 			{
@@ -90,8 +83,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sTenDayDu;
-				return asqlstring;
+				return m_sTenDayDu;
 			}
 			set
 			{
@@ -103,8 +95,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlByte asqlByte = m_byLoaiQuyen_KhachHang;
-				return asqlByte;
+				return m_byLoaiQuyen_KhachHang;
 			}
 			set
 			{
@@ -116,8 +107,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sMaBoPhan;
-				return asqlstring;
+				return m_sMaBoPhan;
 			}
 			set
 			{
@@ -129,8 +119,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sMaChucVu;
-				return asqlstring;
+				return m_sMaChucVu;
 			}
 			set
 			{
@@ -142,8 +131,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlDateTime asqlDateTime = m_daNgaySinh;
-				return asqlDateTime;
+				return m_daNgaySinh;
 			}
 			set
 			{
@@ -155,8 +143,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlByte asqlByte = m_byGioiTinh;
-				return asqlByte;
+				return m_byGioiTinh;
 			}
 			set
 			{
@@ -168,8 +155,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sEmail;
-				return asqlstring;
+				return m_sEmail;
 			}
 			set
 			{
@@ -181,8 +167,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sDienThoai;
-				return asqlstring;
+				return m_sDienThoai;
 			}
 			set
 			{
@@ -194,8 +179,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sMaNhanVien;
-				return asqlstring;
+				return m_sMaNhanVien;
 			}
 			set
 			{
@@ -207,8 +191,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sGhiChu;
-				return asqlstring;
+				return m_sGhiChu;
 			}
 			set
 			{
@@ -220,8 +203,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlDateTime asqlDateTime = m_daNgayTaoAccount;
-				return asqlDateTime;
+				return m_daNgayTaoAccount;
 			}
 			set
 			{
@@ -233,8 +215,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlBoolean asqlBoolean = m_bTinhTrangTonTai;
-				return asqlBoolean;
+				return m_bTinhTrangTonTai;
 			}
 			set
 			{
@@ -246,17 +227,13 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlInt32 asqlInt = m_iID;
-				return asqlInt;
+				return m_iID;
 			}
 			set
 			{
-				SqlInt32 sqlInt = value;
-				// The same inverted flag applies here: only a null id throws. Insert and the two
-				// single-row selects write m_iID directly, so they can store values that this
-				// setter never sees.
-				bool isNull = !sqlInt.IsNull;
-				if (!isNull)
+				// Only a null id throws. Insert and the two single-row selects write m_iID
+				// directly, so they can store values that this setter never sees.
+				if (value.IsNull)
 				{
 					throw new System.ArgumentOutOfRangeException(string.Empty, string.Empty);
 				}
@@ -268,8 +245,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlString asqlstring = m_sM;
-				return asqlstring;
+				return m_sM;
 			}
 			set
 			{
@@ -281,8 +257,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlByte asqlByte = m_byLoai;
-				return asqlByte;
+				return m_byLoai;
 			}
 			set
 			{
@@ -294,8 +269,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlDateTime asqlDateTime = m_daNgay_ThayDoiMatKhau;
-				return asqlDateTime;
+				return m_daNgay_ThayDoiMatKhau;
 			}
 			set
 			{
@@ -307,8 +281,7 @@ namespace FENRIDOR
 		{
 			get
 			{
-				SqlByte asqlByte = m_bySoLan_NhapSai_MatKhau;
-				return asqlByte;
+				return m_bySoLan_NhapSai_MatKhau;
 			}
 			set
 			{
@@ -361,18 +334,16 @@ namespace FENRIDOR
 				// The procedure reports failure through this output value instead of raising an
 				// error. The value passed in is ignored because the direction is Output.
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
 				// A connection created by this object is opened and closed around each call. A
 				// connection shared through the provider is expected to be open already, and the
 				// provider's open transaction is attached so that this call takes part in it.
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
@@ -381,8 +352,7 @@ namespace FENRIDOR
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
 				// If the procedure leaves the code null, the comparison gives SqlBoolean.Null,
 				// whose IsTrue is false. So only a non-zero code counts as failure.
-				bool flag2 = (this.m_iErrorCode != 0).IsTrue;
-				if (flag2)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					// This exception is caught by the handler below and wrapped again. Callers
 					// therefore see the error code in the inner exception's message.
@@ -400,8 +370,7 @@ namespace FENRIDOR
 			{
 				// The connection is closed only when this object owns it. A shared connection
 				// stays open for the provider and any pending transaction.
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -426,15 +395,13 @@ namespace FENRIDOR
 			try
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
@@ -446,8 +413,7 @@ namespace FENRIDOR
 				// The output code can only be read once the whole result has been filled, so the
 				// check comes after Fill.
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag = (this.m_iErrorCode != 0).IsTrue;
-				if (flag)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Select_FullThongTin returns error code: " + this.m_iErrorCode);
 				}
@@ -459,8 +425,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -486,23 +451,20 @@ namespace FENRIDOR
 			try
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlDataAdapter.Fill(result);
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag = (this.m_iErrorCode != 0).IsTrue;
-				if (flag)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Select_DanhSachTaiKhoan_Include_ThongTinNS returns error code: " + this.m_iErrorCode);
 				}
@@ -514,8 +476,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -542,23 +503,20 @@ namespace FENRIDOR
 				sqlCommand.Parameters.Add(new SqlParameter("@sMaNhanVien", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, this.m_sMaNhanVien));
 				sqlCommand.Parameters.Add(new SqlParameter("@sTenDayDu", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, this.m_sTenDayDu));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlCommand.ExecuteNonQuery();
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag2 = (this.m_iErrorCode != 0).IsTrue;
-				if (flag2)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Update_MaNhanVien returns error code: " + this.m_iErrorCode);
 				}
@@ -570,8 +528,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -611,15 +568,13 @@ namespace FENRIDOR
 				// before.
 				sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iID));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
@@ -629,8 +584,7 @@ namespace FENRIDOR
 				// the insert then throws.
 				this.m_iID = (SqlInt32)sqlCommand.Parameters["@iID"].Value;
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag2 = (this.m_iErrorCode != 0).IsTrue;
-				if (flag2)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					// A non-zero code still throws after m_iID has been overwritten. Do not rely
 					// on m_iID after a failed insert.
@@ -644,8 +598,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -686,23 +639,20 @@ namespace FENRIDOR
 				sqlCommand.Parameters.Add(new SqlParameter("@daNgay_ThayDoiMatKhau", SqlDbType.SmallDateTime, 4, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, this.m_daNgay_ThayDoiMatKhau));
 				sqlCommand.Parameters.Add(new SqlParameter("@bySoLan_NhapSai_MatKhau", SqlDbType.TinyInt, 1, ParameterDirection.Input, false, 3, 0, string.Empty, DataRowVersion.Proposed, this.m_bySoLan_NhapSai_MatKhau));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlCommand.ExecuteNonQuery();
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag2 = (this.m_iErrorCode != 0).IsTrue;
-				if (flag2)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Error in Update: " + this.m_iErrorCode);
 				}
@@ -714,8 +664,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -739,23 +688,20 @@ namespace FENRIDOR
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@sTenDangNhap", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, this.m_sTenDangNhap));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlCommand.ExecuteNonQuery();
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag2 = (this.m_iErrorCode != 0).IsTrue;
-				if (flag2)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Delete returns error code: " + this.m_iErrorCode);
 				}
@@ -767,8 +713,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -794,30 +739,26 @@ namespace FENRIDOR
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@sTenDangNhap", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, string.Empty, DataRowVersion.Proposed, this.m_sTenDangNhap));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlDataAdapter.Fill(result);
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag = (this.m_iErrorCode != 0).IsTrue;
-				if (flag)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Error in SelectOne: " + this.m_iErrorCode);
 				}
 				// When no row matches, no exception is raised. The fields keep their previous
 				// values and an empty table is returned, so callers must check the row count.
-				bool flag2 = result.Rows.Count > 0;
-				if (flag2)
+				if (result.Rows.Count > 0)
 				{
 					// The user name, iID and bySoLan_NhapSai_MatKhau are cast without a DBNull
 					// check. A null in any of these columns makes the cast throw, and the
@@ -855,8 +796,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -883,28 +823,24 @@ namespace FENRIDOR
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iID));
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlDataAdapter.Fill(result);
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag = (this.m_iErrorCode != 0).IsTrue;
-				if (flag)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Error in SelectOneWIDLogic: " + this.m_iErrorCode);
 				}
-				bool flag2 = result.Rows.Count > 0;
-				if (flag2)
+				if (result.Rows.Count > 0)
 				{
 					// This uses the same column rules as SelectOne: the user name, iID and the
 					// failed-password count must not be null. This read also replaces
@@ -937,8 +873,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
@@ -964,23 +899,20 @@ namespace FENRIDOR
 			try
 			{
 				sqlCommand.Parameters.Add(new SqlParameter("@iErrCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, string.Empty, DataRowVersion.Proposed, this.m_iErrorCode));
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Open();
 				}
 				else
 				{
-					bool mBIsTransactionPending = this.m_cpMainConnectionProvider.bIsTransactionPending;
-					if (mBIsTransactionPending)
+					if (this.m_cpMainConnectionProvider.bIsTransactionPending)
 					{
 						sqlCommand.Transaction = this.m_cpMainConnectionProvider.stCurrentTransaction;
 					}
 				}
 				sqlDataAdapter.Fill(result);
 				this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrCode"].Value;
-				bool flag = (this.m_iErrorCode != 0).IsTrue;
-				if (flag)
+				if ((this.m_iErrorCode != 0).IsTrue)
 				{
 					throw new System.Exception("Error in SelectAll: " + this.m_iErrorCode);
 				}
@@ -992,8 +924,7 @@ namespace FENRIDOR
 			}
 			finally
 			{
-				bool mBMainConnectionIsCreatedLocal = this.m_bMainConnectionIsCreatedLocal;
-				if (mBMainConnectionIsCreatedLocal)
+				if (this.m_bMainConnectionIsCreatedLocal)
 				{
 					this.m_scoMainConnection.Close();
 				}
