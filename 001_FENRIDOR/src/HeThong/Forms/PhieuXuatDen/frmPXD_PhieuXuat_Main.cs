@@ -16,13 +16,13 @@ using BELDEREX.Base.Utils;
 using System.Threading;
 
 namespace HeThong.Forms.PhieuXuatDen
-{//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+{
     using System.Data.SqlClient;
     using FENRIDOR;
 
     public class frmPXD_PhieuXuat_Main : System.Windows.Forms.Form
     {
-        #region "Khai báo" //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #region "Khai báo"
 
         private string strMaChucNang = string.Empty;
 
@@ -31,12 +31,12 @@ namespace HeThong.Forms.PhieuXuatDen
         /// <summary>
         /// Loc trạng thái chứng từ
         /// </summary>
-        public string sLocTrangThai = string.Empty; //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
-        #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        public string sLocTrangThai = string.Empty;
+        #endregion
 
         #region "Form load"
         public frmPXD_PhieuXuat_Main(string MaCT)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
 
             InitializeComponent();
 
@@ -52,10 +52,9 @@ namespace HeThong.Forms.PhieuXuatDen
             filterManager.AddFilterControl(cb_LocTT);
             tt_PhieuXuat.AutoSetColumnFilter();
         }
-        //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
 
         private void frmPXD_PhieuXuat_Main_Load(object sender, EventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main 
+        {
             // The default range starts on the first day of the month six months before the working
             // date. For example, a working date of 15 Aug 2024 gives 15 Feb 2024, and the range
             // then starts on 1 Feb 2024.
@@ -70,15 +69,15 @@ namespace HeThong.Forms.PhieuXuatDen
             dt_NgayLapND.Tag = dt_NgayLap.Tag = 1;            
             LoadData();
         }
-        #endregion//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #endregion
 
-        #region "Private funcs" //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #region "Private funcs"
 
         /// <summary>
         /// trang thai
         /// </summary>
         private byte AssignTrangThai( byte iTrangThai, bool cNewPXNB, bool cPXNB, bool cTD, bool cXNTB, bool cUQ)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             // With no flag set, the stored status is returned unchanged.
             byte byTrangThai = iTrangThai;
 
@@ -86,21 +85,21 @@ namespace HeThong.Forms.PhieuXuatDen
             // PXNB (7), NewPXNB (6). For example, a slip with both TD and XNTB rows gets 9.
             // Reordering these branches changes which status wins.
             if (cUQ)
-                byTrangThai = 10;
+                byTrangThai = (byte)PheDuyetNoiDungAction.UyQuyen;
             else if (cXNTB)
-                byTrangThai = 9;
+                byTrangThai = (byte)PheDuyetNoiDungAction.XNTB;
             else if (cTD)
-                byTrangThai = 8;
+                byTrangThai = (byte)PheDuyetNoiDungAction.TrinhDuyet;
             else if (cPXNB)
-                byTrangThai = 7;
+                byTrangThai = (byte)PheDuyetNoiDungAction.PXNoiBoKD;
             else if (cNewPXNB)
-                byTrangThai = 6;
+                byTrangThai = (byte)PheDuyetNoiDungAction.NewPXNB;
 
             return byTrangThai;
         }
 
         private string GetTrangThai(byte bTrangThai)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             string _Str = string.Empty;
             // Status values without a case here return an empty name.
             switch (bTrangThai)
@@ -138,14 +137,14 @@ namespace HeThong.Forms.PhieuXuatDen
             return _Str;
         }
         private void LoadData()
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             LoadFg(0);
             return;
         }
         /// <summary>
         /// load 1 dòng
         /// </summary>
-        public void LoadFg(int id_PhieuXuat)//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        public void LoadFg(int id_PhieuXuat)
         {
             ucFlexGrid fg = tt_PhieuXuat;
             int index = fg.FindRow(id_PhieuXuat.ToString(), fg.Rows.Fixed, fg.Cols["ID_PhieuXuat"].Index, true, true, true);
@@ -154,7 +153,7 @@ namespace HeThong.Forms.PhieuXuatDen
             // refreshes only that one row in place.
             if (id_PhieuXuat == 0 || index < fg.Rows.Fixed)
             {
-                #region "load all"//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+                #region "load all"
 
                 DoWorkEventHandler worker_DoWork = null;
                 RunWorkerCompletedEventHandler worker_RunWorkerCompleted = null;
@@ -217,18 +216,18 @@ namespace HeThong.Forms.PhieuXuatDen
                 }
 
 
-                #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+                #endregion
 
                 return; 
             }
 
             clsPXD_PhieuXuat SqlAcc1 = new clsPXD_PhieuXuat();
             SqlAcc1.iID_PhieuXuat = (SqlInt32)id_PhieuXuat;
-            DataTable _dtbl = SqlAcc1.SelectOne();//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+            DataTable _dtbl = SqlAcc1.SelectOne();
 
             // The slip no longer exists in the database. Its row is removed, the row numbers are
             // redone, and the detail grid is cleared so it doesn't show lines of a removed slip.
-            if (SqlAcc1.bTonTai.IsFalse) //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+            if (SqlAcc1.bTonTai.IsFalse)
             {
                 fg.Rows.Remove(index);
                 fg.SetSTT();
@@ -297,7 +296,7 @@ namespace HeThong.Forms.PhieuXuatDen
         }
 
         private void SetColor()
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             tt_PhieuXuat.Styles.Add("nwhite");
             tt_PhieuXuat.Styles["nwhite"].BackColor = Color.White;
             tt_PhieuXuat.Styles["nwhite"].ForeColor = Color.Black;
@@ -322,7 +321,7 @@ namespace HeThong.Forms.PhieuXuatDen
         }
 
         private void SetColorRow(int irow)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             ucFlexGrid fg = tt_PhieuXuat;
 
             // Prefixing "0" turns an empty or null cell into "0", so it parses as status 0. A
@@ -361,13 +360,13 @@ namespace HeThong.Forms.PhieuXuatDen
                     break;
             }
         }
-        #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #endregion
 
         #region "Trên lưới chính"
 
         private void dt_NgayLapND_ValueChanged(object sender, EventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main            
-            if(dt_NgayLapND.Tag.ToString() == ((int)0).ToString())
+        {
+            if(dt_NgayLapND.Tag.ToString() == "0")
             {
                 return;
             }
@@ -383,8 +382,8 @@ namespace HeThong.Forms.PhieuXuatDen
         }        
 
         private void dt_NgayLap_ValueChanged(object sender, EventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
-            if (dt_NgayLap.Tag.ToString() == ((int)0).ToString())
+        {
+            if (dt_NgayLap.Tag.ToString() == "0")
             {
                 return;
             }
@@ -399,9 +398,9 @@ namespace HeThong.Forms.PhieuXuatDen
         }
 
         private void tt_PhieuXuat_AfterRowChange(object sender, RangeEventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             // While the main grid's Tag is 0, row changes do not load the detail grid.
-            if (tt_PhieuXuat.Tag.ToString() == ((int)0).ToString())
+            if (tt_PhieuXuat.Tag.ToString() == "0")
             {
                 return;
             }
@@ -410,11 +409,11 @@ namespace HeThong.Forms.PhieuXuatDen
                 LoadFgCT();
             }
         }
-        #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #endregion
 
         #region "Lưới chi tiết"
         private void LoadFgCT()
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             // Header rows and node rows carry no slip id, so the detail grid is cleared instead of
             // loaded.
             if (tt_PhieuXuat.Row < tt_PhieuXuat.Rows.Fixed || tt_PhieuXuat.Rows[tt_PhieuXuat.Row].IsNode)
@@ -444,12 +443,12 @@ namespace HeThong.Forms.PhieuXuatDen
             _fgc.EndUpdate();
             _fgc.Tag = 1;
         }
-        #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #endregion
 
         #region "Menu"
 
         private void mnuTaoMoi_Click(object sender, EventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             // An id of 0 opens the edit form for a new slip. It is shown modeless, so the list
             // stays usable.
             frmPXD_PhieuXuat _f = new frmPXD_PhieuXuat(strMaChucNang, 0);
@@ -460,7 +459,7 @@ namespace HeThong.Forms.PhieuXuatDen
         }
 
         private void mnuSua_Click(object sender, EventArgs e)
-        {//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        {
             // Edit does nothing when the current row is a header or node row. The same handler
             // also runs on a double-click on the grid.
             if (tt_PhieuXuat.Row < tt_PhieuXuat.Rows.Fixed || tt_PhieuXuat.Rows[tt_PhieuXuat.Row].IsNode)
@@ -476,7 +475,7 @@ namespace HeThong.Forms.PhieuXuatDen
                 _f.ShowDialog();
             }
         }
-        #endregion //DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+        #endregion
 
         #region "Designer"
 
@@ -927,4 +926,4 @@ namespace HeThong.Forms.PhieuXuatDen
         }
         #endregion
     }
-}//DesignSRC - HeThong.Forms.PhieuXuatDen.frmPXD_PhieuXuat_Main
+}
