@@ -391,7 +391,7 @@ namespace SyneRel
 					this.m_dcSL_DinhMuc = (SqlDecimal)(decimal)dtbTable.Rows[0]["SL_DinhMuc"];
 					this.m_dcSL_DuPhong = (SqlDecimal)(decimal)dtbTable.Rows[0]["SL_DuPhong"];
 					// STT_HT is nullable, so DBNull is checked before the cast.
-					this.m_iSTT_HT = (((object)dtbTable.Rows[0]["STT_HT"])==DBNull.Value ?SqlInt32.Null:(SqlInt32)(int)dtbTable.Rows[0]["STT_HT"]);
+					this.m_iSTT_HT = (dtbTable.Rows[0]["STT_HT"]==DBNull.Value ?SqlInt32.Null:(SqlInt32)(int)dtbTable.Rows[0]["STT_HT"]);
 				}
 				
 				return dtbTable;

@@ -250,7 +250,7 @@ namespace SyneRel
             sqlCommand.Connection = (SqlConnection)this.m_scoMainConnection;
             try
             {
-                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iErrorCode));
                 // A locally created connection is opened here and closed in finally. A shared
                 // connection is left as it is, and the command only joins the provider's
                 // transaction when one is pending, so this read can see rows that transaction has
@@ -268,7 +268,7 @@ namespace SyneRel
                 // returned. The catch below then wraps it, so the procedure's code ends up in the
                 // inner exception.
                 if ((SqlBoolean)(this.m_iErrorCode != (SqlInt32)0))
-                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_SelectAll' reported the ErrorCode: " + (object)this.m_iErrorCode);
+                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_SelectAll' reported the ErrorCode: " + this.m_iErrorCode);
                 return tbReturn;
             }
             catch (Exception ex)
@@ -303,8 +303,8 @@ namespace SyneRel
             {
                 // The record is chosen by whatever m_iID holds when this runs, so iID must be set
                 // first.
-                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iID));
-                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iID));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iErrorCode));
                 if (this.m_bMainConnectionIsCreatedLocal)
                     this.m_scoMainConnection.Open();
                 else if (this.m_cpMainConnectionProvider.bIsTransactionPending)
@@ -312,7 +312,7 @@ namespace SyneRel
                 sqlDataAdapter.Fill(tbTemp);
                 this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrorCode"].Value;
                 if ((SqlBoolean)(this.m_iErrorCode != (SqlInt32)0))
-                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_SelectOne' reported the ErrorCode: " + (object)this.m_iErrorCode);
+                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_SelectOne' reported the ErrorCode: " + this.m_iErrorCode);
                 // With no matching row, the empty table is returned and every field keeps its
                 // earlier value. Callers must check the row count before trusting the properties.
                 if ((SqlBoolean)(tbTemp.Rows.Count <= 0))
@@ -356,8 +356,8 @@ namespace SyneRel
                 sqlCommand.Connection = (SqlConnection)this.m_scoMainConnection;
                 // Deletion is keyed only on m_iID. Load or set iID first, or the wrong record or
                 // none may be removed.
-                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iID));
-                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iID));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iErrorCode));
                 if (this.m_bMainConnectionIsCreatedLocal)
                     this.m_scoMainConnection.Open();
                 else if (this.m_cpMainConnectionProvider.bIsTransactionPending)
@@ -367,7 +367,7 @@ namespace SyneRel
                 sqlCommand.ExecuteNonQuery();
                 this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrorCode"].Value;
                 if ((SqlBoolean)(this.m_iErrorCode != (SqlInt32)0))
-                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Delete' reported the ErrorCode: " + (object)this.m_iErrorCode);
+                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Delete' reported the ErrorCode: " + this.m_iErrorCode);
                 // True is only reached when the procedure reported code 0. Every failure throws
                 // instead of returning false.
                 return returnValue = true;
@@ -399,19 +399,19 @@ namespace SyneRel
                 // Update sends every field, not just changed ones. A field left unset goes as its
                 // SqlType value, and a Null SqlType goes as a database null, which can clear the
                 // stored column.
-                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iID));
-                sqlCommand.Parameters.Add(new SqlParameter("@iNam", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iNam));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidNhomTaiSan", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdNhomTaiSan));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidChungLoai", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdChungLoai));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iID));
+                sqlCommand.Parameters.Add(new SqlParameter("@iNam", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iNam));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidNhomTaiSan", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdNhomTaiSan));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidChungLoai", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdChungLoai));
                 // The price goes as a SQL float of 8 bytes, the same type SelectOne reads back
                 // into SqlDouble.
-                sqlCommand.Parameters.Add(new SqlParameter("@fDonGia", SqlDbType.Float, 8, ParameterDirection.Input, false, 38, 0, "", DataRowVersion.Proposed, (object)this.m_fDonGia));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidLoaiDonGia", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdLoaiDonGia));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidNhaCungCap", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdNhaCungCap));
+                sqlCommand.Parameters.Add(new SqlParameter("@fDonGia", SqlDbType.Float, 8, ParameterDirection.Input, false, 38, 0, "", DataRowVersion.Proposed, this.m_fDonGia));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidLoaiDonGia", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdLoaiDonGia));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidNhaCungCap", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdNhaCungCap));
                 // Notes are sent as NVarChar with size 500, so text longer than that is cut to
                 // this size by the parameter.
-                sqlCommand.Parameters.Add(new SqlParameter("@sGhiChu", SqlDbType.NVarChar, 500, ParameterDirection.Input, false, (byte)0, (byte)0, "", DataRowVersion.Proposed, (object)this.m_sGhiChu));
-                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@sGhiChu", SqlDbType.NVarChar, 500, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, this.m_sGhiChu));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iErrorCode));
                 if (this.m_bMainConnectionIsCreatedLocal)
                     this.m_scoMainConnection.Open();
                 else if (this.m_cpMainConnectionProvider.bIsTransactionPending)
@@ -419,7 +419,7 @@ namespace SyneRel
                 sqlCommand.ExecuteNonQuery();
                 this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrorCode"].Value;
                 if ((SqlBoolean)(this.m_iErrorCode != (SqlInt32)0))
-                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Update' reported the ErrorCode: " + (object)this.m_iErrorCode);
+                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Update' reported the ErrorCode: " + this.m_iErrorCode);
                 return returnValue = true;
             }
             catch (Exception ex)
@@ -447,17 +447,17 @@ namespace SyneRel
             sqlCommand.Connection = (SqlConnection)this.m_scoMainConnection;
             try
             {
-                sqlCommand.Parameters.Add(new SqlParameter("@iNam", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iNam));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidNhomTaiSan", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdNhomTaiSan));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidChungLoai", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdChungLoai));
-                sqlCommand.Parameters.Add(new SqlParameter("@fDonGia", SqlDbType.Float, 8, ParameterDirection.Input, false, 38, 0, "", DataRowVersion.Proposed, (object)this.m_fDonGia));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidLoaiDonGia", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdLoaiDonGia));
-                sqlCommand.Parameters.Add(new SqlParameter("@iidNhaCungCap", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iIdNhaCungCap));
-                sqlCommand.Parameters.Add(new SqlParameter("@sGhiChu", SqlDbType.NVarChar, 500, ParameterDirection.Input, false, (byte)0, (byte)0, "", DataRowVersion.Proposed, (object)this.m_sGhiChu));
+                sqlCommand.Parameters.Add(new SqlParameter("@iNam", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iNam));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidNhomTaiSan", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdNhomTaiSan));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidChungLoai", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdChungLoai));
+                sqlCommand.Parameters.Add(new SqlParameter("@fDonGia", SqlDbType.Float, 8, ParameterDirection.Input, false, 38, 0, "", DataRowVersion.Proposed, this.m_fDonGia));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidLoaiDonGia", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdLoaiDonGia));
+                sqlCommand.Parameters.Add(new SqlParameter("@iidNhaCungCap", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, this.m_iIdNhaCungCap));
+                sqlCommand.Parameters.Add(new SqlParameter("@sGhiChu", SqlDbType.NVarChar, 500, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, this.m_sGhiChu));
                 // @iID is an output parameter here, unlike in Update and Delete, so any ID set
                 // before Insert is not used to pick the key.
-                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iID));
-                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, (object)this.m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iID));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, this.m_iErrorCode));
                 if (this.m_bMainConnectionIsCreatedLocal)
                     this.m_scoMainConnection.Open();
                 else if (this.m_cpMainConnectionProvider.bIsTransactionPending)
@@ -468,7 +468,7 @@ namespace SyneRel
                 this.m_iID = (SqlInt32)sqlCommand.Parameters["@iID"].Value;
                 this.m_iErrorCode = (SqlInt32)sqlCommand.Parameters["@iErrorCode"].Value;
                 if ((SqlBoolean)(this.m_iErrorCode != (SqlInt32)0))
-                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Insert' reported the ErrorCode: " + (object)this.m_iErrorCode);
+                    throw new Exception("Stored Procedure 'pr_DinhMucTS_DonGia_Insert' reported the ErrorCode: " + this.m_iErrorCode);
                 return returnValue = true;
             }
             catch (Exception ex)
