@@ -22,8 +22,7 @@ namespace FENRIDOR
 		}
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -66,8 +65,7 @@ namespace FENRIDOR
 		private void tmrProgress_Tick(object sender, EventArgs e)
 		{
 			this.pbProgress.PerformStep();
-			bool flag = this.pbProgress.Value == this.pbProgress.Maximum;
-			if (flag)
+			if (this.pbProgress.Value == this.pbProgress.Maximum)
 			{
 				// Wrapping to 0 makes the bar loop forever; the form has to be closed from
 				// outside.
