@@ -12,10 +12,10 @@ namespace HeThong.Forms.PhieuXuatDen
     /// </summary>
     public class rptPhieuXuatKho : ActiveReport
     {
-        private const float L = 7.4f;
+        private const float ReportWidth = 7.4f;
         private static readonly string[] Cols = { "siSTT_ChiTiet", "sMaSo", "sNoiDung", "sDonViTinh", "dcSoLuong_YeuCau", "dcSoLuong_ThucXuat", "dcDonGia", "dcThanhTien" };
         private static readonly string[] Heads = { "STT", "Mã số", "Tên, quy cách vật tư, hàng hóa", "ĐVT", "SL yêu cầu", "SL thực xuất", "Đơn giá", "Thành tiền" };
-        private static readonly float[] W = { 0.4f, 0.9f, 2.2f, 0.55f, 0.75f, 0.75f, 0.85f, 1.0f };
+        private static readonly float[] ColWidths = { 0.4f, 0.9f, 2.2f, 0.55f, 0.75f, 0.75f, 0.85f, 1.0f };
         private readonly int iID_PhieuXuat;
         private readonly ReportHeader header = new ReportHeader { Height = 2.3f };
         private readonly PageHeader columns = new PageHeader { Height = 0.4f };
@@ -28,7 +28,7 @@ namespace HeThong.Forms.PhieuXuatDen
             PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             PageSettings.Margins.Left = PageSettings.Margins.Right = 0.43f;
             PageSettings.Margins.Top = PageSettings.Margins.Bottom = 0.5f;
-            PrintWidth = L;
+            PrintWidth = ReportWidth;
             Sections.Add(header);
             Sections.Add(columns);
             Sections.Add(detail);
@@ -36,11 +36,11 @@ namespace HeThong.Forms.PhieuXuatDen
             float x = 0;
             for (int i = 0; i < Cols.Length; i++)
             {
-                Text(columns, Heads[i], x, 0, W[i], 0.4f, "font-weight: bold; text-align: center; vertical-align: middle", true);
-                TextBox tb = Text(detail, null, x, 0, W[i], 0.25f, i < 2 || i == 3 ? "text-align: center" : i == 2 ? "" : "text-align: right", true);
+                Text(columns, Heads[i], x, 0, ColWidths[i], 0.4f, "font-weight: bold; text-align: center; vertical-align: middle", true);
+                TextBox tb = Text(detail, null, x, 0, ColWidths[i], 0.25f, i < 2 || i == 3 ? "text-align: center" : i == 2 ? "" : "text-align: right", true);
                 tb.DataField = Cols[i];
                 if (i >= 4) tb.OutputFormat = "#,##0.##";
-                x += W[i];
+                x += ColWidths[i];
             }
             DataInitialize += rptPhieuXuatKho_DataInitialize;
         }
@@ -68,29 +68,29 @@ namespace HeThong.Forms.PhieuXuatDen
 
             Text(header, v("sTenChiNhanh"), 0, 0, 4f, 0.25f, "font-weight: bold");
             Text(header, "Số: " + v("sSoPhieuXuat"), 5.2f, 0, 2.2f, 0.25f, "text-align: right");
-            Text(header, "PHIẾU XUẤT KHO", 0, 0.35f, L, 0.4f, "font-size: 16pt; font-weight: bold; text-align: center");
-            Text(header, string.Format("Ngày {0:dd} tháng {0:MM} năm {0:yyyy}", ngay), 0, 0.75f, L, 0.25f, "font-style: italic; text-align: center");
-            Text(header, v("sTenLoaiPhieuXuat"), 0, 1.0f, L, 0.22f, "text-align: center");
-            Text(header, "Họ tên người nhận hàng: " + v("sNguoiNhanHang"), 0, 1.25f, L, 0.22f, "");
-            Text(header, "Địa chỉ (bộ phận): " + v("sDiaChi_BoPhan"), 0, 1.47f, L, 0.22f, "");
-            Text(header, "Lý do xuất: " + v("sLyDoXuat"), 0, 1.69f, L, 0.22f, "");
+            Text(header, "PHIẾU XUẤT KHO", 0, 0.35f, ReportWidth, 0.4f, "font-size: 16pt; font-weight: bold; text-align: center");
+            Text(header, string.Format("Ngày {0:dd} tháng {0:MM} năm {0:yyyy}", ngay), 0, 0.75f, ReportWidth, 0.25f, "font-style: italic; text-align: center");
+            Text(header, v("sTenLoaiPhieuXuat"), 0, 1.0f, ReportWidth, 0.22f, "text-align: center");
+            Text(header, "Họ tên người nhận hàng: " + v("sNguoiNhanHang"), 0, 1.25f, ReportWidth, 0.22f, "");
+            Text(header, "Địa chỉ (bộ phận): " + v("sDiaChi_BoPhan"), 0, 1.47f, ReportWidth, 0.22f, "");
+            Text(header, "Lý do xuất: " + v("sLyDoXuat"), 0, 1.69f, ReportWidth, 0.22f, "");
             Text(header, "Xuất tại kho: " + v("sXuatTaiKho"), 0, 1.91f, 3.7f, 0.22f, "");
             Text(header, "Địa điểm: " + v("sDiaDiem") + "    Số xe: " + v("sSoXe"), 3.7f, 1.91f, 3.7f, 0.22f, "");
 
-            Text(footer, "Cộng", 0, 0, W[0] + W[1] + W[2] + W[3], 0.25f, "font-weight: bold; text-align: center", true);
-            float x = W[0] + W[1] + W[2] + W[3];
+            Text(footer, "Cộng", 0, 0, ColWidths[0] + ColWidths[1] + ColWidths[2] + ColWidths[3], 0.25f, "font-weight: bold; text-align: center", true);
+            float x = ColWidths[0] + ColWidths[1] + ColWidths[2] + ColWidths[3];
             for (int i = 4; i < Cols.Length; i++)
             {
-                TextBox tb = Text(footer, null, x, 0, W[i], 0.25f, "font-weight: bold; text-align: right", true);
+                TextBox tb = Text(footer, null, x, 0, ColWidths[i], 0.25f, "font-weight: bold; text-align: right", true);
                 if (i != 6) { tb.DataField = Cols[i]; tb.SummaryType = SummaryType.GrandTotal; tb.OutputFormat = "#,##0.##"; }
-                x += W[i];
+                x += ColWidths[i];
             }
-            Text(footer, "Ghi chú: " + v("sGhiChu"), 0, 0.3f, L, 0.22f, "");
+            Text(footer, "Ghi chú: " + v("sGhiChu"), 0, 0.3f, ReportWidth, 0.22f, "");
             string[] sign = { "Người lập phiếu", "Người nhận hàng", "Thủ kho", "Kế toán trưởng", "Giám đốc" };
             for (int i = 0; i < sign.Length; i++)
             {
-                Text(footer, sign[i], i * L / 5, 0.65f, L / 5, 0.22f, "font-weight: bold; text-align: center");
-                Text(footer, "(Ký, họ tên)", i * L / 5, 0.87f, L / 5, 0.22f, "font-style: italic; text-align: center");
+                Text(footer, sign[i], i * ReportWidth / 5, 0.65f, ReportWidth / 5, 0.22f, "font-weight: bold; text-align: center");
+                Text(footer, "(Ký, họ tên)", i * ReportWidth / 5, 0.87f, ReportWidth / 5, 0.22f, "font-style: italic; text-align: center");
             }
             DataSource = lines;
         }
