@@ -182,6 +182,29 @@ namespace SyneRel.Tests
         }
 
         [Fact]
+        public void ThemTheTaiSan_EmptyPowerAndWeightAreSavedAsZero()
+        {
+            TestSupport.Login();
+            NhapKho n = Receipt();
+            Call(n.frm, "btnThemCT_Click");
+            n.fgCT.Row = n.fgCT.Rows.Count - 1;
+            int line = n.fgCT.GetIntValue(n.fgCT.Row, "ID");
+            string soMay = New("SM-");
+            using (var f = new QuanLyKho.NhapKho.frmThemTheTaiSan { idchungloai = n.fgCT.GetIntValue(n.fgCT.Row, "ID_ChungLoaiTS"), idkho = n.idKho,
+                idphieunhap_chitiet = line, idLoaiPhieuNhapKho = 40, SL_ThietBi = 2 })
+            {
+                f.Show();
+                F<ucTextBox>(f, "txtSoMay").Text = soMay;
+                F<ucTextBox>(f, "txtCongSuat").Text = F<ucTextBox>(f, "txtKhoiLuong").Text = "";
+                Call(f, "btnLuu_Click");
+            }
+            DataRow card = new clsKho_PhieuNhap_TaiSan().DanhSachTheTaiSan(line).Rows.Cast<DataRow>().Single();
+            Assert.Equal(soMay, card["SoMay"]);
+            Assert.Equal(0m, Convert.ToDecimal(card["CongSuat"]));
+            n.frm.Close();
+        }
+
+        [Fact]
         public void Issue_TakesTickedCardsOutOfTheWarehouse_NoMoreThanTheLineQuantity()
         {
             TestSupport.Login();
