@@ -222,6 +222,10 @@ namespace SyneRel.Tests
             var fgND = F<ucFlexGrid>(frm, "fg_nhanvien");
             Assert.Equal(new[] { "Admin", user }, Enumerable.Range(fgND.Rows.Fixed, fgND.Rows.Count - fgND.Rows.Fixed).Select(i => fgND.GetDataDisplay(i, "MaNhanVien")).OrderBy(s => s));
             Assert.True(new clsPQ_PhanQuyen().KiemTraPhanQuyen(user, Convert.ToInt32(nodeB.Tag)));
+            // a reload rebuilds the tree and leaves no node selected (Mono keeps the removed node, Windows does not);
+            // the user grid still shows nodeB's users
+            Call(frm, "tảiLạiDữLiệuToolStripMenuItem_Click");
+            tree.SelectedNode = null;
             fgND.Rows[Row(fgND, "MaNhanVien", user)].Selected = true;
             Call(frm, "fg_nhanvien_KeyUp", new KeyEventArgs(Keys.Delete));
             Assert.False(new clsPQ_PhanQuyen().KiemTraPhanQuyen(user, Convert.ToInt32(nodeB.Tag)));
