@@ -19,22 +19,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetThongTinDangNhap(string tenDangNhap)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_ThongTin_wUser]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_ThongTin_wUser]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetHangMuc_wNam");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
                 // The login name is sent as VarChar(50): a longer name is truncated and non-ASCII
                 // characters may be lost in the conversion.
-                sqlComtand.Parameters.Add(new SqlParameter("@sTenDangNhap", SqlDbType.VarChar,50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, tenDangNhap));
+                sqlCommand.Parameters.Add(new SqlParameter("@sTenDangNhap", SqlDbType.VarChar,50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, tenDangNhap));
                 // The procedure reports failure through this output instead of raising an error;
                 // it is read after Fill and any nonzero value becomes an exception.
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 // Fill would open and close a closed connection by itself; opening it here keeps
                 // it open until the finally block closes it.
@@ -44,7 +44,7 @@ namespace SyneRel.Classes
                 // The output value is readable only after Fill has consumed the result; if the
                 // procedure leaves it NULL, the cast to int throws and is wrapped by the catch
                 // below.
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -64,7 +64,7 @@ namespace SyneRel.Classes
                 // The connection is closed unconditionally, so this method should not run while
                 // the shared connection is part of a pending transaction.
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -101,22 +101,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetDanhSach_ChiNhanh()
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_DanhSachChiNhanh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_DanhSachChiNhanh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetDanhSach_ChiNhanh");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -132,7 +132,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -179,22 +179,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetDanhSach_BoPhan()
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_DanhSachBoPhan]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_DanhSachBoPhan]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetDanhSach_BoPhan");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -210,7 +210,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -221,25 +221,25 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetBoPhan_wChiNhanh(string maCn)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_BoPhan_wChiNhanh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_BoPhan_wChiNhanh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetBoPhan_wChiNhanh");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
                 // The code is sent as NVarChar(2), so a longer value is truncated to its first two
                 // characters before it reaches the procedure.
-                sqlComtand.Parameters.Add(new SqlParameter("@sMaChiNhanh", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@sMaChiNhanh", SqlDbType.NVarChar, 2, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -255,7 +255,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -266,22 +266,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetDVT_ThoiGian()
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_DanhSachDVT_ThoiGian]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_DanhSachDVT_ThoiGian]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetDVT_ThoiGian");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -297,7 +297,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -308,22 +308,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetDanhSach_NhaCungCap()
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_GetDanhSach_NhaCungCap]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_GetDanhSach_NhaCungCap]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetDanhSach_NhaCungCap");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -339,7 +339,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -350,22 +350,22 @@ namespace SyneRel.Classes
         /// <returns></returns>
         public DataTable GetDanhSach_ChiNhanh_DonViNgoai()
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_DanhSachChiNhanh_DonViNgoai]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_DanhSachChiNhanh_DonViNgoai]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("GetDanhSach_ChiNhanh_DonViNgoai");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -381,7 +381,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -414,27 +414,27 @@ namespace SyneRel.Classes
         /// </summary>
         public DataTable Get_HinhAnh_wChucNang(string maCn, int id, int sId)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Get_HinhAnh_wChucNang]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Get_HinhAnh_wChucNang]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
 
             DataTable tblTemp = new DataTable("Get_HinhAnh_wChucNang");
-            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlComtand);
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlDataAdapter adapTemp = new SqlDataAdapter(sqlCommand);
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@sMaChucNang", SqlDbType.NVarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
-                sqlComtand.Parameters.Add(new SqlParameter("@iKhoa", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
+                sqlCommand.Parameters.Add(new SqlParameter("@sMaChucNang", SqlDbType.NVarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
+                sqlCommand.Parameters.Add(new SqlParameter("@iKhoa", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
                 // The int sId is bound to an NVarChar(50) parameter, so the number is sent as
                 // text, e.g. 42 becomes "42".
-                sqlComtand.Parameters.Add(new SqlParameter("@sKhoa", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, sId));
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@sKhoa", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, sId));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 m_scoMainConnection.Open();
                 adapTemp.Fill(tblTemp);
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -450,7 +450,7 @@ namespace SyneRel.Classes
             finally
             {
                 m_scoMainConnection.Close();
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
                 adapTemp.Dispose();
             }
         }
@@ -460,23 +460,23 @@ namespace SyneRel.Classes
         /// </summary>
         public Boolean Insert_HinhAnh_wChucNang(string maCn, int id, string sId, string anh1, string anh2)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Insert_HinhAnh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Insert_HinhAnh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@sMaChucNang", SqlDbType.NVarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
-                sqlComtand.Parameters.Add(new SqlParameter("@iKhoa", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
+                sqlCommand.Parameters.Add(new SqlParameter("@sMaChucNang", SqlDbType.NVarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, maCn));
+                sqlCommand.Parameters.Add(new SqlParameter("@iKhoa", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
                 // Parameter name here is @ssKhoa, while the read procedure takes @sKhoa; the name
                 // must match what pr_HeThong_Insert_HinhAnh declares.
-                sqlComtand.Parameters.Add(new SqlParameter("@ssKhoa", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, sId));
+                sqlCommand.Parameters.Add(new SqlParameter("@ssKhoa", SqlDbType.NVarChar, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, sId));
                 // Size -1 maps to NVARCHAR(MAX), so image data of any length can be passed as a
                 // string.
-                sqlComtand.Parameters.Add(new SqlParameter("@sAnh1", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh1));
-                sqlComtand.Parameters.Add(new SqlParameter("@sAnh2", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh2));
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@sAnh1", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh1));
+                sqlCommand.Parameters.Add(new SqlParameter("@sAnh2", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh2));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 // When the connection belongs to this object it is opened and closed here;
                 // otherwise the provider owns it and the command must join its pending
@@ -489,12 +489,12 @@ namespace SyneRel.Classes
 
                 else if (m_cpMainConnectionProvider.bIsTransactionPending == true)
                 {
-                    sqlComtand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                    sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 }
 
-                sqlComtand.ExecuteNonQuery();
+                sqlCommand.ExecuteNonQuery();
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -516,7 +516,7 @@ namespace SyneRel.Classes
                     m_scoMainConnection.Close();
                 }
 
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
             }
         }
 
@@ -525,18 +525,18 @@ namespace SyneRel.Classes
         /// </summary>
         public Boolean Update_HinhAnh_wChucNang(int id, string anh1, string anh2)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Update_HinhAnh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Update_HinhAnh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
                 // Size -1 maps to NVARCHAR(MAX), so the replacement images have no length limit.
-                sqlComtand.Parameters.Add(new SqlParameter("@sAnh1", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh1));
-                sqlComtand.Parameters.Add(new SqlParameter("@sAnh2", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh2));
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@sAnh1", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh1));
+                sqlCommand.Parameters.Add(new SqlParameter("@sAnh2", SqlDbType.NVarChar, -1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, anh2));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 // Same ownership rule as the insert: open a locally created connection, or enlist
                 // in the provider's pending transaction when the connection is shared.
@@ -547,12 +547,12 @@ namespace SyneRel.Classes
 
                 else if (m_cpMainConnectionProvider.bIsTransactionPending == true)
                 {
-                    sqlComtand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                    sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 }
 
-                sqlComtand.ExecuteNonQuery();
+                sqlCommand.ExecuteNonQuery();
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -574,7 +574,7 @@ namespace SyneRel.Classes
                     m_scoMainConnection.Close();
                 }
 
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
             }
         }
 
@@ -583,15 +583,15 @@ namespace SyneRel.Classes
         /// </summary>
         public Boolean Delete_HinhAnh_wChucNang(int id)
         {
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_HeThong_Delete_HinhAnh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_HeThong_Delete_HinhAnh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
-                sqlComtand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
-                sqlComtand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
+                sqlCommand.Parameters.Add(new SqlParameter("@iID", SqlDbType.Int, 4, ParameterDirection.Input, false, 10, 0, "", DataRowVersion.Proposed, id));
+                sqlCommand.Parameters.Add(new SqlParameter("@iErrorCode", SqlDbType.Int, 4, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, m_iErrorCode));
 
                 // Same ownership rule as the insert: open a locally created connection, or enlist
                 // in the provider's pending transaction when the connection is shared.
@@ -602,12 +602,12 @@ namespace SyneRel.Classes
 
                 else if (m_cpMainConnectionProvider.bIsTransactionPending == true)
                 {
-                    sqlComtand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                    sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 }
 
-                sqlComtand.ExecuteNonQuery();
+                sqlCommand.ExecuteNonQuery();
 
-                m_iErrorCode = (int)sqlComtand.Parameters["@iErrorCode"].Value;
+                m_iErrorCode = (int)sqlCommand.Parameters["@iErrorCode"].Value;
 
                 if (m_iErrorCode != 0)
                 {
@@ -629,7 +629,7 @@ namespace SyneRel.Classes
                     m_scoMainConnection.Close();
                 }
 
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
             }
         }
 
@@ -639,20 +639,20 @@ namespace SyneRel.Classes
         public string TaoMaSoMacDinh(string bangThongTin, string idThongTin)
         {
             string maSoMacDinh = "";
-            SqlCommand sqlComtand = new SqlCommand();
-            sqlComtand.CommandText = "dbo.[pr_TaoMaSoMacDinh]";
-            sqlComtand.CommandType = CommandType.StoredProcedure;
-            sqlComtand.Connection = m_scoMainConnection;
+            SqlCommand sqlCommand = new SqlCommand();
+            sqlCommand.CommandText = "dbo.[pr_TaoMaSoMacDinh]";
+            sqlCommand.CommandType = CommandType.StoredProcedure;
+            sqlCommand.Connection = m_scoMainConnection;
 
             try
             {
                 // These parameters get their type inferred from the .NET string value, so a null
                 // argument raises an exception when the command runs instead of passing SQL NULL.
-                sqlComtand.Parameters.Add(new SqlParameter("@bangThongTin", bangThongTin));
-                sqlComtand.Parameters.Add(new SqlParameter("@idThongTin", idThongTin));
+                sqlCommand.Parameters.Add(new SqlParameter("@bangThongTin", bangThongTin));
+                sqlCommand.Parameters.Add(new SqlParameter("@idThongTin", idThongTin));
                 // Output parameter of up to 100 characters; the initial empty value is only a
                 // placeholder that the procedure overwrites.
-                sqlComtand.Parameters.Add(new SqlParameter("@maSoMacDinh", SqlDbType.NVarChar, 100, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, maSoMacDinh));
+                sqlCommand.Parameters.Add(new SqlParameter("@maSoMacDinh", SqlDbType.NVarChar, 100, ParameterDirection.Output, false, 10, 0, "", DataRowVersion.Proposed, maSoMacDinh));
 
                 // Same ownership rule as the insert: open a locally created connection, or enlist
                 // in the provider's pending transaction when the connection is shared.
@@ -663,14 +663,14 @@ namespace SyneRel.Classes
 
                 else if (m_cpMainConnectionProvider.bIsTransactionPending == true)
                 {
-                    sqlComtand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
+                    sqlCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 }
 
-                sqlComtand.ExecuteNonQuery();
+                sqlCommand.ExecuteNonQuery();
 
                 // A NULL output comes back as DBNull, and casting it to string throws; the catch
                 // below then turns that into an empty string.
-                maSoMacDinh = (string)sqlComtand.Parameters["@maSoMacDinh"].Value;
+                maSoMacDinh = (string)sqlCommand.Parameters["@maSoMacDinh"].Value;
                 return maSoMacDinh;
             }
             catch (Exception)
@@ -684,7 +684,7 @@ namespace SyneRel.Classes
                     m_scoMainConnection.Close();
                 }
 
-                sqlComtand.Dispose();
+                sqlCommand.Dispose();
             }
         }
 
