@@ -37,14 +37,11 @@ namespace FENRIDOR
 		}
 		public static void CloseForm()
 		{
-			bool flag = frmSplashForm.splashThread != null;
-			if (flag)
+			if (frmSplashForm.splashThread != null)
 			{
-				flag = (frmSplashForm.splashForm != null);
-				if (flag)
+				if (frmSplashForm.splashForm != null)
 				{
-					flag = !frmSplashForm.splashForm.IsHandleCreated;
-					if (flag)
+					if (!frmSplashForm.splashForm.IsHandleCreated)
 					{
 						// The handle must exist before Invoke, and Close has to run on the splash
 						// thread that owns the form.
@@ -67,8 +64,7 @@ namespace FENRIDOR
 		}
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
