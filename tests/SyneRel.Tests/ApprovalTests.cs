@@ -1,4 +1,4 @@
-// J39: approvals. A host-like form embeds ucPheDuyet (as frmToTrinh & co. do): two steps approved by two users through
+// Approvals. A host-like form embeds ucPheDuyet (as frmToTrinh & co. do): two steps approved by two users through
 // frmThongTinPheDuyet, final approval, its cancel, reject, cancel of a submission; frmPhanQuyenPheDuyet and
 // frmDanhSachDuyetCaNhan as frmMain opens them.
 using System;

@@ -1,4 +1,4 @@
-// J23: balancing equipment demand against stock - item codes and the machines they need, machine groups of machines,
+// Balancing equipment demand against stock - item codes and the machines they need, machine groups of machines,
 // the demand table with its rent/buy/borrow orders and their execution plan, balancing runs with transfers between
 // branches; each through its own screen as frmMain opens it (modal dialogs driven when they show).
 using System;
@@ -124,7 +124,7 @@ namespace SyneRel.Tests
             true, "Admin", DateTime.Now).Rows[0][0]);
 
         [Fact]
-        public void J23_BalanceRunShowsShortfallAndPlansTransferFromSurplus()
+        public void BalanceRunShowsShortfallAndPlansTransferFromSurplus()
         {
             string a = Branch(), b = Branch(), s = New("");
             int kind = Kind("Máy " + s), vA = Position(a, "VT A" + s), vB = Position(b, "VT B" + s);
@@ -199,7 +199,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J23_DemandTableColoursShortageAndAnOrderCoversIt()
+        public void DemandTableColoursShortageAndAnOrderCoversIt()
         {
             string a = Branch(), s = New("");
             int g = Group("Nhóm " + s), vA = Position(a, "VT " + s);
@@ -239,7 +239,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J23_ItemCodesAreDeclaredWithTheMachinesTheyNeed()
+        public void ItemCodesAreDeclaredWithTheMachinesTheyNeed()
         {
             string a = Branch(), s = New("");
             int g = Group("Nhóm " + s), kind = Kind("Máy " + s), vA = Position(a, "VT " + s);
@@ -277,7 +277,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J23_MachinesAreClassifiedIntoMachineGroups()
+        public void MachinesAreClassifiedIntoMachineGroups()
         {
             string a = Branch(), s = New("");
             int g = Group("Nhóm " + s), kind = Kind("Máy " + s);
@@ -304,7 +304,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J23_ExecutionStateOfOrdersIsSaved()
+        public void ExecutionStateOfOrdersIsSaved()
         {
             string a = Branch(), b = Branch(), s = New("");
             int g = Group("Nhóm " + s);

@@ -1,4 +1,4 @@
-// J02-J07: positions and their QR labels, customers, yearly standard unit prices, the function catalogue and its
+// Positions and their QR labels, customers, yearly standard unit prices, the function catalogue and its
 // users, functions per job title, signature images; each through its own screen as frmMain opens it.
 // Also the lender check of an asset card on a loan receipt, which reads the lookup's text.
 using System;
@@ -69,7 +69,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J02_PositionsAreAddedEditedPrintedAndDeleted()
+        public void PositionsAreAddedEditedPrintedAndDeleted()
         {
             TestSupport.Login();
             var frm = new DanhMuc.QR.frmDanhMucViTri();
@@ -120,7 +120,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J03_CustomersAreAddedAndDeleted_EmptyNameIsRefused()
+        public void CustomersAreAddedAndDeleted_EmptyNameIsRefused()
         {
             TestSupport.Login();
             var frm = new DanhMuc.frmDM_KhachHang();
@@ -154,7 +154,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J04_YearlyUnitPricesAreSavedPerCell()
+        public void YearlyUnitPricesAreSavedPerCell()
         {
             TestSupport.Login();
             string a = New("NTS-"), b = New("NTS-");
@@ -182,7 +182,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J05_FunctionsAndTheirUsers()
+        public void FunctionsAndTheirUsers()
         {
             TestSupport.Login();
             var frm = new DanhMuc.frmDanhMucChucNang();
@@ -242,7 +242,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J06_FunctionsOfAJobTitleGoToItsStaff()
+        public void FunctionsOfAJobTitleGoToItsStaff()
         {
             TestSupport.Login();
             var titles = new clsDM_ChucVu_Append();
@@ -277,7 +277,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J07_SignaturesAreUploadedShownAndDeleted()
+        public void SignaturesAreUploadedShownAndDeleted()
         {
             TestSupport.Login();
             string u1 = NewLogin(null), u2 = NewLogin(null);

@@ -1,4 +1,4 @@
-// Issue 13: the catalogue screens, driven as a user would: Cập nhật, type in the grid, Lưu lại, Xóa.
+// The catalogue screens, driven as a user would: Cập nhật, type in the grid, Lưu lại, Xóa.
 using System;
 using System.Data;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Issue 19: maintenance (J37) and repair (J32, J33, J38) screens, driven as a user would from frmMain's entries.
+// Maintenance and repair screens, driven as a user would from frmMain's entries.
 using System;
 using System.Data;
 using System.Drawing;
@@ -98,7 +98,7 @@ namespace SyneRel.Tests
 
 
         [Fact]
-        public void J37_MaintenanceNormPlanResultsHistoryAndPrints()
+        public void MaintenanceNormPlanResultsHistoryAndPrints()
         {
             string s = "Máy BD " + Id();
             int idKind = Kind(s, 3, out int idNhom);
@@ -186,7 +186,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J37_RefusesANormWithoutInterval_AndAPlanWithoutMachines()
+        public void RefusesANormWithoutInterval_AndAPlanWithoutMachines()
         {
             string s = "Máy BD " + Id();
             Kind(s, 3, out _);
@@ -269,7 +269,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J32_RepairExecutionReport()
+        public void RepairExecutionReport()
         {
             string s = Repairs(out string tho, out _);
             using (var f = Open<frmSC_BaoCao>())
@@ -290,7 +290,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J33_RepairDetailPerMachine_FromRepairResults()
+        public void RepairDetailPerMachine_FromRepairResults()
         {
             string s = Repairs(out _, out _);
             using (var f = Open<frmBC_Ketqua_SC>())
@@ -316,7 +316,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J38_ClosingAndSupplementaryClosingOfSpareParts()
+        public void ClosingAndSupplementaryClosingOfSpareParts()
         {
             string s = "PT CS " + Id();
             int idPT = Kind(s, 5, out _);

@@ -1,4 +1,4 @@
-// J08-J12: tender packages, spare-part cost limits, purchase proposals and orders with approval and print, payment
+// Tender packages, spare-part cost limits, purchase proposals and orders with approval and print, payment
 // requests; each through its own screen as frmMain opens it (modal dialogs driven when they show).
 using System;
 using System.Collections.Generic;
@@ -166,7 +166,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J10_Proposal_AddTwoLines_SubmitApprove_Print()
+        public void Proposal_AddTwoLines_SubmitApprove_Print()
         {
             TestSupport.Login();
             var c = new Catalogue();
@@ -208,7 +208,7 @@ namespace SyneRel.Tests
             }
         }
         [Fact]
-        public void J10_TwoStepProposal_LastStepGives76_CancelGoesBackTo73()
+        public void TwoStepProposal_LastStepGives76_CancelGoesBackTo73()
         {
             TestSupport.Login();
             string so = New("TT");
@@ -251,7 +251,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J11_Order_FromApprovedProposal_EditApprovePrint()
+        public void Order_FromApprovedProposal_EditApprovePrint()
         {
             TestSupport.Login();
             var c = new Catalogue();
@@ -307,7 +307,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J09_SparePartLimits_AddTwoBranches_RefuseDuplicate_ApplyUsdRate()
+        public void SparePartLimits_AddTwoBranches_RefuseDuplicate_ApplyUsdRate()
         {
             TestSupport.Login();
             var cn = new List<string>();
@@ -374,7 +374,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J08_Tender_QuantitiesTwoBidsQuotesChoice_FinalApprovalSetsPrices()
+        public void Tender_QuantitiesTwoBidsQuotesChoice_FinalApprovalSetsPrices()
         {
             TestSupport.Login();
             var c = new Catalogue();
@@ -455,7 +455,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J12_PaymentRequest_ForTwoReceipts_Print_Batch()
+        public void PaymentRequest_ForTwoReceipts_Print_Batch()
         {
             TestSupport.Login();
             var c = new Catalogue();

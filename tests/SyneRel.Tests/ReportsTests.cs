@@ -1,4 +1,4 @@
-// J22, J24-J31, J34-J36: the equipment reports. Each test enters asset cards, vouchers, positions or proposals through the
+// The equipment reports. Each test enters asset cards, vouchers, positions or proposals through the
 // program's own classes, opens the report screen as frmMain (or its parent report) opens it and checks its numbers.
 using System;
 using System.Collections.Generic;
@@ -185,7 +185,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J24_EquipmentCountPerBranchShowsManagedLentTakenInAndActual()
+        public void EquipmentCountPerBranchShowsManagedLentTakenInAndActual()
         {
             Start();
             var s = new Seed();
@@ -212,7 +212,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J25_AssetCardCountsByUsingAndManagingUnitWithOutsideLoans()
+        public void AssetCardCountsByUsingAndManagingUnitWithOutsideLoans()
         {
             Start();
             var s = new Seed();
@@ -244,7 +244,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J26_InternalLendingShowsLenderRowsAndBorrowerColumns()
+        public void InternalLendingShowsLenderRowsAndBorrowerColumns()
         {
             Start();
             var s = new Seed();
@@ -260,7 +260,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J27_RentedAndBorrowedFromOutsidePerBranchAndUnit()
+        public void RentedAndBorrowedFromOutsidePerBranchAndUnit()
         {
             Start();
             var s = new Seed();
@@ -289,7 +289,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J28_ReceiptsAndIssuesPerBranchWithTheirCards()
+        public void ReceiptsAndIssuesPerBranchWithTheirCards()
         {
             Start();
             var s = new Seed();
@@ -312,7 +312,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J29_EquipmentUsagePerGroupAgainstItemCodeDemand()
+        public void EquipmentUsagePerGroupAgainstItemCodeDemand()
         {
             Start();
             var s = new Seed();
@@ -346,7 +346,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J30_MachinesPerWorkerPerLineAndTheBranchStock()
+        public void MachinesPerWorkerPerLineAndTheBranchStock()
         {
             Start();
             var s = new Seed();
@@ -369,7 +369,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J31_UsageTimeBandsWithTheConfiguredYearLimits()
+        public void UsageTimeBandsWithTheConfiguredYearLimits()
         {
             Start();
             var s = new Seed();
@@ -393,7 +393,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J34_CirculationInAndOutOfABranchInAPeriod()
+        public void CirculationInAndOutOfABranchInAPeriod()
         {
             Start();
             var s = new Seed();
@@ -439,7 +439,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J35_BalancingTransfersSentAndReceivedPerBranch()
+        public void BalancingTransfersSentAndReceivedPerBranch()
         {
             Start();
             var s = new Seed();
@@ -475,7 +475,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J36_LegacyUsageAndRentalSummaries()
+        public void LegacyUsageAndRentalSummaries()
         {
             Start();
             var s = new Seed();
@@ -531,7 +531,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J22_DisposalProposalsOfARoundPerBranchArePrinted()
+        public void DisposalProposalsOfARoundPerBranchArePrinted()
         {
             Start();
             var s = new Seed();

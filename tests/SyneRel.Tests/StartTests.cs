@@ -1,4 +1,4 @@
-// J00: log in through frmLogin3 (refusals, the setup account), then frmMain with its rights and its overview tab.
+// Log in through frmLogin3 (refusals, the setup account), then frmMain with its rights and its overview tab.
 using System;
 using System.Linq;
 using System.Windows.Forms;

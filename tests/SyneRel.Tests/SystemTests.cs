@@ -1,4 +1,4 @@
-// J17, J42-J45 and the system screens of frmMain: issue slips, branch/function/warehouse rights per login, MAC addresses,
+// The system screens of frmMain: issue slips, branch/function/warehouse rights per login, MAC addresses,
 // notification subscriptions, picking an employee, password change and reset, the user guide.
 using System;
 using System.Data;
@@ -86,7 +86,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J17_IssueSlipsAreListedWithLinesAndApprovalsAndPrinted()
+        public void IssueSlipsAreListedWithLinesAndApprovalsAndPrinted()
         {
             TestSupport.Login();
             string[] so = new string[2];
@@ -153,7 +153,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J42_BranchRightsOfALoginAreSaved_NoLoginIsRefused()
+        public void BranchRightsOfALoginAreSaved_NoLoginIsRefused()
         {
             TestSupport.Login();
             string user = NewLogin(), cn = NewBranch();
@@ -183,7 +183,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J43_MacAddressesOfALoginAreAddedAndRemoved()
+        public void MacAddressesOfALoginAreAddedAndRemoved()
         {
             TestSupport.Login();
             string user = NewLogin();
@@ -213,7 +213,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J44_NotificationTypesOfALoginAreSaved_NoLoginIsRefused()
+        public void NotificationTypesOfALoginAreSaved_NoLoginIsRefused()
         {
             TestSupport.Login();
             string user = NewLogin();
@@ -242,7 +242,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J45_AnEmployeeOfTheChosenBranchIsPicked()
+        public void AnEmployeeOfTheChosenBranchIsPicked()
         {
             var dt = new DataTable();
             foreach (string c in new[] { "MaNS", "HoTen", "MaCN", "TenCN" }) dt.Columns.Add(c);

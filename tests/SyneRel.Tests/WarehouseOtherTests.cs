@@ -1,4 +1,4 @@
-// J13-J15, J18-J21: incoming-goods lists, inspection records, stock counts, transfer decisions, receiving assets for
+// Incoming-goods lists, inspection records, stock counts, transfer decisions, receiving assets for
 // disposal, disposal proposals and submissions; each through its own screens as the program opens them.
 using System;
 using System.Data;
@@ -158,7 +158,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J13_IncomingGoodsListIsMadeFromAnOrderEditedPrintedAndDeleted()
+        public void IncomingGoodsListIsMadeFromAnOrderEditedPrintedAndDeleted()
         {
             Start();
             var s = new Seed();
@@ -190,7 +190,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J14_InspectionRecordIsMadeApprovedIntoAReceiptPrintedAndDeleted()
+        public void InspectionRecordIsMadeApprovedIntoAReceiptPrintedAndDeleted()
         {
             Start();
             var s = new Seed();
@@ -234,7 +234,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J15_StockCountIsRecordedCountedClosedAndPrinted()
+        public void StockCountIsRecordedCountedClosedAndPrinted()
         {
             Start();
             var s = new Seed();
@@ -288,7 +288,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J18_TransferDecisionTakesTickedAssetsAndPrints()
+        public void TransferDecisionTakesTickedAssetsAndPrints()
         {
             Start();
             var s = new Seed();
@@ -315,7 +315,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J19_J20_J21_AgedAssetsAreProposedSubmittedAndReceivedForDisposal()
+        public void AgedAssetsAreProposedSubmittedAndReceivedForDisposal()
         {
             Start();
             var s = new Seed();

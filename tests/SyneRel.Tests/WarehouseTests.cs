@@ -1,4 +1,4 @@
-// J16, J40, J41 and warehouse issues/stock: receipts with asset cards and the printed slip, issues that take cards out
+// Warehouse issues/stock: receipts with asset cards and the printed slip, issues that take cards out
 // of the warehouse, the capacity summary with one machine's details, and the asset-card QR labels; each through its
 // own screen as frmMain opens it.
 using System;
@@ -135,7 +135,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J16_ReceiptMakesAssetCardsAndPrintsTheSlip_EmptyContentIsRefused()
+        public void ReceiptMakesAssetCardsAndPrintsTheSlip_EmptyContentIsRefused()
         {
             TestSupport.Login();
             NhapKho n = Receipt();
@@ -318,7 +318,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J40_CapacitySummaryOpensOneMachinesDetails()
+        public void CapacitySummaryOpensOneMachinesDetails()
         {
             TestSupport.Login();
             NhapKho n = Receipt();
@@ -339,7 +339,7 @@ namespace SyneRel.Tests
         }
 
         [Fact]
-        public void J41_TickedCardsArePrintedAsQrLabels_NoneTickedIsRefused()
+        public void TickedCardsArePrintedAsQrLabels_NoneTickedIsRefused()
         {
             TestSupport.Login();
             NhapKho n = Receipt();
