@@ -174,49 +174,46 @@ namespace SyneRel
                         }
                         else
                         {
-                            string i = ss;
+                            if (list1.Contains(ss))
                             {
-                                if (list1.Contains(i))
+                                rg.Style = FG.Styles[ss];
+                            }
+                            else
+                            {
+                                list1.Add(ss);
+
+                                string color1 = "";
+                                System.Drawing.Color color2 = System.Drawing.Color.White;
+                                System.Drawing.Color color3 = System.Drawing.Color.White;
+
+                                //BackColor
+                                if (IsHex(FG.GetData(r, backCollumn).ToString()))
                                 {
-                                    rg.Style = FG.Styles[i.ToString()];
+                                    color1 = "#" + FG.GetData(r, backCollumn);
+                                    color2 = System.Drawing.ColorTranslator.FromHtml(color1);
                                 }
                                 else
                                 {
-                                    list1.Add(ss);
-
-                                    string color1 = "";
-                                    System.Drawing.Color color2 = System.Drawing.Color.White;
-                                    System.Drawing.Color color3 = System.Drawing.Color.White;
-
-                                    //BackColor
-                                    if (IsHex(FG.GetData(r, backCollumn).ToString()))
-                                    {
-                                        color1 = "#" + FG.GetData(r, backCollumn);
-                                        color2 = System.Drawing.ColorTranslator.FromHtml(color1);
-                                    }
-                                    else
-                                    {
-                                        color2 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, backCollumn).ToString());
-                                    }
-
-                                    //ForeColor
-                                    if (IsHex(FG.GetData(r, foreCollumn).ToString()))
-                                    {
-                                        color1 = "#" + FG.GetData(r, foreCollumn);
-                                        color3 = System.Drawing.ColorTranslator.FromHtml(color1);
-                                    }
-                                    else
-                                    {
-                                        color3 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, foreCollumn).ToString());
-                                    }
-
-
-                                    C1.Win.C1FlexGrid.CellStyle stStatus = FG.Styles.Add(ss.ToString());
-
-                                    stStatus.BackColor = color2;
-                                    stStatus.ForeColor = color3;
-                                    rg.Style = stStatus;
+                                    color2 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, backCollumn).ToString());
                                 }
+
+                                //ForeColor
+                                if (IsHex(FG.GetData(r, foreCollumn).ToString()))
+                                {
+                                    color1 = "#" + FG.GetData(r, foreCollumn);
+                                    color3 = System.Drawing.ColorTranslator.FromHtml(color1);
+                                }
+                                else
+                                {
+                                    color3 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, foreCollumn).ToString());
+                                }
+
+
+                                C1.Win.C1FlexGrid.CellStyle stStatus = FG.Styles.Add(ss.ToString());
+
+                                stStatus.BackColor = color2;
+                                stStatus.ForeColor = color3;
+                                rg.Style = stStatus;
                             }
                         }
                     }
@@ -314,49 +311,46 @@ namespace SyneRel
                         }
                         else
                         {
-                            string i = ss;
+                            if (list1.Contains(ss))
                             {
-                                if (list1.Contains(i))
+                                rg.Style = FG.Styles[ss];
+                            }
+                            else
+                            {
+                                list1.Add(ss);
+
+                                string color1 = "";
+                                System.Drawing.Color color2 = System.Drawing.Color.White;
+                                System.Drawing.Color color3 = System.Drawing.Color.White;
+
+                                //BackColor
+                                if (IsHex(FG.GetData(r, backCollumn).ToString()))
                                 {
-                                    rg.Style = FG.Styles[i.ToString()];
+                                    color1 = "#" + FG.GetData(r, backCollumn);
+                                    color2 = System.Drawing.ColorTranslator.FromHtml(color1);
                                 }
                                 else
                                 {
-                                    list1.Add(ss);
-
-                                    string color1 = "";
-                                    System.Drawing.Color color2 = System.Drawing.Color.White;
-                                    System.Drawing.Color color3 = System.Drawing.Color.White;
-
-                                    //BackColor
-                                    if (IsHex(FG.GetData(r, backCollumn).ToString()))
-                                    {
-                                        color1 = "#" + FG.GetData(r, backCollumn);
-                                        color2 = System.Drawing.ColorTranslator.FromHtml(color1);
-                                    }
-                                    else
-                                    {
-                                        color2 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, backCollumn).ToString());
-                                    }
-
-                                    //ForeColor
-                                    if (IsHex(FG.GetData(r, foreCollumn).ToString()))
-                                    {
-                                        color1 = "#" + FG.GetData(r, foreCollumn);
-                                        color3 = System.Drawing.ColorTranslator.FromHtml(color1);
-                                    }
-                                    else
-                                    {
-                                        color3 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, foreCollumn).ToString());
-                                    }
-
-
-                                    C1.Win.C1FlexGrid.CellStyle stStatus = FG.Styles.Add(ss.ToString());
-
-                                    stStatus.BackColor = color2;
-                                    stStatus.ForeColor = color3;
-                                    rg.Style = stStatus;
+                                    color2 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, backCollumn).ToString());
                                 }
+
+                                //ForeColor
+                                if (IsHex(FG.GetData(r, foreCollumn).ToString()))
+                                {
+                                    color1 = "#" + FG.GetData(r, foreCollumn);
+                                    color3 = System.Drawing.ColorTranslator.FromHtml(color1);
+                                }
+                                else
+                                {
+                                    color3 = System.Drawing.ColorTranslator.FromHtml(FG.GetData(r, foreCollumn).ToString());
+                                }
+
+
+                                C1.Win.C1FlexGrid.CellStyle stStatus = FG.Styles.Add(ss.ToString());
+
+                                stStatus.BackColor = color2;
+                                stStatus.ForeColor = color3;
+                                rg.Style = stStatus;
                             }
                         }
                     }
