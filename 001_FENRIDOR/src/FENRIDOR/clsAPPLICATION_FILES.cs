@@ -242,12 +242,12 @@ namespace FENRIDOR
 				}
 				if (dtbl.Rows.Count > 0)
 				{
-					this.piID = (int)(dtbl.Rows[0]["@piID"]);
-					this.psFileName = (string)(dtbl.Rows[0]["@psFileName"]);
+					this.piID = (int)(dtbl.Rows[0]["iID"]);
+					this.psFileName = (string)(dtbl.Rows[0]["sFileName"]);
 					// Version and content may be DBNull in the row and become the SqlTypes null
 					// values.
-					this.psVersion = (dtbl.Rows[0]["@psVersion"] == System.DBNull.Value ? SqlString.Null : (string)(dtbl.Rows[0]["@psVersion"]));
-					this.pblobFileData = (dtbl.Rows[0]["@pblobFileData"] == System.DBNull.Value ? SqlBinary.Null : (byte[])(dtbl.Rows[0]["@pblobFileData"]));
+					this.psVersion = (dtbl.Rows[0]["sVersion"] == System.DBNull.Value ? SqlString.Null : (string)(dtbl.Rows[0]["sVersion"]));
+					this.pblobFileData = (dtbl.Rows[0]["blobFileData"] == System.DBNull.Value ? SqlBinary.Null : (byte[])(dtbl.Rows[0]["blobFileData"]));
 				}
 			}
 			catch (Exception ex)
