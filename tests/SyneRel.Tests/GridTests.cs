@@ -1,4 +1,4 @@
-// The base grid ucFlexGrid as every editable screen uses it: load rows, edit a cell, undo with Ctrl+Z.
+// The base grid ucFlexGrid as every editable screen uses it: load rows, edit a cell, undo with Ctrl+Z, filter a grouped grid.
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,6 +46,28 @@ namespace SyneRel.Tests
                 fg.Press(Keys.Control | Keys.Z);
                 Assert.Equal("Mới", fg[1, "Ten"]);
             }
+        }
+
+        [Fact]
+        public void GroupedFilterKeepsItsGroups()
+        {
+            var fg = new ucFlexGrid();
+            fg.Cols.Count = 3;
+            fg.Cols[1].Name = "Nhom";
+            fg.Cols[2].Name = "Ten";
+            var dt = Table("Máy may 1", "Máy may 2", "Máy cắt");
+            dt.Columns.Add("Nhom", typeof(string));
+            dt.Rows[0]["Nhom"] = dt.Rows[1]["Nhom"] = "May";
+            dt.Rows[2]["Nhom"] = "Cat";
+            var filter = new HeThong.Utils.FlexGridFilterManager(fg, true, "Nhom");
+            filter.SetDataSource(dt);
+            var txt = new TextBox { Tag = "Ten" };
+            filter.AddFilterControl(txt);
+
+            // Typing a term reloads the grouped grid with the matching rows, still under their group node.
+            txt.Text = "may";
+            Assert.Equal(2, Enumerable.Range(fg.Rows.Fixed, fg.Rows.Count - fg.Rows.Fixed).Count(i => !fg.Rows[i].IsNode));
+            Assert.True(fg.Rows[fg.Rows.Fixed].IsNode);
         }
     }
 }

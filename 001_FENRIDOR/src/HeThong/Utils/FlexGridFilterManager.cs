@@ -459,9 +459,9 @@ namespace HeThong.Utils
                 grdFlex.Redraw = false;
                 GlobalModuls.Functions.Fg_FillDataSource(grdFlex, dv.ToTable());
 
-                // Clear is passed with the group column; its role in regrouping follows from the
-                // C1 Subtotal call and the loaded rows.
-                grdFlex.Subtotal(AggregateEnum.Clear, 0, grdFlex.Cols[groupColumnName].Index, 0, "Tổng");
+                // The reload leaves no node rows, so a node is inserted again above each run of
+                // equal values in the group column of the filtered rows.
+                grdFlex.Subtotal(AggregateEnum.Count, 0, grdFlex.Cols[groupColumnName].Index, 0, "Tổng");
                 grdFlex.Redraw = true;
                 grdFlex.Tag = 1;
             }
