@@ -314,6 +314,10 @@ namespace HeThong.Forms
             {
                 GlobalModuls.Global.SetCmb(cbo, m_MaChiNhanh);
             }
+            else
+            {
+                Add_NhanSu();
+            }
         }
 
         /// <summary>
