@@ -136,6 +136,15 @@ namespace SyneRel.Tests
             var ctg = F<ucFlexGrid>(frm, "tt_PhieuXuatCT");
             Assert.True(Row(ctg, "sNoiDung", "Vật tư 1") > 0 && Row(ctg, "sNoiDung", "Vật tư 2") > 0);
 
+            // A reload (as after saving a slip) with an end date past the range of smalldatetime fails the query:
+            // the error is shown and the rows stay.
+            TestSupport.TakeMessages();
+            F<C1.Win.C1Input.C1DateEdit>(frm, "dt_NgayLap").Value = new DateTime(2100, 1, 1);
+            frm.LoadFg(0);
+            for (int i = 0; i < 100 && !frm.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Assert.NotEmpty(TestSupport.TakeMessages());
+            Assert.True(Row(fg, "SoPhieu", so[0]) > 0);
+
             var rpt = new HeThong.Forms.PhieuXuatDen.rptPhieuXuatKho(id[1]);
             rpt.Run(false);
             Assert.Equal(1, rpt.Document.Pages.Count);
@@ -262,6 +271,11 @@ namespace SyneRel.Tests
             Assert.True(frm.bXacNhan);
             Assert.Equal("NS02", frm.m_MaNS_Chon);
             Assert.Equal("Trần Thị B", frm.m_HoTen_Chon);
+
+            var all = new HeThong.Forms.frmTaiKhoanDangNhap_CapNhatMaNS_ChonNhanSu("", "", dt);
+            all.Show();
+            Assert.Equal(3, all.fg.Rows.Count - all.fg.Rows.Fixed);
+            all.Close();
         }
 
         [Fact]

@@ -193,6 +193,12 @@ namespace HeThong.Forms.PhieuXuatDen
                     worker.RunWorkerCompleted += worker_RunWorkerCompleted ?? (worker_RunWorkerCompleted = (o, e) =>
                     {
                         Thread.Sleep(900);
+                        if (e.Error != null)
+                        {
+                            this.Enabled = true;
+                            BaseMessages.ShowErrorMessage(e.Error.Message);
+                            return;
+                        }
                         // Tag 0 silences the row-change handler while the rows are rebuilt; 1 turns it on.
                         tt_PhieuXuat.Tag = 0;
                         tt_PhieuXuat.SetDataSource(dtbl);
