@@ -32,7 +32,7 @@ namespace SyneRel.API
                 request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
                 request.AddParameter("grant_type", "password");
                 request.AddParameter("Username", userName_Token);
-                request.AddParameter("Password", "YOUR_API_PASSWORD");
+                request.AddParameter("Password", System.Configuration.ConfigurationManager.AppSettings["ApiVanPhongSo_Password"]);
                 RestSharp.IRestResponse response = client.Execute(request);
 
                 // Any status other than 200 gives an empty string, and so does any exception, such
