@@ -153,6 +153,10 @@ namespace SyneRel.Tests
                 Assert.Contains("thành công", Msg());
                 Assert.Equal("Hoàn thành", kh.GetDataDisplay(kh.Row, "TrangThai"));
                 Assert.True(Printed(() => Click(f, "btnXemIn"), out var doc) > 0);
+                Click(f, "btnCapNhat");
+                Set(g, g.Rows.Fixed, "ThoiGianHoanThanh", bd.AddHours(3));
+                Click(f, "btnLuu");
+                Assert.Contains("thành công", Msg());
             }
             DataTable th = new clsBD_BaoCaoThucHienBaoDuong().TongHopKetQua_BD("01", dau, dau.AddMonths(1).AddDays(-1));
             Assert.Equal(2, th.Select("TenTaiSan = '" + s + "' AND VeSinhMay = 'x' AND ThayDauMay = 'x' AND Dat = 'x'").Length);
@@ -173,6 +177,9 @@ namespace SyneRel.Tests
                 int id = g.GetIntValue(g.Row, "ID");
                 Assert.Equal(2, new clsBD_BaoCaoThucHienBaoDuong().ChiTiet(id).Select("TenTaiSan = '" + s + "'").Length);
                 Assert.True(Printed(() => Click(f, "btnXemIn"), out _) > 0);
+                var rpt = new rptBaoDuong_ThucHien(id);
+                rpt.Run();
+                Assert.Equal(2, ((DataTable)rpt.DataSource).DefaultView.Cast<DataRowView>().Count(v => (string)v["TenTaiSan"] == s));
             }
 
             using (var f = Open<frmBaoCaoThongKeThietBiBaoDuong>())
@@ -182,6 +189,23 @@ namespace SyneRel.Tests
                 Assert.True(g.GetIntValue(g.Row, "SL_DaBaoDuong") >= 2);
                 Click(f, "btnXemChiTiet");
                 Assert.Equal(2, Count(G(f, "fgChiTiet"), "TenTaiSan", s));
+            }
+        }
+
+        [Fact]
+        public void PrintsAnExecutionRecordOfAPeriodWithoutMachines()
+        {
+            using (var f = Open<frmBaoCaoThucHienBaoDuong>())
+            {
+                ucFlexGrid g = G(f);
+                C<ucSearchLookupEdit>(f, "cbbChiNhanh").EditValue = "01";
+                C<DateTimePicker>(f, "dtpTuNgay").Value = new DateTime(2001, 1, 1);
+                C<DateTimePicker>(f, "dtpDenNgay").Value = new DateTime(2001, 1, 31);
+                Click(f, "btnThem");
+                Assert.Contains("Đã lập phiếu", Msg());
+                var rpt = new rptBaoDuong_ThucHien(Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).Max(i => g.GetIntValue(i, "ID")));
+                rpt.Run();
+                Assert.NotEmpty(rpt.Document.Pages);
             }
         }
 

@@ -105,14 +105,16 @@ namespace SyneRel.BaoDuong
                     return;
                 }
             }
-            // Setting RowFilter changes DefaultView of the table already bound as DataSource, so
-            // the detail rows printed are those passing this filter, not the whole list.
-            System.Data.DataView dv = tblChiTiet.DefaultView;
+            // The filter goes on a view of its own, so the table's DefaultView, bound as
+            // DataSource, still prints the whole list.
+            System.Data.DataView dv = new System.Data.DataView(tblChiTiet);
             // The filter picks the row(s) whose completion time equals the column maximum, so the
             // confirmation date is the latest completion among all machines; with ties dv[0] is
-            // any of them, all sharing the same date.
+            // any of them, all sharing the same date. A form with no detail rows leaves the view
+            // empty and the line keeps its blank.
             dv.RowFilter = "ThoiGianHoanThanh = MAX(ThoiGianHoanThanh)";
-            txtNgayXacNhan.Text = @"Ngày xác nhận bảo dưỡng xong : " + string.Format(" {0:dd}/{0:MM}/{0:yyyy}", DateTime.Parse(dv[0]["ThoiGianHoanThanh"].ToString()));
+            if (dv.Count > 0)
+                txtNgayXacNhan.Text = @"Ngày xác nhận bảo dưỡng xong : " + string.Format(" {0:dd}/{0:MM}/{0:yyyy}", DateTime.Parse(dv[0]["ThoiGianHoanThanh"].ToString()));
         }
 
         #region ActiveReports Designer generated code
