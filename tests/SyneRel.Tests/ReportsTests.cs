@@ -260,6 +260,20 @@ namespace SyneRel.Tests
         }
 
         [Fact]
+        public void DashboardTilesCountTheirOwnBranch()
+        {
+            Start();
+            var s = new Seed();
+            foreach (string cn in new[] { "14", "21", "27" }) s.Card(Branch(cn), cn);
+            var f = Open(new Component.ucDashboard1());
+            F<ucSearchLookupEdit>(f, "cbbLoaiTaiSan").EditValue = s.Loai;
+            Assert.StartsWith("Tổng số: 0", F<Label>(F<Component.ucDashboardItem1>(f, "UCPB1"), "lblSoLieu").Text);
+            foreach (string tile in new[] { "UCPB2", "UCPB3", "UCPB4" })
+                Assert.StartsWith("Tổng số: 1", F<Label>(F<Component.ucDashboardItem1>(f, tile), "lblSoLieu").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void RentedAndBorrowedFromOutsidePerBranchAndUnit()
         {
             Start();

@@ -161,19 +161,19 @@ namespace SyneRel.Component
             UCPB1.LoadData();
 
             UCPB2.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
-            UCPB2.sMaChiNhanh = "06";
+            UCPB2.sMaChiNhanh = "14";
             UCPB2.idLoaiTS = Convert.ToInt32(cbbLoaiTaiSan.EditValue);
             UCPB2.idNhomTS = Convert.ToInt32(cbbNhomTS.EditValue);
             UCPB2.LoadData();
 
             UCPB3.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
-            UCPB3.sMaChiNhanh = "06";
+            UCPB3.sMaChiNhanh = "21";
             UCPB3.idLoaiTS = Convert.ToInt32(cbbLoaiTaiSan.EditValue);
             UCPB3.idNhomTS = Convert.ToInt32(cbbNhomTS.EditValue);
             UCPB3.LoadData();
 
             UCPB4.idChungLoai = Convert.ToInt32(cbbChungLoai.EditValue);
-            UCPB4.sMaChiNhanh = "06";
+            UCPB4.sMaChiNhanh = "27";
             UCPB4.idLoaiTS = Convert.ToInt32(cbbLoaiTaiSan.EditValue);
             UCPB4.idNhomTS = Convert.ToInt32(cbbNhomTS.EditValue);
             UCPB4.LoadData();
@@ -342,8 +342,11 @@ namespace SyneRel.Component
             cbbNhomTS.Properties.DataSource = dtNhomTaiSan;
             cbbNhomTS.Tag = 0;
             cbbNhomTS.Tag = 1;
-            // Setting the group to 0 can raise cbbNhomTS_EditValueChanged, which reloads the
-            // categories and the tiles.
+            // Setting the group to 0 raises cbbNhomTS_EditValueChanged, which reloads the
+            // categories and the tiles; when the group is 0 already the value does not change, so
+            // the handler is called here instead.
+            if (Equals(cbbNhomTS.EditValue, 0))
+                cbbNhomTS_EditValueChanged(cbbNhomTS, EventArgs.Empty);
             cbbNhomTS.EditValue = 0;
 
             if (Convert.ToInt32(cbbLoaiTaiSan.EditValue) == 3)
