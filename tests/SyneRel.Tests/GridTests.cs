@@ -47,5 +47,20 @@ namespace SyneRel.Tests
                 Assert.Equal("Mới", fg[1, "Ten"]);
             }
         }
+
+        [Fact]
+        public void ComboListTakesTheNamedColumn()
+        {
+            var fg = new ucFlexGrid();
+            fg.Cols.Count = 2;
+            fg.Cols[1].Name = "DonVi";
+            var dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Ten", typeof(string));
+            dt.Rows.Add(1, "Cái");
+            dt.Rows.Add(2, "Bộ");
+            fg.LoadComboList("DonVi", dt, "Ten");
+            Assert.Equal("Cái|Bộ", fg.Cols["DonVi"].ComboList);
+        }
     }
 }

@@ -415,9 +415,8 @@ namespace BELDEREX.Base.Controls
         }
 
         /// <summary>
-        /// Fills the column's drop-down with the first column of dtSource joined by "|".
-        /// source_ColName is not used: dr[0] is always read. Nothing happens if the grid lacks the
-        /// column or the table has no columns.
+        /// Fills the column's drop-down with the source_ColName column of dtSource joined by "|".
+        /// Nothing happens if the grid lacks the column or the table has no columns.
         /// </summary>
         public void LoadComboList(string fgColumnName, DataTable dtSource, string source_ColName)
         {
@@ -427,7 +426,7 @@ namespace BELDEREX.Base.Controls
 
                 foreach (DataRow dr in dtSource.Rows)
                 {
-                    comboList = comboList + dr[0].ToString() + "|";
+                    comboList = comboList + dr[source_ColName].ToString() + "|";
                 }
 
                 // Drops the trailing "|", so three rows give "a|b|c". An empty table gives an
