@@ -341,12 +341,12 @@ namespace SyneRel.Classes
                 param.Add(new SqlParameter("@anh1", anh1));
                 param.Add(new SqlParameter("@anh2", anh2));
 
-                Boolean result = new clsDB_Helper().ExcuteStoreNonQuery("pr_HeThong_Insert_HinhAnh_DG", param);
+                Boolean result = new clsDB_Helper().ExcuteStoreNonQuery("pr_HeThong_Update_HinhAnh_DG", param);
                 return result;
             }
             catch (Exception ex)
             {
-                throw new Exception("pr_HeThong_Insert_HinhAnh_DG::Error occured.", ex);
+                throw new Exception("pr_HeThong_Update_HinhAnh_DG::Error occured.", ex);
             }
         }
 
