@@ -306,7 +306,8 @@ namespace SyneRel
         }
 
         /// <summary>
-        /// Runs a parameterless update procedure on the caller's connection and transaction.
+        /// Runs the update procedure for this object's proposal (iID_ToTrinh) on the caller's
+        /// connection and transaction.
         /// </summary>
         public bool Update_WID_ToTrinh()
         {
@@ -318,6 +319,9 @@ namespace SyneRel
             scmSQLCommand.Connection = m_scoMainConnection;
             try
             {
+                scmSQLCommand.Parameters.Add(new SqlParameter("@iID_ToTrinh", SqlDbType.Int, 4, ParameterDirection.Input,
+                                                              false, 10, 0, "", DataRowVersion.Proposed, m_iID_ToTrinh));
+
                 // Same connection rule as the line-item delete: open only a local connection,
                 // otherwise join the provider's pending transaction.
                 if (m_bMainConnectionIsCreatedLocal)
@@ -330,8 +334,6 @@ namespace SyneRel
                         scmSQLCommand.Transaction = m_cpMainConnectionProvider.stCurrentTransaction;
                 }
 
-                // The procedure receives no parameters from this method, so whatever it updates is
-                // decided entirely on the server side.
                 scmSQLCommand.ExecuteNonQuery();
 
                 return true;
