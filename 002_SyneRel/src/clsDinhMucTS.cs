@@ -1167,7 +1167,7 @@ namespace SyneRel
         }
 
         /// <summary>
-        /// Balance quantities for one year and branch.
+        /// Balance quantities for one year, branch and department.
         /// </summary>
         public DataTable Get_BangCanDoi_ChiTietSL(int nam, string maCN, string maBp = "")
         {
@@ -1185,6 +1185,7 @@ namespace SyneRel
                 // VarChar with Size 2, so a branch code longer than two characters is cut to its
                 // first two.
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@sMaChiNhanh", System.Data.SqlDbType.VarChar, 2, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, maCN));
+                oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@sMaBoPhan", System.Data.SqlDbType.VarChar, 4, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, maBp));
                 oSQLCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@iErrorCode", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Output, false, 10, 0, "", System.Data.DataRowVersion.Proposed, m_iErrorCode));
 
                 if (m_bMainConnectionIsCreatedLocal)
