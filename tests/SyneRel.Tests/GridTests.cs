@@ -69,5 +69,20 @@ namespace SyneRel.Tests
             Assert.Equal(2, Enumerable.Range(fg.Rows.Fixed, fg.Rows.Count - fg.Rows.Fixed).Count(i => !fg.Rows[i].IsNode));
             Assert.True(fg.Rows[fg.Rows.Fixed].IsNode);
         }
+
+        [Fact]
+        public void ComboListTakesTheNamedColumn()
+        {
+            var fg = new ucFlexGrid();
+            fg.Cols.Count = 2;
+            fg.Cols[1].Name = "DonVi";
+            var dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Ten", typeof(string));
+            dt.Rows.Add(1, "Cái");
+            dt.Rows.Add(2, "Bộ");
+            fg.LoadComboList("DonVi", dt, "Ten");
+            Assert.Equal("Cái|Bộ", fg.Cols["DonVi"].ComboList);
+        }
     }
 }
