@@ -25,7 +25,9 @@ namespace C1.Win.C1Input
         public BorderStyle BorderStyle { get; set; } = BorderStyle.Fixed3D;
         public DateEditCalendar Calendar { get; } = new DateEditCalendar();
         public bool EmptyAsNull { get; set; }
-        public FormatTypeEnum FormatType { get; set; }
+        FormatTypeEnum _ft;
+        /// <summary>CustomFormat shows the date in CustomFormat's pattern, as the editor's text.</summary>
+        public FormatTypeEnum FormatType { get => _ft; set { _ft = value; if (value == FormatTypeEnum.CustomFormat) Format = DateTimePickerFormat.Custom; } }
         public HorizontalAlignment TextAlign { get; set; }
         public VerticalAlignEnum VerticalAlign { get; set; }
         public DropDownControlButtonFlags VisibleButtons { get; set; } = DropDownControlButtonFlags.DropDown;

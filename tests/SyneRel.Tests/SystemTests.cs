@@ -88,6 +88,9 @@ namespace SyneRel.Tests
         [Fact]
         public void IssueSlipsAreListedWithLinesAndApprovalsAndPrinted()
         {
+            var vi = new System.Globalization.CultureInfo("vi-VN", false);      // Program.Main's culture: the dates are dd/MM/yyyy
+            Application.CurrentCulture = vi;
+            System.Threading.Thread.CurrentThread.CurrentCulture = vi;
             TestSupport.Login();
             string[] so = new string[2];
             int[] id = new int[2];
@@ -136,11 +139,10 @@ namespace SyneRel.Tests
             var ctg = F<ucFlexGrid>(frm, "tt_PhieuXuatCT");
             Assert.True(Row(ctg, "sNoiDung", "Vật tư 1") > 0 && Row(ctg, "sNoiDung", "Vật tư 2") > 0);
 
-            // A reload (as after saving a slip) with an end date past the range of smalldatetime fails the query:
+            // Changing the end date reloads the list; one past the range of smalldatetime fails the query:
             // the error is shown and the rows stay.
             TestSupport.TakeMessages();
             F<C1.Win.C1Input.C1DateEdit>(frm, "dt_NgayLap").Value = new DateTime(2100, 1, 1);
-            frm.LoadFg(0);
             for (int i = 0; i < 100 && !frm.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
             Assert.NotEmpty(TestSupport.TakeMessages());
             Assert.True(Row(fg, "SoPhieu", so[0]) > 0);
