@@ -203,9 +203,8 @@ namespace SyneRel.Tests
                 C<DateTimePicker>(f, "dtpDenNgay").Value = new DateTime(2001, 1, 31);
                 Click(f, "btnThem");
                 Assert.Contains("Đã lập phiếu", Msg());
-                var rpt = new rptBaoDuong_ThucHien(Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).Max(i => g.GetIntValue(i, "ID")));
-                rpt.Run();
-                Assert.NotEmpty(rpt.Document.Pages);
+                g.Row = Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).OrderByDescending(i => g.GetIntValue(i, "ID")).First();
+                Assert.True(Printed(() => Click(f, "btnXemIn"), out _) > 0);
             }
         }
 
